@@ -1,0 +1,46 @@
+using System.Xml.Serialization;
+
+namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v1_2
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.zenravia.de/faer/xml/behoerdenauskunft/v2")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.zenravia.de/faer/xml/behoerdenauskunft/v2", IsNullable=false)]
+    public class behoerdenauskunftNachtragEinzelResponse {
+        
+        private string technischerResponseCodeField;
+        
+        private string technischerResponseTextField;
+        
+        private Struktur_Auskunftsatz behoerdenauskunftField;
+
+        public string technischerResponseCode {
+            get {
+                return this.technischerResponseCodeField;
+            }
+            set {
+                this.technischerResponseCodeField = value;
+            }
+        }
+
+        public string technischerResponseText {
+            get {
+                return this.technischerResponseTextField;
+            }
+            set {
+                this.technischerResponseTextField = value;
+            }
+        }
+
+        public Struktur_Auskunftsatz behoerdenauskunft {
+            get {
+                return this.behoerdenauskunftField;
+            }
+            set {
+                this.behoerdenauskunftField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System.Xml.Serialization;
+
+namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v1_2
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.zenravia.de/faer/xml/behoerdenauskunft/v2")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.zenravia.de/faer/xml/behoerdenauskunft/v2", IsNullable=false)]
+    public class behoerdenauskunftNachtragSammelResponse {
+        
+        private string technischerResponseCodeField;
+        
+        private string technischerResponseTextField;
+        
+        private string anzahlAuskuenfteField;
+        
+        private Struktur_Auskunftsatz[] behoerdenauskuenfteField;
+
+        public string technischerResponseCode {
+            get {
+                return this.technischerResponseCodeField;
+            }
+            set {
+                this.technischerResponseCodeField = value;
+            }
+        }
+
+        public string technischerResponseText {
+            get {
+                return this.technischerResponseTextField;
+            }
+            set {
+                this.technischerResponseTextField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger")]
+        public string anzahlAuskuenfte {
+            get {
+                return this.anzahlAuskuenfteField;
+            }
+            set {
+                this.anzahlAuskuenfteField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("behoerdenauskunft", IsNullable=false)]
+        public Struktur_Auskunftsatz[] behoerdenauskuenfte {
+            get {
+                return this.behoerdenauskuenfteField;
+            }
+            set {
+                this.behoerdenauskuenfteField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Mitteilung.v1_2
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.zenravia.de/faer/xml/mitteilungsannahme/v2")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.zenravia.de/faer/xml/mitteilungsannahme/v2", IsNullable=false)]
+    public partial class verarbeitungsstatusEinzelRequest
+    {
+        
+        private string mitteilungTokenFAERField;
+        
+        /// <remarks/>
+        public string mitteilungTokenFAER
+        {
+            get
+            {
+                return this.mitteilungTokenFAERField;
+            }
+            set
+            {
+                this.mitteilungTokenFAERField = value;
+            }
+        }
+    }
+}

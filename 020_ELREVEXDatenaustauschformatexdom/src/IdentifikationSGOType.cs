@@ -1,0 +1,42 @@
+namespace ELREVEX.Datenaustauschformate.xdomea.v2_1_0
+{
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.xdomea.de/V2.1.0")]
+    public class IdentifikationSGOType
+    {
+
+        private string idField;
+
+        private string nummerImUebergeordnetenContainerField;
+
+        public string ID
+        {
+            get
+            {
+                return this.idField;
+            }
+            set
+            {
+                this.idField = value;
+            }
+        }
+
+        public string NummerImUebergeordnetenContainer
+        {
+            get
+            {
+                return this.nummerImUebergeordnetenContainerField;
+            }
+            set
+            {
+                this.nummerImUebergeordnetenContainerField = value;
+            }
+        }
+    }
+}

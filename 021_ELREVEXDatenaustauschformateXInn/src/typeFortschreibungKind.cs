@@ -1,0 +1,24 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20240501 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="type.Fortschreibung.Kind", Namespace="http://www.osci.de/xmeld34")]
+    public partial class typeFortschreibungKind : typeKindMitSperre {
+        
+        private typeSterbetag sterbetagField;
+        
+        /// <remarks/>
+        public typeSterbetag sterbetag {
+            get {
+                return this.sterbetagField;
+            }
+            set {
+                this.sterbetagField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20240501 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="type.Meldeschein.Personendaten.Kind", Namespace="http://www.osci.de/xmeld34")]
+    public partial class typeMeldescheinPersonendatenKind : typeMeldescheinPersonendaten {
+        
+        private bool nurPartnerZugeordnetField;
+        
+        private bool nurPartnerZugeordnetFieldSpecified;
+
+        public typeMeldescheinPersonendatenKind() {
+            this.nurPartnerZugeordnetField = true;
+        }
+        
+        public bool nurPartnerZugeordnet {
+            get {
+                return this.nurPartnerZugeordnetField;
+            }
+            set {
+                this.nurPartnerZugeordnetField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool nurPartnerZugeordnetSpecified {
+            get {
+                return this.nurPartnerZugeordnetFieldSpecified;
+            }
+            set {
+                this.nurPartnerZugeordnetFieldSpecified = value;
+            }
+        }
+    }
+}

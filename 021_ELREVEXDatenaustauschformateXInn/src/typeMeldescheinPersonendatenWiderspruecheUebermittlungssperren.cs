@@ -1,0 +1,36 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20240501 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.osci.de/xmeld34")]
+    public partial class typeMeldescheinPersonendatenWiderspruecheUebermittlungssperren {
+        
+        private CodeAuskunftssperre[] eintragungField;
+        
+        private string[] eintragungLandesrechtField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("eintragung")]
+        public CodeAuskunftssperre[] eintragung {
+            get {
+                return this.eintragungField;
+            }
+            set {
+                this.eintragungField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("eintragungLandesrecht")]
+        public string[] eintragungLandesrecht {
+            get {
+                return this.eintragungLandesrechtField;
+            }
+            set {
+                this.eintragungLandesrechtField = value;
+            }
+        }
+    }
+}

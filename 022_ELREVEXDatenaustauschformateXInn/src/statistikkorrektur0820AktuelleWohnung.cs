@@ -1,0 +1,37 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20241101 {
+    
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.osci.de/xmeld2411")]
+    public class statistikkorrektur0820AktuelleWohnung {
+        
+        private statistikkorrektur0820AktuelleWohnungVorher vorherField;
+        
+        private statistikkorrektur0820AktuelleWohnungNachher nachherField;
+        
+        /// <remarks/>
+        public statistikkorrektur0820AktuelleWohnungVorher vorher {
+            get {
+                return this.vorherField;
+            }
+            set {
+                this.vorherField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public statistikkorrektur0820AktuelleWohnungNachher nachher {
+            get {
+                return this.nachherField;
+            }
+            set {
+                this.nachherField = value;
+            }
+        }
+    }
+
+}

@@ -1,0 +1,38 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20241101 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.osci.de/xmeld2411")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class statistikkorrektur0820DatumLetzterZuzugAusland {
+        
+        private System.DateTime vorherField;
+        
+        private System.DateTime nachherField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime vorher {
+            get {
+                return this.vorherField;
+            }
+            set {
+                this.vorherField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime nachher {
+            get {
+                return this.nachherField;
+            }
+            set {
+                this.nachherField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20250501;
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.osci.de/xmeld2505")]
+[System.Xml.Serialization.XmlRootAttribute("onlinedienste.abrufanfrage.selbstauskunftMelderegister.1708", Namespace = "http://www.osci.de/xmeld2505", IsNullable = false)]
+[System.Serializable()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+public class onlinediensteabrufanfrageselbstauskunftMelderegister1708 : typeNachrichtG2G
+{
+    public typeOnlinediensteIdentifikation identifikation { get; set; }
+}

@@ -1,0 +1,14 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20250501;
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.osci.de/xmeld2505")]
+[System.Serializable()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+public class onlinediensteanmeldungergebnis1707ErgebnisAblehnung
+{
+    public CodeAnmeldungStatus status { get; set; }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType = "base64Binary")]
+    public byte[] pdfDokument { get; set; }
+}

@@ -1,0 +1,24 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20250501;
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.osci.de/xmeld2505")]
+[System.Serializable()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+public class onlinediensteanmeldungergebnis1707ErgebnisAnmeldungZuziehendePersonMeldebestaetigungWohnung
+{
+    public typeAnschriftMelderechtInland anschrift { get; set; }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType = "date")]
+    public System.DateTime datumAnmeldungBeiAnmeldebehoerde { get; set; }
+
+    public TagesdatumMitUnbekannt datumDesBeziehens { get; set; }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType = "date")]
+    public System.DateTime datumDesWohnungsstatuswechsels { get; set; }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool datumDesWohnungsstatuswechselsSpecified { get; set; }
+
+    public CodeWohnungsstatus statusderwohnung { get; set; }
+}

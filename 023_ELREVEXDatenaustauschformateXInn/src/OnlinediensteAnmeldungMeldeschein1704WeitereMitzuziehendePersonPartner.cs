@@ -1,0 +1,13 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20250501;
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.osci.de/xmeld2505")]
+[System.Serializable()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+public class onlinediensteanmeldungmeldeschein1704WeitereMitzuziehendePersonPartner
+{
+    public CodeEhegatteoderLebenspartner partnerschaftstyp { get; set; }
+
+    public typeMeldescheinPersonendaten personendaten { get; set; }
+}

@@ -1,0 +1,14 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20250501;
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.osci.de/xmeld2505")]
+[System.Xml.Serialization.XmlRootAttribute("onlinedienste.selbstauskunftMelderegisterStatus.1709", Namespace = "http://www.osci.de/xmeld2505", IsNullable = false)]
+[System.Serializable()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+public class onlinediensteselbstauskunftMelderegisterStatus1709 : typeNachrichtG2G
+{
+    public typeSelbstauskunftAbrufanfrageStatus antwortAbrufanfrage { get; set; }
+
+    public typeIdentifikationNachricht ursprungsnachricht { get; set; }
+}

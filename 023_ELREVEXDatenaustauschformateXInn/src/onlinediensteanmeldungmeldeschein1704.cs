@@ -1,0 +1,86 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.osci.de/xmeld2505")]
+    [System.Xml.Serialization.XmlRootAttribute("onlinedienste.anmeldung.meldeschein.1704", Namespace="http://www.osci.de/xmeld2505", IsNullable=false)]
+    public partial class onlinediensteanmeldungmeldeschein1704 : typeNachrichtG2G {
+        
+        private typeOnlinediensteIdentifikation identifikationField;
+        
+        private typeMeldescheinPersonendaten berechtigtePersonField;
+        
+        private onlinediensteanmeldungmeldeschein1704WeitereMitzuziehendePerson weitereMitzuziehendePersonField;
+        
+        private onlinediensteanmeldungmeldeschein1704ErgaenzendeMeldedaten ergaenzendeMeldedatenField;
+        
+        private typeLandesspezifischeErweiterungen landesspezifischeErweiterungenField;
+        
+        private string[] freitextField;
+        
+        /// <remarks/>
+        public typeOnlinediensteIdentifikation identifikation {
+            get {
+                return this.identifikationField;
+            }
+            set {
+                this.identifikationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public typeMeldescheinPersonendaten berechtigtePerson {
+            get {
+                return this.berechtigtePersonField;
+            }
+            set {
+                this.berechtigtePersonField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public onlinediensteanmeldungmeldeschein1704WeitereMitzuziehendePerson weitereMitzuziehendePerson {
+            get {
+                return this.weitereMitzuziehendePersonField;
+            }
+            set {
+                this.weitereMitzuziehendePersonField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public onlinediensteanmeldungmeldeschein1704ErgaenzendeMeldedaten ergaenzendeMeldedaten {
+            get {
+                return this.ergaenzendeMeldedatenField;
+            }
+            set {
+                this.ergaenzendeMeldedatenField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public typeLandesspezifischeErweiterungen landesspezifischeErweiterungen {
+            get {
+                return this.landesspezifischeErweiterungenField;
+            }
+            set {
+                this.landesspezifischeErweiterungenField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("freitext")]
+        public string[] freitext {
+            get {
+                return this.freitextField;
+            }
+            set {
+                this.freitextField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="type.DSRV.Familienname", Namespace="http://www.osci.de/xmeld2505")]
+    public class typeDSRVFamilienname {
+        
+        private typeNachname strukturiertField;
+        
+        private typeFamiliennameUnstrukturiert unstrukturiertField;
+        
+        /// <remarks/>
+        public typeNachname strukturiert {
+            get {
+                return this.strukturiertField;
+            }
+            set {
+                this.strukturiertField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public typeFamiliennameUnstrukturiert unstrukturiert {
+            get {
+                return this.unstrukturiertField;
+            }
+            set {
+                this.unstrukturiertField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+#pragma warning disable 1591
+
+namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="type.FreieSuche.Auswahldaten.Geburtsdaten", Namespace="http://www.osci.de/xmeld2505")]
+    public partial class typeFreieSucheAuswahldatenGeburtsdaten {
+        
+        private object itemField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("geburtsdatum", typeof(typeGeburtsdatum))]
+        [System.Xml.Serialization.XmlElementAttribute("geburtszeitraum", typeof(typeFreieSucheAuswahldatenGeburtszeitraum))]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,54 @@
+using System.Xml.Serialization;
+
+namespace ELREVEX.Datenaustauschformate.XInneres.v20250501;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+[System.SerializableAttribute]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(TypeName = "type.Melderegisterauskunft.Anfragedaten", Namespace = "http://www.osci.de/xmeld2505")]
+public partial class typeMelderegisterauskunftAnfragedaten
+{
+
+    private typeGewerblicherZweck gewerblicherZweckField;
+
+    private string zeicheneinzelfallField;
+
+    private bool zumZweckDerWerbungOderAdresshandelField;
+
+    public typeGewerblicherZweck gewerblicherZweck
+    {
+        get
+        {
+            return this.gewerblicherZweckField;
+        }
+        set
+        {
+            this.gewerblicherZweckField = value;
+        }
+    }
+
+    public string zeicheneinzelfall
+    {
+        get
+        {
+            return this.zeicheneinzelfallField;
+        }
+        set
+        {
+            this.zeicheneinzelfallField = value;
+        }
+    }
+
+    public bool zumZweckDerWerbungOderAdresshandel
+    {
+        get
+        {
+            return this.zumZweckDerWerbungOderAdresshandelField;
+        }
+        set
+        {
+            this.zumZweckDerWerbungOderAdresshandelField = value;
+        }
+    }
+}

@@ -1,0 +1,70 @@
+using System.Xml.Serialization;
+
+namespace ELREVEX.Datenaustauschformate.XInneres.v20250501;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(TypeName = "type.steuerungsinformationAdressketten", Namespace = "http://www.osci.de/xmeld2505")]
+public partial class typesteuerungsinformationAdressketten
+{
+
+    private bool adresskettenverfolgungField;
+
+    private ulong kostenlimitField;
+
+    private bool kostenlimitFieldSpecified;
+
+    private string anzahlZuDurchsuchenderMeldebehoerdenField;
+
+    public bool adresskettenverfolgung
+    {
+        get
+        {
+            return this.adresskettenverfolgungField;
+        }
+        set
+        {
+            this.adresskettenverfolgungField = value;
+        }
+    }
+
+    public ulong kostenlimit
+    {
+        get
+        {
+            return this.kostenlimitField;
+        }
+        set
+        {
+            this.kostenlimitField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool kostenlimitSpecified
+    {
+        get
+        {
+            return this.kostenlimitFieldSpecified;
+        }
+        set
+        {
+            this.kostenlimitFieldSpecified = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType = "nonNegativeInteger")]
+    public string anzahlZuDurchsuchenderMeldebehoerden
+    {
+        get
+        {
+            return this.anzahlZuDurchsuchenderMeldebehoerdenField;
+        }
+        set
+        {
+            this.anzahlZuDurchsuchenderMeldebehoerdenField = value;
+        }
+    }
+}

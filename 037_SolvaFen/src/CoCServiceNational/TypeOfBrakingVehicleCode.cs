@@ -1,0 +1,14 @@
+namespace SolvaFen.CoCServiceNational {
+    using System.Xml.Serialization;
+
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    public enum TypeOfBrakingVehicleCode {
+        UNB,
+        INB,
+        CNB,
+        SCB,
+        HDB,
+        PNB,
+    }
+}

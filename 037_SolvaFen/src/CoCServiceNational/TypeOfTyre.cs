@@ -1,0 +1,19 @@
+namespace SolvaFen.CoCServiceNational {
+    using System.Xml.Serialization;
+
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    public enum TypeOfTyre {
+        MS,
+        MSE,
+        MSS,
+        MST,
+        S,
+        AL,
+        AS,
+        RF,
+        XL,
+        XLMS,
+        MC,
+    }
+}

@@ -1,0 +1,12 @@
+namespace SolvaFen.Eucaris {
+    using System.Xml.Serialization;
+
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenravia.de/eucaris")]
+    public enum MessageClassesType {
+        ERR,
+        INF,
+        WARN,
+    }
+}

@@ -1,0 +1,10 @@
+namespace SolvaFen.Eucaris {
+    using System.Xml.Serialization;
+
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenravia.de/eucaris")]
+    public enum SubdivRemarkCodeType {
+        EUC,
+    }
+}
