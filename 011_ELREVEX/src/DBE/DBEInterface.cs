@@ -26,6 +26,7 @@ namespace ELREVEX.DBE
         public const Int32 FAIL        = -1         ; // ALLGEMEINE NEGATIVE RÜCKGABE
         public const Int32 DONE        =  0         ; // AKTION DURCHGEFÜHRT
         public const Int32 OK          =  0         ; // AKTION ERFOLGREICH
+        public const Int32 DBE_OK      =  OK        ; // AKTION ERFOLGREICH (Name aus konfString)
         public const Int32 RECORD_LOCKED =  54      ; // eigentlich #define RECORD_LOCKED   54  aus bupdef.h
         #endregion
 

@@ -44,6 +44,7 @@ namespace ELREVEX.Konfiguration
 
         public void set(string sektion, string schluessel, string wert)
         {
+            sektion = sektion.ToUpper();
             schluessel = schluessel.ToUpper();
             try
             {
