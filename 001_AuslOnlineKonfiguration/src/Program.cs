@@ -14,7 +14,7 @@ namespace AuslOnlineKonfiguration
             Kommandozeile k = new Kommandozeile(args);
             // Anything other than HKCU, including no value, writes to HKLM.
             bool HKCU = false;
-            if (k.Value("WRITEREG").ToUpperInvariant() == "HKCU")
+            if (k.Value("-WRITEREG").ToUpperInvariant() == "HKCU")
             {
                 HKCU = true;
             }

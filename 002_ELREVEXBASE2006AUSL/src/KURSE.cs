@@ -1066,11 +1066,11 @@ namespace ELREVEX.BASE2006AUSL
 		}
 		public DateTime Antzeitpunkt_DateTime
 		{
-			set {_antzeitpunkt=value.ToString("dd.MM.yyyy HH:mm:ss.fff");}
+			set {_antzeitpunkt=value.ToString("dd.MM.yyyy HH:mm:ss.fff"); _antzeitpunkt_modified=true;}
 		}
 		public DateTime Anfzeitpunkt_DateTime
 		{
-			set {_anfzeitpunkt=value.ToString("dd.MM.yyyy HH:mm:ss.fff");}
+			set {_anfzeitpunkt=value.ToString("dd.MM.yyyy HH:mm:ss.fff"); _anfzeitpunkt_modified=true;}
 		}
 	}
 }

@@ -9,47 +9,8 @@ using ELREVEX.DBE;
 
 namespace ELREVEX.BASE2006AUSL
 {
-    [System.CodeDom.Compiler.GeneratedCode("base2006_to_csharp", "1.3.2.0")]
-    public class PERSONEN : BASE2006AUSL
+    public partial class PERSONEN : BASE2006AUSL
     {
-       public Int64 Persnr {get;set;}
-	   public String Passart {get;set;}
-	   public String Passnummer {get;set;}
-	   public String Gueltig {get;set;}
-	   public String Einreisedatum {get;set;}
-	   public String Zugang {get;set;}
-	   public String Zugangam {get;set;}
-	   public String Ausreise {get;set;}
-	   public String Passdat {get;set;}
-	   public String Passart2 {get;set;}
-	   public String Passart3 {get;set;}
-	   public String Passart4 {get;set;}
-	   public String Passart5 {get;set;}
-	   public String Passnummer2 {get;set;}
-	   public String Passnummer3 {get;set;}
-	   public String Passnummer4 {get;set;}
-	   public String Passnummer5 {get;set;}
-	   public String Passdat2 {get;set;}
-	   public String Passdat3 {get;set;}
-	   public String Passdat4 {get;set;}
-	   public String Passdat5 {get;set;}
-	   public String Ausgestellt2 {get;set;}
-	   public String Ausgestellt3 {get;set;}
-	   public String Ausgestellt4 {get;set;}
-	   public String Ausgestellt5 {get;set;}
-	   public String Gueltig2 {get;set;}
-	   public String Gueltig3 {get;set;}
-	   public String Gueltig4 {get;set;}
-	   public String Gueltig5 {get;set;}
-	   public String Ausgestellt {get;set;}
-	   public String Passstaat {get;set;}
-	   public String Passstaat2 {get;set;}
-	   public String Passstaat3 {get;set;}
-	   public String Passstaat4 {get;set;}
-	   public String Passstaat5 {get;set;}
-	   public String Azrflag {get;set;}
-	   public String Aktenzeichen {get;set;}
-	   public String[] Dataset {get;set;}
 
 
 		#region additional methods and properties
@@ -90,6 +51,12 @@ namespace ELREVEX.BASE2006AUSL
 				return -999;    // unbekanntes Feld, in diesem Fall Tabelle nicht initialisiert
 			}
 			return Update(Dbe, "ROWID='" + _rowid + "'", pendingUpdates, ProgId);
+		}
+
+		// Update record by ROWID ohne ProgId (nur für PENDINGUPDATES gebraucht)
+		public int Update(ELREVEX.DBE.DBEInterface Dbe, bool pendingUpdates)
+		{
+			return Update(Dbe, pendingUpdates, System.String.Empty);
 		}
 
 		/// <summary>

@@ -1376,7 +1376,7 @@ namespace ELREVEX.BASE2006AUSL
             Starttabelle = "VORGAENGE", Startfeld = "ID" 
         };
         public string XAUSL_BisherigerFamilienname() {
-            System.Text.RegularExpressions.Regex rgx = new System.Text.RegularExpressions.Regex(@"[Bb]isheriger [Ff]amilienname:\s*([^\{]+)");
+            System.Text.RegularExpressions.Regex rgx = new System.Text.RegularExpressions.Regex(@"[Bb]isheriger [Ff]amilienname:\s*([^\{\n]+)");
             if (rgx.IsMatch(Ltext_gesamt)) {
                 return rgx.Match(Ltext_gesamt).Groups[1].Value.Trim();
             } else {
@@ -1384,7 +1384,7 @@ namespace ELREVEX.BASE2006AUSL
             }
         }
         public string XAUSL_BisherigerVorname() {
-            System.Text.RegularExpressions.Regex rgx = new System.Text.RegularExpressions.Regex(@"[Bb]isheriger [Vv]orname:\s*([^\{]+)");
+            System.Text.RegularExpressions.Regex rgx = new System.Text.RegularExpressions.Regex(@"[Bb]isheriger [Vv]orname:\s*([^\{\n]+)");
             if (rgx.IsMatch(Ltext_gesamt)) {
                 return rgx.Match(Ltext_gesamt).Groups[1].Value.Trim();
             } else {
@@ -1392,7 +1392,7 @@ namespace ELREVEX.BASE2006AUSL
             }
         }
         public string XAUSL_BisherigerGeburtsname() {
-            System.Text.RegularExpressions.Regex rgx = new System.Text.RegularExpressions.Regex(@"[Bb]isheriger [Gg]eburtsname:\s*([^\{]+)");
+            System.Text.RegularExpressions.Regex rgx = new System.Text.RegularExpressions.Regex(@"[Bb]isheriger [Gg]eburtsname:\s*([^\{\n]+)");
             if (rgx.IsMatch(Ltext_gesamt)) {
                 return rgx.Match(Ltext_gesamt).Groups[1].Value.Trim();
             } else {
@@ -1400,7 +1400,7 @@ namespace ELREVEX.BASE2006AUSL
             }
         }
         public string[] XAUSL_BisherigeStaatsangehoerigkeiten() {
-            System.Text.RegularExpressions.Regex rgx = new System.Text.RegularExpressions.Regex(@"[Bb]isherige [Ss]taatsangehörigkeite?n?:\s*([^\{]+)");
+            System.Text.RegularExpressions.Regex rgx = new System.Text.RegularExpressions.Regex(@"[Bb]isherige [Ss]taatsangehörigkeite?n?:\s*([^\{\n]+)");
             if (rgx.IsMatch(Ltext_gesamt)) {
                 string taText=rgx.Match(Ltext_gesamt).Groups[1].Value.Trim();
                 System.Text.RegularExpressions.MatchCollection mc=System.Text.RegularExpressions.Regex.Matches(taText, @"(\d\d\d)[\s,]*");
@@ -1414,7 +1414,7 @@ namespace ELREVEX.BASE2006AUSL
             return null;
         }
         public string XAUSL_BisherigesGeburtsdatum() {
-            System.Text.RegularExpressions.Regex rgx = new System.Text.RegularExpressions.Regex(@"[Bb]isheriges [Gg]eburtsdatum:\s*([^\{]+)");
+            System.Text.RegularExpressions.Regex rgx = new System.Text.RegularExpressions.Regex(@"[Bb]isheriges [Gg]eburtsdatum:\s*([^\{\n]+)");
             string tText="";
             if (rgx.IsMatch(Ltext_gesamt)) {
                 tText=rgx.Match(Ltext_gesamt).Groups[1].Value.Trim();
@@ -1425,7 +1425,7 @@ namespace ELREVEX.BASE2006AUSL
             return "00000000";
         }
         public string XAUSL_BisherigerGeburtsort() {
-            System.Text.RegularExpressions.Regex rgx = new System.Text.RegularExpressions.Regex(@"[Bb]isheriger [Gg]eburtsort:\s*([^\{]+)");
+            System.Text.RegularExpressions.Regex rgx = new System.Text.RegularExpressions.Regex(@"[Bb]isheriger [Gg]eburtsort:\s*([^\{\n]+)");
             if (rgx.IsMatch(Ltext_gesamt)) {
                 return rgx.Match(Ltext_gesamt).Groups[1].Value.Trim();
             } else {
@@ -1433,7 +1433,7 @@ namespace ELREVEX.BASE2006AUSL
             }
         }
         public string XAUSL_Dokumente() {
-            System.Text.RegularExpressions.Regex rgx = new System.Text.RegularExpressions.Regex(@"[Dd]okumente:\s*([^\{]+)");
+            System.Text.RegularExpressions.Regex rgx = new System.Text.RegularExpressions.Regex(@"[Dd]okumente:\s*([^\{\n]+)");
             if (rgx.IsMatch(Ltext_gesamt)) {
                 return rgx.Match(Ltext_gesamt).Groups[1].Value.Trim();
             } else {

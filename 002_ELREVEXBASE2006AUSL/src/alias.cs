@@ -23,19 +23,19 @@ public class ALIAS: BASE2006AUSL
 		if (result != Common.VergleichAZRErgebnis.BASEReferenzIDFehlt)
 			return result;
 		else if (BASEAlias.Artname != AZRAlias.Artname)
-			return result & Common.VergleichAZRErgebnis.UnterschiedlicheSachverhalte;
+			return result | Common.VergleichAZRErgebnis.UnterschiedlicheSachverhalte;
 		else if (BASEAlias.Azrkennziffer != AZRAlias.Azrkennziffer)
 		{
 			if (AZRAlias.Changedate.CompareTo(BASEAlias.Changedate)>0)
-				result &= Common.VergleichAZRErgebnis.AZRAktueller;
+				result |= Common.VergleichAZRErgebnis.AZRAktueller;
 			else if (AZRAlias.Changedate.CompareTo(BASEAlias.Changedate)<0)
-				result &= Common.VergleichAZRErgebnis.BASEAktueller;
+				result |= Common.VergleichAZRErgebnis.BASEAktueller;
 			else
-				result &= Common.VergleichAZRErgebnis.UnterschiedlicheVersionen;
+				result |= Common.VergleichAZRErgebnis.UnterschiedlicheVersionen;
 			return result;
 		}
 		else
-			return result & Common.VergleichAZRErgebnis.Gleich;
+			return result | Common.VergleichAZRErgebnis.Gleich;
 	}
 	 
 	public override string TableName()

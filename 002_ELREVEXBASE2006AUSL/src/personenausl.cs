@@ -3,7 +3,6 @@ namespace ELREVEX.BASE2006AUSL
   using System;
   using System.CodeDom.Compiler;
 
-  [GeneratedCode("base2006_to_csharp", "1.3.2.0")]
   public partial class PERSONEN : BASE2006AUSL
   {
     /// <summary>

@@ -3,7 +3,6 @@ using ELREVEX;
 #pragma warning disable 0168
 
 namespace ELREVEX.CYRIVO {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("base2006_to_csharp", "1.3.2.0")]
     public partial class ABAUVORHABEN : ELREVEX.CYRIVO.CYRIVO {
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1819:PropertiesShouldNotReturnArrays", Justification="Legacy, known code smell, but unlikely to be changed.")]

@@ -1,8 +1,6 @@
 using System;
-using ELREVEX.DB;
 
 using ELREVEX.DBE;
-using ELREVEX.DBE.AMORAS;
 
 using System.CodeDom.Compiler;
 

@@ -1,7 +1,4 @@
-using ELREVEX.DBData;
-using ELREVEX.Lib;
 using ELREVEX.DBE;
-using ELREVEX.DBE.Oracle;
 
 namespace ELREVEX.CYRIVO
 {

@@ -1,9 +1,5 @@
 using System;
 using ELREVEX.DBE;
-using ELREVEX.DBAccess;
-using ELREVEX.OracleTypes;
-using ELREVEX.ErrInt;
-using ELREVEX.Configuration;
 
 namespace ELREVEX.CYRIVO
 {

@@ -1,6 +1,5 @@
 namespace ELREVEX.CYRIVO {
 using System;
-using ELREVEX.Exceptions;
 using ELREVEX.DBE;
 
     /// <summary>Datenbanktabelle AWORKFLOW</summary>

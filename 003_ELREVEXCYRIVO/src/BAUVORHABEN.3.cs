@@ -9,7 +9,6 @@ namespace ELREVEX.CYRIVO
   /// <br/>
   /// Beschreibung der Tabelle:<br/>
   /// </summary>
-  [GeneratedCode("base2006_to_csharp", "1.3.2.0")]
   public partial class BAUVORHABEN : CYRIVO 
   {
     public override object this[int index] 

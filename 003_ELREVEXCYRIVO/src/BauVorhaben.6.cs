@@ -5,7 +5,6 @@ using ELREVEX.DBE;
 
 namespace ELREVEX.CYRIVO
 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("base2006_to_csharp", "1.3.2.0")]
     public partial class BAUVORHABEN : ELREVEX.CYRIVO.CYRIVO
     {
 public override int Insert(ELREVEX.DBE.DBEInterface Dbe)

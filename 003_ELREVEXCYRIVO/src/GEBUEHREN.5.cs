@@ -1,6 +1,5 @@
 using System;
 
-using ELREVEX.BASE;
 using ELREVEX.DBE;
 
 namespace ELREVEX.CYRIVO 

@@ -1,7 +1,6 @@
 using System;
 
 namespace ELREVEX.CYRIVO {
-  using ELREVEX.Base;
   using ELREVEX.DBE;
 
   public partial class STEUERDATEI : CYRIVO {

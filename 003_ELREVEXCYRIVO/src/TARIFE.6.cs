@@ -1,8 +1,6 @@
 namespace ELREVEX.CYRIVO
 {
 using System;
-using ELREVEX.GlobalTypes;
-using Koordinaten;
 using ELREVEX;
 
     /// <summary>

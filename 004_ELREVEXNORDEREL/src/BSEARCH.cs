@@ -6,8 +6,6 @@ using System.Runtime.InteropServices;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using ELREVEX.DBE;
-using ELREVEX.Rollup;
-using ELREVEX.Statistics;
 
 namespace ELREVEX.NORDEREL {
   [GeneratedCode("base2006_to_csharp","1.3.2.0")]

@@ -1,6 +1,5 @@
 using System;
 using ELREVEX.DBE;
-using ELREVEX.LL;
 
 namespace ELREVEX.NORDEREL
 {

@@ -3235,6 +3235,7 @@ namespace ELREVEX.NORDEREL
                     else if (b.Length > 0)
                     {
                         this[n] = b;
+                        b = string.Empty;
                     }
                     if (b.Length == 0)
                         break;

@@ -3,7 +3,6 @@ namespace ELREVEX.NORDEREL {
     using System.CodeDom.Compiler;
     using ELREVEX;
     
-    [GeneratedCode("base2006_to_csharp","1.3.2.0")]
     public partial class STEUERDATEI : NORDEREL {
         public string[] Dataset {
             get {

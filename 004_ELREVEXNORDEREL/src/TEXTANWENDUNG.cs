@@ -1126,7 +1126,7 @@ namespace ELREVEX.NORDEREL
 
 			// ---- Stream to file
 			if(str.CanSeek) str.Seek(0, System.IO.SeekOrigin.Begin);
-			using (System.IO.FileStream zz1 = new System.IO.FileStream(ta.Txtpfad + ta.Txttitel, System.IO.FileMode.Create))
+			using (System.IO.FileStream zz1 = new System.IO.FileStream(ta.Txtpfad + ta.Txtdateiname, System.IO.FileMode.Create))
 			{
 				byte[] oBuffer = new byte[4096];
 				int iBytesRead;

@@ -2,7 +2,6 @@ using System;
 
 namespace ELREVEX.NORDEREL
 {
-  [System.CodeDom.Compiler.GeneratedCode("base2006_to_csharp", "1.3.2.0")]
   public partial class UNTERLAGEN : NORDEREL
     {
     /// <summary>

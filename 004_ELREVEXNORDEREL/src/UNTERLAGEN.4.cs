@@ -1,4 +1,3 @@
-using Errortable;
 
 using ELREVEX.DBE;
 

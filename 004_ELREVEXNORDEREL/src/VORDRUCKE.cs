@@ -3,7 +3,6 @@ namespace ELREVEX.NORDEREL
 	using System;
 	using System.Windows.Forms;
 	using System.Data.OleDb;
-	using ELREVEX.ErrorMng;
 	using System.Runtime.InteropServices;
 	using ELREVEX.DBE;
 	using ELREVEX;

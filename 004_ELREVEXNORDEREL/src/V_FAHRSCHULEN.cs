@@ -710,6 +710,8 @@ namespace ELREVEX.NORDEREL
 						throw new System.IndexOutOfRangeException("Feldnummer " + index.ToString() + " ist außerhalb des Tabellenbereichs von FAHRSCHULEN");
 				}
 			}
+			// View: nur lesbar
+			set { }
 		}
 		/// <summary>
 		/// Indizierter Zugriff auf die Eigenschaften
@@ -803,6 +805,8 @@ namespace ELREVEX.NORDEREL
 						throw new System.IndexOutOfRangeException("Feldname " + index + " gehört nicht zur Tabelle FAHRSCHULEN");
 				}
 			}
+			// View: nur lesbar
+			set { }
 		}
 		/// <summary>
 		/// Liest die Tabellendaten, die von der DBE interpretiert wurde und in einem Array hinterlegt sind.
@@ -1157,6 +1161,29 @@ namespace ELREVEX.NORDEREL
 					_ampel=string.Empty;
 				}
 			}
+		}
+		/// <summary>
+		/// View: nur lesbar, es wird nichts geschrieben
+		/// </summary>
+		public override int Insert(ELREVEX.DBE.DBEInterface Dbe)
+		{
+			return ELREVEX.DBE.DBEInterface.FAIL;
+		}
+		public override int Update(ELREVEX.DBE.DBEInterface Dbe, bool pendingUpdates, string ProgId)
+		{
+			return ELREVEX.DBE.DBEInterface.FAIL;
+		}
+		public override int Update(ELREVEX.DBE.DBEInterface Dbe, string WhereClause, bool pendingUpdates, string ProgId)
+		{
+			return ELREVEX.DBE.DBEInterface.FAIL;
+		}
+		public override bool IsLocked(ELREVEX.DBE.DBEInterface Dbe)
+		{
+			return false;
+		}
+		public override bool IsLocked(ELREVEX.DBE.DBEInterface Dbe, string WhereClause)
+		{
+			return false;
 		}
 	}
 }

@@ -7,7 +7,7 @@ namespace ELREVEX.BASE2006KFZ
         /// Datenbanktabellenzugriffsklasse der Tabelle ARBEITSGANG
         /// </summary>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("base2006_to_csharp", "1.3.2.0")]
-        public class ARBEITSGANG : BASE2006KFZ.BASE2006KFZ
+        public class ARBEITSGANG : ELREVEX.BASE2006KFZ.BASE2006KFZ
         {
             private String _rowid = String.Empty;
             private String _arbeitsgang = String.Empty;

@@ -1,8 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization; 
-using ELREVEX.BTDaoblMan;
-using ELREVEX.BTDblBase;
 using ELREVEX;
 
 

@@ -1,7 +1,5 @@
 using System;
-using ELREVEX.COMMAND;
 using ELREVEX.DBE;
-using ELREVEX.DBIOParam;
 
 namespace ELREVEX.BASE2006KFZ
 {

@@ -6,7 +6,6 @@ using System.CodeDom.Compiler;
 
 namespace ELREVEX.BASE2006KFZ
 {
-    [GeneratedCode("base2006_to_csharp", "1.3.2.0")]
     public partial class BESTAND : BASE2006KFZ
     {
         public override object this[int index]

@@ -3,7 +3,6 @@ using ELREVEX.DBE;
 
 namespace ELREVEX.BASE2006KFZ
 {
-	[System.CodeDom.Compiler.GeneratedCode("base2006_to_csharp", "1.3.2.0")]
 	public partial class BESTAND : BASE2006KFZ
 	{
 		#region "Insert / Update"

@@ -1,6 +1,5 @@
 using System;
 using ELREVEX.DBE;
-using ELREVEX.DB;
 
 namespace ELREVEX.BASE2006KFZ 
 {

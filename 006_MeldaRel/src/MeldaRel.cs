@@ -1022,8 +1022,8 @@ namespace MeldaRel
         /// </returns>
         public static bool getInstanceFromAppDomain(string p_AssemblyName, string p_FullInstanceName, out object p_Instance)
         {
-            // Takes the first loaded assembly whose file path ends in "\" plus the given name. It
-            // reports found even when CreateInstance returns null because the type is not in that
+            // Takes the first loaded assembly whose file path ends in the directory separator plus
+            // the given name. It reports found even when CreateInstance returns null because the type is not in that
             // assembly.
             bool l_InstanceFound = false;
             p_Instance = null;
@@ -1036,7 +1036,7 @@ namespace MeldaRel
                 for (; ((l_CounterAssemblies < l_Assemblies.Length) && (!l_InstanceFound)); l_CounterAssemblies++)
                 {
                     if ((l_Assemblies[l_CounterAssemblies].Location != null) 
-                        && (l_Assemblies[l_CounterAssemblies].Location.EndsWith("\\" + p_AssemblyName)))
+                        && (l_Assemblies[l_CounterAssemblies].Location.EndsWith(System.IO.Path.DirectorySeparatorChar + p_AssemblyName)))
                     {
                         l_InstanceFound = true;
                         p_Instance = 

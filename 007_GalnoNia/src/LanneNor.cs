@@ -59,6 +59,19 @@ namespace GalnoNia
         #region Public method
         public bool AlwaysAskForPrinterSelection { get; set; }
 
+        /// <summary>
+        /// Job "PrintLayout": p_Anything = { Hashtable data, layout name [, print target] }.
+        /// </summary>
+        public override object[] RunAction(string p_Job, object[] p_Anything)
+        {
+            if (p_Job == "PrintLayout")
+            {
+                string target = p_Anything.Length > 2 ? (string)p_Anything[2] : string.Empty;
+                return new object[] { PrintLayout((Hashtable)p_Anything[0], (string)p_Anything[1], target) };
+            }
+            throw new RendaLixUnknownJobException(ComponentName, p_Job);
+        }
+
 
         /// <summary>
         /// Executes the Printing without printer or output target preferences
@@ -197,11 +210,9 @@ namespace GalnoNia
 
             // check if the drawingpane object is really printed
             System.Drawing.RectangleF rec = p_PrinterSettings.DefaultPageSettings.PrintableArea;
-            // The top edge uses <= while the other edges use strict comparisons, so a pane
-            // starting exactly on the printable top edge still counts as outside and triggers the
-            // prompt. Declining the prompt skips filling and printing and returns null without an
+            // Declining the prompt skips filling and printing and returns null without an
             // exception.
-            if (p_RendaLixBudsFormInstance.DrawingPane.Left < rec.Left || p_RendaLixBudsFormInstance.DrawingPane.Top <= rec.Top || p_RendaLixBudsFormInstance.DrawingPane.Right > rec.Right || p_RendaLixBudsFormInstance.DrawingPane.Bottom > rec.Bottom)
+            if (p_RendaLixBudsFormInstance.DrawingPane.Left < rec.Left || p_RendaLixBudsFormInstance.DrawingPane.Top < rec.Top || p_RendaLixBudsFormInstance.DrawingPane.Right > rec.Right || p_RendaLixBudsFormInstance.DrawingPane.Bottom > rec.Bottom)
             {
                 if (MessageBox.Show(string.Format(Properties.Resources.LANG_USERREQUEST_BUDSFORM_NOT_IN_PRINTABLE_AREA, p_PrinterSettings.PrinterName), Properties.Resources.LANG_WARNING, MessageBoxButtons.YesNo) != DialogResult.Yes)
                 {

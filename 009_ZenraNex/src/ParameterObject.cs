@@ -14,8 +14,15 @@ namespace ZenraNex
         HasChanged		=	0x08,
 		// Note: When adding further enum values, check EditState's IsStateException() method!
         Missing			=	0x00,
-        WrongEditState	=	0x20,
-        None			=	0x40
+        Visible			=	0x20,
+        Invisible		=	0x40,
+        NotCheckedYet	=	0x80,
+        OverallOK		=	0x100,
+        OverallNOK		=	0x200,
+        Subtree			=	0x400,
+        NoKnownChecks	=	0x800,
+        WrongEditState	=	0x1000,
+        None			=	0x2000
     };  // enum NodeEditMode
 
 	/// <summary>

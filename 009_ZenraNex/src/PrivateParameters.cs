@@ -5,12 +5,10 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 
-using RendaLixLog4Net.Util;
 using ZenraNex.ParameterChecks;
 using ZenraNex.Logging;
 using ZenraNex.Properties;
 
-using RendaLixLog4Net;
 
 namespace ZenraNex
 {

@@ -78,7 +78,7 @@ namespace ZenraNex
 			string msg = String.Empty;
 			// This call is repeated with the out overload so that the reason text can go into the
 			// exception.
-			if (!ZenraNex.ParameterChecks.Checks.FileExists(m_PrivateParameters.PrivateConfigFile, out msg))
+			if (!ZenraNex.ParameterChecks.Checks.FileExists(m_PrivateParameters.PrivateConfigFile, ref msg))
 			{
 				throw new RendaLixFileNameException(m_PrivateParameters.PrivateConfigFile, "file not found: " + msg,
 					Properties.Resources.LANG_CHK_FILE_NOT_FOUND + ": " + msg);
@@ -92,14 +92,14 @@ namespace ZenraNex
 			}//if (!this.CheckPrivateParameters(ref m_PrivateParameters))
 
 			// check whether file for global parameters exists
-			if (!ZenraNex.ParameterChecks.Checks.FileExists(m_PrivateParameters.GlobalParametersSource, out msg))
+			if (!ZenraNex.ParameterChecks.Checks.FileExists(m_PrivateParameters.GlobalParametersSource, ref msg))
 			{
 				throw new RendaLixFileNameException(m_PrivateParameters.GlobalParametersSource, "file not found: " + msg,
 					Properties.Resources.LANG_CHK_GLOBAL_PARAM_FILE_NOT_FOUND + ": " + msg);
 			}
 
 			//read global parameters from xmlfile
-			m_GlobalParameters.Reader.Read(m_PrivateParameters.GlobalParametersSource);
+			m_GlobalParameters.Reader.Read(m_PrivateParameters.GlobalParametersSource, string.Empty, string.Empty);
 
 			// Set up logging
 			RendaLixLogger.SetLogger(m_CallList);
@@ -179,7 +179,7 @@ namespace ZenraNex
 			}
 
 			string msg = String.Empty;
-			if (!ZenraNex.ParameterChecks.Checks.FileExists(m_PrivateParameters.PrivateConfigFile, out msg))
+			if (!ZenraNex.ParameterChecks.Checks.FileExists(m_PrivateParameters.PrivateConfigFile, ref msg))
 			{
 				throw new RendaLixFileNameException(m_PrivateParameters.PrivateConfigFile, "File not found: " + msg,
 					Properties.Resources.LANG_CHK_FILE_NOT_FOUND + ": " + msg);
@@ -194,7 +194,7 @@ namespace ZenraNex
 			}//if (!this.CheckPrivateParameters(ref m_PrivateParameters))
 
 			// check whether file for global parameters exists
-			if (!ZenraNex.ParameterChecks.Checks.FileExists(m_PrivateParameters.GlobalParametersSource, out msg))
+			if (!ZenraNex.ParameterChecks.Checks.FileExists(m_PrivateParameters.GlobalParametersSource, ref msg))
 			{
 				throw new RendaLixFileNameException(m_PrivateParameters.GlobalParametersSource, "file not found: " + msg,
 					Properties.Resources.LANG_CHK_GLOBAL_PARAM_FILE_NOT_FOUND + ": " + msg);
@@ -245,7 +245,7 @@ namespace ZenraNex
 
 				String fileerror = String.Empty;
 
-				if (!ZenraNex.ParameterChecks.Checks.FileExists(publicParamsFile, out fileerror))
+				if (!ZenraNex.ParameterChecks.Checks.FileExists(publicParamsFile, ref fileerror))
 				{
 					throw new RendaLixException("Public parameter's file not found: " + publicParamsFile + " (" + fileerror + ")",
 						Properties.Resources.LANG_PUBLIC_PARAMTERES_FILE_MISSING + ": " + publicParamsFile + " (" + fileerror + ")");
@@ -341,14 +341,14 @@ namespace ZenraNex
 			}//if (!this.CheckPrivateParameters(ref m_PrivateParameters))
 
 			// check whether file for global parameters exists
-			if (!ZenraNex.ParameterChecks.Checks.FileExists(m_PrivateParameters.GlobalParametersSource, out msg))
+			if (!ZenraNex.ParameterChecks.Checks.FileExists(m_PrivateParameters.GlobalParametersSource, ref msg))
 			{
 				throw new RendaLixFileNameException(m_PrivateParameters.GlobalParametersSource, "file not found: " + msg,
 					Properties.Resources.LANG_CHK_GLOBAL_PARAM_FILE_NOT_FOUND + ": " + msg);
 			}
 
 			//read global parameters from xmlfile
-			m_GlobalParameters.Reader.Read(m_PrivateParameters.GlobalParametersSource);
+			m_GlobalParameters.Reader.Read(m_PrivateParameters.GlobalParametersSource, string.Empty, string.Empty);
 
 			// Everything seems to be ok so far---let's read the public parameters
 			if (m_PrivateParameters.Mode != CommonTypes.CONFIG_SERVER_NONE_TAG && HasPublicParameters())
@@ -404,7 +404,7 @@ namespace ZenraNex
 			}
 			m_Logger.LogInfo(m_Logger.METHOD_START);
 			string msg = String.Empty;
-			if (!Checks.FileExists(p_PrivateConfigFile, out msg))
+			if (!Checks.FileExists(p_PrivateConfigFile, ref msg))
 			{
 				throw new RendaLixFileNameException(p_PrivateConfigFile, msg, msg);
 			}
@@ -538,7 +538,7 @@ namespace ZenraNex
 			get
 			{
 				string _version = string.Empty;
-				if (!GlobalParameters.GetValue("XhD-Version", out _version))
+				if (!GlobalParameters.GetValue("XhD-Version", ref _version))
 				{
 					throw new RendaLixException(
 								"Tag <XhD-Version> is missing in global config. Global Config Filename: " + m_PrivateParameters.GlobalParametersSource,

@@ -39,7 +39,7 @@ namespace ZenraNex {
         throw new ArgumentNullException("p_Parameters");
       }
 
-      Logger.LogDebug(RendaLixLogger.METHOD_START);
+      Logger.LogDebug(Logger.METHOD_START);
 
       // Parameters are sorted by tag path so that entries sharing a parent path sit next to each
       // other, letting WriteParameter close and open only the tags that differ from the previous
@@ -66,7 +66,7 @@ namespace ZenraNex {
       stringBuilder.AppendLine("\t" + XMLUtil.CreateClosingTag(p_StartTag));
       stringBuilder.AppendLine(XMLUtil.CreateClosingTag(XMLUtil.CONFIGURATION_TAG));
 
-      Logger.LogDebug(RendaLixLogger.METHOD_END);
+      Logger.LogDebug(Logger.METHOD_END);
 
       // The report goes to the file; the return value is always an empty string.
       File.WriteAllText(m_FileName, stringBuilder.ToString());
@@ -109,6 +109,13 @@ namespace ZenraNex {
                                Environment.NewLine);
 
       return stringBuilder.ToString();
+    }
+
+    /// <summary>
+    /// Ein Fehlerbericht hat keine Ablage, aus der gelöscht werden könnte.
+    /// </summary>
+    public void Delete(string p_File, string p_StartObject, string p_StartType) {
+      throw new NotSupportedException("XMLParametersErrorReportWriter.Delete");
     }
 
   }  // class

@@ -104,5 +104,13 @@ namespace ZenraNex
 
 			return ret.ToString();
 		} // protected override string WriteParameterText(t_Parameters p_Parameter)
+
+		/// <summary>
+		/// Ein String hat keine Ablage, aus der gelöscht werden könnte.
+		/// </summary>
+		public void Delete(string p_File, string p_StartObject, string p_StartType)
+		{
+			throw new NotSupportedException("XMLParametersStringWriter.Delete");
+		}
 	} // public class XMLParametersStringWriter : XMLParametersWriter, IParametersWriter
 } // namespace ZenraNex

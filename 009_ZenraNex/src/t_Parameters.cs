@@ -8,7 +8,6 @@ using System.Xml;
 
 using ZenraNex.Logging;
 
-using ZenraNex.Interfaces;
 
 using ZenraNex.Properties;
 
@@ -198,6 +197,16 @@ namespace ZenraNex
 			m_ListID = Util.TAG_PATH_SEPARATOR + NO_LIST;
 			m_SubtreeInfo = string.Empty;
 			m_XLinkData = string.Empty;
+		}
+
+
+		/// <summary>
+		/// Constructor without help text and checks
+		/// </summary>
+		public t_Parameters(string p_Name, string p_Value, string p_TagPath, string p_TagType, string p_Source,
+							int p_Priority, bool p_IsVisible, t_Permission p_Permission)
+			: this(p_Name, p_Value, p_TagPath, p_TagType, p_Source, p_Priority, p_IsVisible, p_Permission, string.Empty, string.Empty)
+		{
 		}
 
 
@@ -1058,7 +1067,11 @@ namespace ZenraNex
 			/// <summary>
 			/// Don't allow access to the parameter
 			/// </summary>
-			READONLY = 2
+			READONLY = 2,
+			/// <summary>
+			/// Same as FULL (name used by the tree view)
+			/// </summary>
+			READWRITE = FULL
 		}
 		#endregion
 	}

@@ -104,13 +104,13 @@ public partial class datenuebermittlungfehlerhafteNachricht0508Fallmitteilung {
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.osci.de/xmeld34")]
 public partial class datenuebermittlungfehlerhafteNachricht0508FallmitteilungFehlernachricht {
     
-    private ELREVEX.Datenaustauschformate.XOEV.Codelisten.CodeBZStFehlercodeFachlich bzstfehlercodeField;
+    private CodeBZStFehlercodeFachlich bzstfehlercodeField;
     
     private string bzstfreitextField;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("bzst.fehlercode")]
-    public ELREVEX.Datenaustauschformate.XOEV.Codelisten.CodeBZStFehlercodeFachlich bzstfehlercode {
+    public CodeBZStFehlercodeFachlich bzstfehlercode {
         get {
             return this.bzstfehlercodeField;
         }
@@ -188,8 +188,8 @@ public partial class typeIdentifikationNachrichtMitBasismodulNachrichtentyp {
     private Code itemField;
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute("basismodul", typeof(ELREVEX.Datenaustauschformate.XOEV.Codelisten.CodeNachrichtentyp))]
-    [System.Xml.Serialization.XmlElementAttribute("xmeld", typeof(ELREVEX.Datenaustauschformate.XOEV.Codelisten.CodeXMeldNachrichten))]
+    [System.Xml.Serialization.XmlElementAttribute("basismodul", typeof(CodeNachrichtentyp))]
+    [System.Xml.Serialization.XmlElementAttribute("xmeld", typeof(CodeXMeldNachrichten))]
     public Code Item {
         get {
             return this.itemField;

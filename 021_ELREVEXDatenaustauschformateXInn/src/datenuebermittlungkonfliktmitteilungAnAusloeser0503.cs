@@ -178,11 +178,11 @@ public partial class typebzstkonfliktfallperson {
     
     private typeGeburt geburtField;
     
-    private ELREVEX.Datenaustauschformate.XOEV.Codelisten.CodeGeschlecht geschlechtField;
+    private CodeGeschlecht geschlechtField;
     
     private typeAnschriftMelderecht anschriftField;
     
-    private ELREVEX.Datenaustauschformate.XOEV.Codelisten.BehoerdeErreichbar erreichbareBehoerdeField;
+    private BehoerdeErreichbar erreichbareBehoerdeField;
     
     /// <remarks/>
     public typeSteueridentifikation steueridentifikation {
@@ -215,7 +215,7 @@ public partial class typebzstkonfliktfallperson {
     }
     
     /// <remarks/>
-    public ELREVEX.Datenaustauschformate.XOEV.Codelisten.CodeGeschlecht geschlecht {
+    public CodeGeschlecht geschlecht {
         get {
             return this.geschlechtField;
         }
@@ -235,7 +235,7 @@ public partial class typebzstkonfliktfallperson {
     }
     
     /// <remarks/>
-    public ELREVEX.Datenaustauschformate.XOEV.Codelisten.BehoerdeErreichbar erreichbareBehoerde {
+    public BehoerdeErreichbar erreichbareBehoerde {
         get {
             return this.erreichbareBehoerdeField;
         }
@@ -255,7 +255,7 @@ public partial class datenuebermittlungkonfliktmitteilungAnAusloeser0503Konflikt
     
     private typebzstkonfliktfallperson konfliktfallpersonField;
     
-    private ELREVEX.Datenaustauschformate.XOEV.Codelisten.CodeBZStBeendigungderZustaendigkeit grundField;
+    private CodeBZStBeendigungderZustaendigkeit grundField;
     
     private System.DateTime zustaendigkeitsendedatumField;
     
@@ -275,7 +275,7 @@ public partial class datenuebermittlungkonfliktmitteilungAnAusloeser0503Konflikt
     }
     
     /// <remarks/>
-    public ELREVEX.Datenaustauschformate.XOEV.Codelisten.CodeBZStBeendigungderZustaendigkeit grund {
+    public CodeBZStBeendigungderZustaendigkeit grund {
         get {
             return this.grundField;
         }

@@ -11,7 +11,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20240501;
 [System.Xml.Serialization.XmlRootAttribute("datenuebermittlung.stornierungperson.0507", Namespace="http://www.osci.de/xmeld34", IsNullable=false)]
 public partial class datenuebermittlungstornierungperson0507 : typeNachrichtG2G {
     
-    private ELREVEX.Datenaustauschformate.XOEV.Codelisten.CodeBZStStornierung grundField;
+    private CodeBZStStornierung grundField;
     
     private typePlausibilisierteSteueridentifikation personstorniertField;
     
@@ -20,7 +20,7 @@ public partial class datenuebermittlungstornierungperson0507 : typeNachrichtG2G 
     private typeIdentifikationEreignis identifikationereignisField;
     
     /// <remarks/>
-    public ELREVEX.Datenaustauschformate.XOEV.Codelisten.CodeBZStStornierung grund {
+    public CodeBZStStornierung grund {
         get {
             return this.grundField;
         }

@@ -14,7 +14,7 @@ public partial class typeBZStBruttomeldedaten {
     
     private typeGeburt geburtField;
     
-    private ELREVEX.Datenaustauschformate.XOEV.Codelisten.CodeGeschlecht geschlechtField;
+    private CodeGeschlecht geschlechtField;
     
     private typeAnschriftMelderechtMitSperrvermerk anschriftField;
     
@@ -36,7 +36,7 @@ public partial class typeBZStBruttomeldedaten {
     
     private typePlausibilisierteSteueridentifikation[] steueridentifikationkindField;
     
-    private ELREVEX.Datenaustauschformate.XOEV.Codelisten.CodeStaatsangehoerigkeit[] staatsangehoerigkeitField;
+    private CodeStaatsangehoerigkeit[] staatsangehoerigkeitField;
     
     /// <remarks/>
     public typebzstname name {
@@ -59,7 +59,7 @@ public partial class typeBZStBruttomeldedaten {
     }
     
     /// <remarks/>
-    public ELREVEX.Datenaustauschformate.XOEV.Codelisten.CodeGeschlecht geschlecht {
+    public CodeGeschlecht geschlecht {
         get {
             return this.geschlechtField;
         }
@@ -177,7 +177,7 @@ public partial class typeBZStBruttomeldedaten {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("staatsangehoerigkeit")]
-    public ELREVEX.Datenaustauschformate.XOEV.Codelisten.CodeStaatsangehoerigkeit[] staatsangehoerigkeit {
+    public CodeStaatsangehoerigkeit[] staatsangehoerigkeit {
         get {
             return this.staatsangehoerigkeitField;
         }

@@ -3,8 +3,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
-using ELREVEX.Datenaustauschformate.Common;
-using ELREVEX.Datenaustauschformate.XOEV.v1_3_0;
 
 namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using ELREVEX.Datenaustauschformate.XOEV.Codelisten.Base;
 using System.Xml.Serialization;
 /** Codeliste:     Art der Überwachungsmaßnahme
 

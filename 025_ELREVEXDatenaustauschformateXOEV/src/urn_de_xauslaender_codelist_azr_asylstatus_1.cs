@@ -1,5 +1,4 @@
 using System;
-using Contract;
 
 namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 {

@@ -41,7 +41,7 @@ namespace ELREVEX.OSCI
             // The pin is the store password; the stream is closed once the store has been loaded.
             var store = new Pkcs12Store(stream, pin.ToCharArray());
             stream.Close();
-            foreach (var alias in store.Aliases)
+            foreach (string alias in store.Aliases)
             {
                 // If no alias holds a private key, key and certificate stay null.
                 if (!store.IsKeyEntry(alias)) continue;

@@ -232,10 +232,9 @@ namespace ELREVEX.OSCI
                     catch
                     {
                         Fehlermeldungen.Add("Antwort konnte nicht entschlüsselt werden.");
+                        continue;
                     }
 
-                    // After a failed decrypt, Inhalt still holds null or the earlier value; a null
-                    // here throws and is caught by the outer handler.
                     if (Inhalt.RefId == "XAUSLAENDER_DATA")
                     {
                         break;
@@ -249,7 +248,8 @@ namespace ELREVEX.OSCI
 
                 if (Inhalt == null)
                 {
-                    Fehlermeldungen.Add("Keine Antwort des BAMF empfangen");
+                    if (Fehlermeldungen.Count == 0)
+                        Fehlermeldungen.Add("Keine Antwort des BAMF empfangen");
                     Debug.exit("Xauslaender1120ABHBAMFsync::Send", "(null)");
                     return null;
                 }
@@ -291,17 +291,7 @@ namespace ELREVEX.OSCI
                     {
                         Fehlermeldungen.Add(n.InnerText);
                     }
-                    node = XmlResponse.DocumentElement.SelectNodes("//xausl:begruendung", nsm);
-                    foreach (XmlNode n in node)
-                    {
-                        Fehlermeldungen.Add(n.InnerText);
-                    }
 
-                    node = XmlResponse.DocumentElement.SelectNodes("//xausl:ergaenzendeHinweise", nsm);
-                    foreach (XmlNode n in node)
-                    {
-                        Fehlermeldungen.Add(n.InnerText);
-                    }
                     node = XmlResponse.DocumentElement.SelectNodes("//xausl:ergaenzendeHinweise", nsm);
                     foreach (XmlNode n in node)
                     {
@@ -526,6 +516,7 @@ namespace ELREVEX.OSCI
                     catch
                     {
                         Fehlermeldungen.Add("Antwort konnte nicht entschlüsselt werden.");
+                        continue;
                     }
 
                     if (Inhalt.RefId == "XAUSLAENDER_DATA")
@@ -541,7 +532,8 @@ namespace ELREVEX.OSCI
 
                 if (Inhalt == null)
                 {
-                    Fehlermeldungen.Add("Keine Antwort des BAMF empfangen");
+                    if (Fehlermeldungen.Count == 0)
+                        Fehlermeldungen.Add("Keine Antwort des BAMF empfangen");
                     Debug.exit("Xauslaender1110ABHBAMFsync::Send", "(null)");
                     return null;
                 }
@@ -577,17 +569,7 @@ namespace ELREVEX.OSCI
                     {
                         Fehlermeldungen.Add(n.InnerText);
                     }
-                    node = XmlResponse.DocumentElement.SelectNodes("//xausl:begruendung", nsm);
-                    foreach (XmlNode n in node)
-                    {
-                        Fehlermeldungen.Add(n.InnerText);
-                    }
 
-                    node = XmlResponse.DocumentElement.SelectNodes("//xausl:ergaenzendeHinweise", nsm);
-                    foreach (XmlNode n in node)
-                    {
-                        Fehlermeldungen.Add(n.InnerText);
-                    }
                     node = XmlResponse.DocumentElement.SelectNodes("//xausl:ergaenzendeHinweise", nsm);
                     foreach (XmlNode n in node)
                     {

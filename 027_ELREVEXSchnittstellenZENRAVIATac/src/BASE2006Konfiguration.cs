@@ -21,7 +21,7 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.Tachonet
         public static ELREVEX.Konfiguration.konfString ZevisBenutzername = null;
         public static ELREVEX.Konfiguration.konfString ZevisPasswort = null;
 
-        public static ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.Gateways Gateway = ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.Gateways.direkt;
+        public static ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.Gateways Gateway = ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.Gateways.none;
         public static ELREVEX.Konfiguration.konfString GatewayCert = null;
         public static ELREVEX.Konfiguration.konfString GatewayPkey = null;
         public static ELREVEX.Konfiguration.konfString GatewayPkeyPass = null;
@@ -69,16 +69,16 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.Tachonet
             switch (k_gateway.Value)
             {
                 case "1":
-                    Gateway = ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.Gateways.GDV;
+                    Gateway = ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.Gateways.PrivateWireGateway;
                     break;
                 case "2":
-                    Gateway = ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.Gateways.Web;
+                    Gateway = ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.Gateways.SecureProxy;
                     break;
                 case "4":
-                    Gateway = ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.Gateways.SDV;
+                    Gateway = ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.Gateways.ZENRAVIA_TLS;
                     break;
                 default:
-                    Gateway = ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.Gateways.direkt;
+                    Gateway = ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.Gateways.none;
                     break;
             }   
             GatewayCert = new ELREVEX.Konfiguration.konfString(Dbe, null, "BASE ZENRAVIA Online", "ZENRAVIAOnline30", "Gateway", "Zertifikat");

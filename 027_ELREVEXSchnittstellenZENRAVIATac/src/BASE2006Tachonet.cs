@@ -36,11 +36,11 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.Tachonet
             // SDV loads the certificate from a file with the key password. The other gateways,
             // apart from direct, build it from PEM certificate and key. A direct connection sends
             // no client certificate.
-            if (BASE2006Konfiguration.Gateway == ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.Gateways.SDV)
+            if (BASE2006Konfiguration.Gateway == ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.Gateways.ZENRAVIA_TLS)
             {
                 cert = new X509Certificate2(BASE2006Konfiguration.GatewayCert.Value, BASE2006Konfiguration.GatewayPkeyPass.Value);
             }
-            else if (BASE2006Konfiguration.Gateway != ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.Gateways.direkt)
+            else if (BASE2006Konfiguration.Gateway != ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.Gateways.none)
             {
                 cert = ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.ZEVISHttp.CertFromPEM(BASE2006Konfiguration.GatewayCert.Value,
                                                                                        BASE2006Konfiguration.GatewayPkey.Value,

@@ -681,9 +681,9 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.ZKR
                 // For https the certificate file is loaded together with its private key password.
                 // For the other defined gateways it is assembled from the PEM certificate and the
                 // separate key. For undefiniert no client certificate is used.
-                if (BASE2006Konfiguration.Gateway == Gateways.https)
+                if (BASE2006Konfiguration.Gateway == Gateways.ZENRAVIA_TLS)
                     c = new System.Security.Cryptography.X509Certificates.X509Certificate2(BASE2006Konfiguration.GatewayCert.Value, BASE2006Konfiguration.GatewayPkeyPass.Value);
-                else if (BASE2006Konfiguration.Gateway != Gateways.undefiniert)
+                else if (BASE2006Konfiguration.Gateway != Gateways.none)
                     c = ZEVISHttp.CertFromPEM(BASE2006Konfiguration.GatewayCert.Value, BASE2006Konfiguration.GatewayPkey.Value, BASE2006Konfiguration.GatewayPkeyPass.Value);
 
                 ZEVISHttp hc =

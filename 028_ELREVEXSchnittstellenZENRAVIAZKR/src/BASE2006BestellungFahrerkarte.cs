@@ -2,9 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security.Policy;
 using ELREVEX.DBE;
-using ELREVEX.ServiceProvider;
-using ELREVEX.SessionValidator;
-using ELREVEX.ArchiveDB;
 using System.Security.Cryptography.X509Certificates;
 using ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006;
 using ELREVEX.Datenaustauschformate.ZENRAVIA.ZKR.v0_9_8;
@@ -376,12 +373,12 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.ZKR
 				// For a VPN gateway the certificate is loaded from a single file protected by the
 				// key password. Any other gateway except None builds it from a separate PEM
 				// certificate and private key. With no gateway, no client certificate is sent.
-				if (BASE2006Konfiguration.Gateway == Gateways.VPN) {
+				if (BASE2006Konfiguration.Gateway == Gateways.ZENRAVIA_TLS) {
 					gatewaysoapcert = new X509Certificate2(
 						BASE2006Konfiguration.GatewayCert.Value,
 						BASE2006Konfiguration.GatewayPkeyPass.Value
 						);
-				} else if (BASE2006Konfiguration.Gateway != Gateways.None) {
+				} else if (BASE2006Konfiguration.Gateway != Gateways.none) {
 					gatewaysoapcert = ZEVISHttp.CertFromPEM(
 						BASE2006Konfiguration.GatewayCert.Value,
 						BASE2006Konfiguration.GatewayPkey.Value,
@@ -474,12 +471,12 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.ZKR
 				request.body.ItemElementName = ItemChoiceType.cardNumber;
 				
 				X509Certificate2 gatewaysoapcert = null;
-				if (BASE2006Konfiguration.Gateway == Gateways.VPN) {
+				if (BASE2006Konfiguration.Gateway == Gateways.ZENRAVIA_TLS) {
 					gatewaysoapcert = new X509Certificate2(
 						BASE2006Konfiguration.GatewayCert.Value,
 						BASE2006Konfiguration.GatewayPkeyPass.Value
 						);
-				} else if (BASE2006Konfiguration.Gateway != Gateways.None) {
+				} else if (BASE2006Konfiguration.Gateway != Gateways.none) {
 					gatewaysoapcert = ZEVISHttp.CertFromPEM(
 						BASE2006Konfiguration.GatewayCert.Value,
 						BASE2006Konfiguration.GatewayPkey.Value,

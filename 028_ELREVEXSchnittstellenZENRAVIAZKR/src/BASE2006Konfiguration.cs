@@ -30,7 +30,7 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.ZKR
         /// Stays undefiniert until init runs, and afterwards whenever the stored code is anything
         /// other than 1, 2 or 4.
         /// </summary>
-        public static Gateways Gateway = Gateways.undefiniert;
+        public static Gateways Gateway = Gateways.none;
         public static ELREVEX.Konfiguration.konfString GatewayCert = null;
         public static ELREVEX.Konfiguration.konfString GatewayPkey = null;
         public static ELREVEX.Konfiguration.konfString GatewayPkeyPass = null;
@@ -69,16 +69,16 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.ZKR
             switch (g.Value)
             {
                 case "1":
-                    Gateway = Gateways.xml;
+                    Gateway = Gateways.PrivateWireGateway;
                     break;
                 case "2":
-                    Gateway = Gateways.http;
+                    Gateway = Gateways.SecureProxy;
                     break;
                 case "4":
-                    Gateway = Gateways.https;
+                    Gateway = Gateways.ZENRAVIA_TLS;
                     break;
                 default:
-                    Gateway = Gateways.undefiniert;
+                    Gateway = Gateways.none;
                     break;
             }
             GatewayCert = new ELREVEX.Konfiguration.konfString(Dbe, null, "BASE ZENRAVIA Online", "ZENRAVIAOnline30", "Gateway", "Zertifikat");

@@ -181,11 +181,11 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.ZKR
                 // The Windows SSL gateway loads the certificate from one file with its key
                 // password. Other gateways build it from separate PEM certificate and key. With no
                 // gateway, no client certificate is used.
-                if (BASE2006Konfiguration.Gateway == Gateways.WindowsClientSSL)
+                if (BASE2006Konfiguration.Gateway == Gateways.ZENRAVIA_TLS)
                 {
                     cert = new System.Security.Cryptography.X509Certificates.X509Certificate2(BASE2006Konfiguration.GatewayCert.Value, BASE2006Konfiguration.GatewayPkeyPass.Value);
                 }
-                else if (BASE2006Konfiguration.Gateway != Gateways.None)
+                else if (BASE2006Konfiguration.Gateway != Gateways.none)
                 {
                     cert = ZEVISHttp.CertFromPEM(BASE2006Konfiguration.GatewayCert.Value, BASE2006Konfiguration.GatewayPkey.Value, BASE2006Konfiguration.GatewayPkeyPass.Value);
                 }

@@ -765,6 +765,7 @@ namespace ELREVEX.Schnittstellen.VISKompakt
 			}
 			VISKompaktNachricht0613 n = new VISKompaktNachricht0613();
 			n.appkey = this.GetAppkey();
+            n.viskompaktObject = new VISKompaktObjekt(Objekt, _tablename, _daten, _adresse, _parent);
 			n.Objekt = Objekt;
             n.SaveZippedCommunicationFiles = this._savezippedcommunicationfiles;
 			n.Debuglevel = _debuglevel;

@@ -5,7 +5,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
-using ELREVEX.ActiveDocSync.Api;
 using ELREVEX.CYRIVO;
 using ELREVEX.Datenaustauschformate.KisaFachschalenKonnektor.v1_0;
 using ELREVEX.Datenaustauschformate.xdomea.v2_1_0;
@@ -642,6 +641,6 @@ namespace ELREVEX.Schnittstellen.VISKompakt
             }
         }
 
-        public ActiveDocSync.Api.Document PrimaryDocument { get; set; }
+        public Document PrimaryDocument { get; set; }
     }
 }

@@ -9,7 +9,6 @@ using System.Xml.Schema;
 using System.Diagnostics;
 
 
-using BKBAOnline30;
 using ELREVEX;
 using ELREVEX.DBE;
 

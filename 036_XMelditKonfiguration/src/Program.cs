@@ -65,7 +65,7 @@ namespace XMeldit_Konfiguration
                 pass = ELREVEX.Tools.ELREVEXConsole.GetPasswordOnConsole();
             }
 
-            DBEInterface dbeinterface = new DBEInterface(server, port, kommando.Value("-USER"), pass, kommando.Value("-DBNAME"), kommando.Value("-USER"), kommando.Value("-PASS"), kommando.Value("-APPKEY"));
+            DBEInterface dbeinterface = new DBEInterface(server, port, kommando.Value("-USER"), pass, kommando.Value("-DBNAME"), kommando.Value("-USER"), pass, kommando.Value("-APPKEY"));
             // Any non-zero result from DBEConnect counts as failure, and the program stops before
             // any settings are read.
             int ret = dbeinterface.DBEConnect();

@@ -441,7 +441,7 @@ namespace SolvaFen{
 						}
 						if (vh.VehTowableMass!=null) {
 							trefferSatz[41]=vh.VehTowableMass.VehTowableMassBraked;
-							trefferSatz[42]=vh.VehTowableMass.VehTowableMassBraked;
+							trefferSatz[42]=vh.VehTowableMass.VehTowableMassUnbraked;
 						}
 						if (vh.VehType!=null) {
 							trefferSatz[43]=vh.VehType.VehTypeVariant;
@@ -1289,7 +1289,7 @@ namespace SolvaFen{
 				return false;
 			}
 			if (_dbe.DBEConnect()!=0) {
-				return true;
+				return false;
 			}
 			
 			if (http.getSetCookie("JSESSIONID")!=null && http.getSetCookie("JSESSIONID").Trim()!=string.Empty && cookieString.Value!=http.getSetCookie("JSESSIONID").Trim())
@@ -1457,7 +1457,7 @@ namespace SolvaFen{
 				return false;
 			}
 			if (_dbe.DBEConnect()!=0) {
-				return true;
+				return false;
 			}
 			if (http.getSetCookie("JSESSIONID")!=null && http.getSetCookie("JSESSIONID").Trim()!=string.Empty && cookieString.Value!=http.getSetCookie("JSESSIONID").Trim())
 				cookieString.Value=http.getSetCookie("JSESSIONID").Trim();

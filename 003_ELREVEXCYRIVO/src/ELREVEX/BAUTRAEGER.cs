@@ -8,7 +8,7 @@ namespace ELREVEX
 		/// Enthält alle Daten der Tabelle RENNELIO.BAUTRAEGER.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCode("base2006_to_csharp","1.3.2.0")]
-		public class BAUTRAEGER : CYRIVO.CYRIVO
+		public class BAUTRAEGER : ELREVEX.CYRIVO.CYRIVO
 		{
 			private string _rowid = string.Empty;
 			/// <summary>

@@ -352,8 +352,7 @@ namespace MeldaRel.ANTDataTransfer
         public string GetDZ(string p_DzTyp, int p_Nr)
         {
             // Upper-cases the type before the lookup, so "anmerkungen" finds lines stored as
-            // "ANMERKUNGEN". SetDZ does not upper-case, so lines stored with lower-case type names
-            // cannot be found through this overload.
+            // "ANMERKUNGEN".
             string strRC = string.Empty;
             //
             bool bTemp;
@@ -403,10 +402,9 @@ namespace MeldaRel.ANTDataTransfer
             string strRC = string.Empty;
             bool bTemp;
             //
-            string szTemp = p_FileType + "_";
-            // The string overload inserts "_" between type and index. Example: ("PDF", 1) looks up
-            // key "PDF_0". Keys written by SetFileName take their prefix from
-            // MeldaRel.getFileTypePrefix instead.
+            string szTemp = MeldaRel.getFileTypePrefix((EFileType)Enum.Parse(typeof(EFileType), p_FileType, true));
+            // The type name is mapped to the same prefix SetFileName uses. Example:
+            // ("CandidateFoto", 1) looks up key "DPIC_0".
             strRC = GetFileName(szTemp, p_Index, true, out bTemp); 
             //
             return strRC;
@@ -703,7 +701,7 @@ namespace MeldaRel.ANTDataTransfer
         {
             // p_Nr is used as the 0-based key index unchanged. Public callers pass their 1-based
             // number minus one. Example: SetDzAnmerkungen(1, ...) writes key "ANMERKUNGEN0".
-            string szKey = p_DzTyp + p_Nr.ToString();
+            string szKey = p_DzTyp.ToUpper() + p_Nr.ToString();
             //
             string szValue = string.Empty;
             // Null or empty values are stored as string.Empty rather than removed. An existing key

@@ -395,13 +395,10 @@ namespace MeldaRel.DBMDataTransfer
                     throw new Exception(errorMessage);
                 }
 
-                XmlDocument xmlDocReturnResult = new XmlDocument();
                 // The result array is expected to hold one entry per request, in request order.
                 for (int i = 0; i < rendaLixDBMDataTransfer.Count; i++)
                 {
-                    // A single XmlDocument is reloaded on every pass, so each
-                    // RendaLixDBMDataTransfer receives the same instance. Whether each one keeps
-                    // its own data depends on whether that constructor copies the document.
+                    XmlDocument xmlDocReturnResult = new XmlDocument();
                     xmlDocReturnResult.LoadXml(rowsForCallList[i].ToString());
                     dictReturnValues.Add(i, new RendaLixDBMDataTransfer(xmlDocReturnResult));
                     logger.LogDebug("xml-File[" + i + "] from DBM:" + Environment.NewLine + rowsForCallList[i].ToString());

@@ -1,5 +1,4 @@
 using System.Xml;
-using MeldaRel.Utilities;
 
 namespace MeldaRel.DBMDataTransfer
 {

@@ -12,7 +12,7 @@ using MeldaRel.Properties;
 
 namespace MeldaRel.DBMDataTransfer
 {
-    using Resources = MeldaRel.Properties.Resources;
+    using Resources = global::MeldaRel.Properties.Resources;
 
     #region klassen
 

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 
 using System.Data.Common;
 
-using MeldaRel.Utilities;
-using MeldaRel.OlympusDB;
 
 namespace MeldaRel.MessageActions
 {

@@ -68,16 +68,16 @@ namespace ZenraNex.LegacyApi
             [DllImport("kernel32.dll", EntryPoint="FreeLibrary", CharSet=CharSet.Ansi, SetLastError=true)]
             public static extern int FreeLibrary(IntPtr lib);
             
-            [DllImport("libdl.so", EntryPoint="Dlopen", CharSet=CharSet.Ansi)]
+            [DllImport("libdl.so.2", EntryPoint="dlopen", CharSet=CharSet.Ansi)]
             public static extern IntPtr Dlopen(string path, int mode);
 
-            [DllImport("libdl.so", EntryPoint="Dlsym", CharSet=CharSet.Ansi)]
+            [DllImport("libdl.so.2", EntryPoint="dlsym", CharSet=CharSet.Ansi)]
             public static extern IntPtr Dlsym(IntPtr lib, string funcName);
 
-            [DllImport("libdl.so", EntryPoint="Dlclose", CharSet=CharSet.Ansi)]
+            [DllImport("libdl.so.2", EntryPoint="dlclose", CharSet=CharSet.Ansi)]
             public static extern int Dlclose(IntPtr lib);
             
-            [DllImport("libdl.so", EntryPoint="Dlerror", CharSet=CharSet.Ansi)]
+            [DllImport("libdl.so.2", EntryPoint="dlerror", CharSet=CharSet.Ansi)]
             public static extern string Dlerror();
         }
 

@@ -126,9 +126,6 @@ namespace ZenraNex.LegacyApi
                 this._dataLength = 0;
                 if (!_loggerInitialized)
                 {
-                    // The log configuration path is relative to the current working directory, so
-                    // the logger only finds it when the process runs from a matching folder.
-                    RendaLixLogger.Init("..\\..\\..\\TestDll\\Log4NetUnitTest.config");
                     _loggerInitialized = true;
                 }
             }

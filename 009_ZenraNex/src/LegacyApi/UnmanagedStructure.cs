@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using ZenraNex.Allocators;
 using ZenraNex.Logging;
 
 
@@ -51,12 +50,10 @@ public sealed class UnmanagedStructure<TAllocator, TParameter> :
   {
     this._dataLength = 0;
 
-    // The flag is per instance and starts false, so every new instance creates its own logger and
-    // runs RendaLixLogger.Init again.
+    // The flag is per instance and starts false, so every new instance creates its own logger.
     if (!this._loggerInitialized)
     {
       this._logger = new RendaLixLogger(this);
-      RendaLixLogger.Init("..\\..\\..\\TestDll\\Log4NetUnitTest.config");
       this._loggerInitialized = true;
     }
   }

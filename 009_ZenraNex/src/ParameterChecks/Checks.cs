@@ -11,7 +11,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ZenraNex.Logging;
-using ZenraNex.Internal;
 using ZenraNex.Remoting;
 using ZenraNex.Properties;
 

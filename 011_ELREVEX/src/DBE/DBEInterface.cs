@@ -551,7 +551,8 @@ namespace ELREVEX.DBE
             string query = "select count(*) from " + table + " where " + whereClause;
             Int16 cur = DONE; //  Cursor, bupdef.h: short  
             long num = 0L; // Zeilen, Stat, IO-Datei, bupdef.h: long
-            DBEQuery(ref query, out cur, out num);
+            if (DBEQuery(ref query, out cur, out num) == DONE && num > 0L)
+                num = Convert.ToInt64(dataset[0]); // Wert von count(*), nicht die Zeilenzahl
             DBECloseCursor(cur);
             ELREVEX.Logging.Debug.exit("DBEInterface::DBECount", num);
             return num;

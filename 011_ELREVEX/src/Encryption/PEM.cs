@@ -64,14 +64,14 @@ namespace ELREVEX.Encryption
             byte bt = br.ReadByte();
             switch (bt)
             {
-                // Long-form lengths: 0x81 takes one following byte, 0x82 takes two, read here low
-                // byte first.
+                // Long-form lengths: 0x81 takes one following byte, 0x82 takes two, high byte
+                // first.
                 case 0x81:
                     len = br.ReadByte();
                     break;
                 case 0x82:
-                    len = br.ReadByte();
-                    len += br.ReadByte() * 256;
+                    len = br.ReadByte() * 256;
+                    len += br.ReadByte();
                     break;
                 default:
                     len = bt;
@@ -88,8 +88,8 @@ namespace ELREVEX.Encryption
         }
 
         /// <summary>
-        /// Derives a 24-byte Triple DES key and an 8-byte IV from password and salt by chained MD5.
-        /// Two 16-byte hashes give 32 bytes: bytes 0..23 form the key and bytes 24..31 the IV.
+        /// Derives a 24-byte Triple DES key from password and salt by chained MD5 (as OpenSSL does);
+        /// two 16-byte hashes give 32 bytes, bytes 0..23 form the key. The IV is the salt itself.
         /// </summary>
         private void _derive_key(out byte[] key, out byte[] iv, byte[] Passwd, byte[] Salt)
         {
@@ -107,7 +107,7 @@ namespace ELREVEX.Encryption
             saltedarray.CopyTo(hashsaltedarray, hash1.Length);
 
             // hash again
-            byte[] hash2 = md5.ComputeHash(md5.ComputeHash(hashsaltedarray));
+            byte[] hash2 = md5.ComputeHash(hashsaltedarray);
 
             // build up mess of key + IV
             byte[] keyandivarray = (byte[])Array.CreateInstance(typeof(byte), hash1.Length + hash2.Length);
@@ -117,9 +117,9 @@ namespace ELREVEX.Encryption
             key = (byte[])Array.CreateInstance(typeof(byte), 24);
             Array.Copy(keyandivarray, key, 24);
 
-            // first 8 bytes of destinated IV
+            // the IV is the 8-byte salt from the DEK-Info header
             iv = (byte[])Array.CreateInstance(typeof(byte), 8);
-            Array.Copy(keyandivarray, 24, iv, 0, 8);
+            Array.Copy(Salt, 0, iv, 0, 8);
         }
 
         /// <summary>
@@ -296,24 +296,25 @@ namespace ELREVEX.Encryption
             len = _len(binr);
             byte[] OI = binr.ReadBytes(len);
 
-            RSACryptoServiceProvider rsa = new RSACryptoServiceProvider();
-            RSAParameters rsaparam = new RSAParameters();
-
-            rsaparam.Modulus = OIDEXP;
-            rsaparam.Exponent = OIDData;
-            rsaparam.D = OIDN;
-            rsaparam.P = OIDP;
-            rsaparam.Q = OIDQ;
-            rsaparam.DP = OIQB;
-            rsaparam.DQ = OIQ;
-            rsaparam.InverseQ = OI;
-            // ImportParameters requires the CRT values to be consistent with the modulus;
-            // stripping the leading zeros above keeps their lengths as expected.
-            rsa.ImportParameters(rsaparam);
-
-            x509.PrivateKey = rsa;
+            var BI = (Func<byte[], Org.BouncyCastle.Math.BigInteger>)(a => new Org.BouncyCastle.Math.BigInteger(1, a));
+            x509 = MitSchluessel(x509, new Org.BouncyCastle.Crypto.Parameters.RsaPrivateCrtKeyParameters(
+                BI(OIDEXP), BI(OIDData), BI(OIDN), BI(OIDP), BI(OIDQ), BI(OIQB), BI(OIQ), BI(OI)));
 
             return x509;
+        }
+
+        /// <summary>
+        /// Joins certificate and RSA key through a PKCS#12 store in memory, because the runtime
+        /// may not allow setting X509Certificate2.PrivateKey (Mono).
+        /// </summary>
+        public static X509Certificate2 MitSchluessel(X509Certificate2 cert, Org.BouncyCastle.Crypto.Parameters.RsaPrivateCrtKeyParameters key)
+        {
+            var store = new Org.BouncyCastle.Pkcs.Pkcs12Store();
+            var entry = new Org.BouncyCastle.Pkcs.X509CertificateEntry(new Org.BouncyCastle.X509.X509CertificateParser().ReadCertificate(cert.RawData));
+            store.SetKeyEntry("key", new Org.BouncyCastle.Pkcs.AsymmetricKeyEntry(key), new[] { entry });
+            MemoryStream p12 = new MemoryStream();
+            store.Save(p12, "pem".ToCharArray(), new Org.BouncyCastle.Security.SecureRandom());
+            return new X509Certificate2(p12.ToArray(), "pem", X509KeyStorageFlags.Exportable);
         }
 
         public X509Certificate2 toX509()

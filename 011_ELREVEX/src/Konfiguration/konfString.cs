@@ -501,8 +501,8 @@ namespace ELREVEX.Konfiguration
             string r;
             try
             {
-                byte[] key = new byte[8] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
-                byte[] iv = new byte[8] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
+                byte[] key = new byte[8] { 0x45, 0x4C, 0x52, 0x45, 0x56, 0x45, 0x58, 0x31 };
+                byte[] iv = new byte[8] { 0x45, 0x4C, 0x52, 0x45, 0x56, 0x45, 0x58, 0x31 };
                 System.Security.Cryptography.DES des = System.Security.Cryptography.DES.Create();
                 System.Security.Cryptography.ICryptoTransform desEncrypt = des.CreateEncryptor(iv, key);
                 byte[] toEncryptArray = System.Text.Encoding.Default.GetBytes(toEncrypt);
@@ -521,8 +521,8 @@ namespace ELREVEX.Konfiguration
             string r;
             try
             {
-                byte[] key = new byte[8] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
-                byte[] iv = new byte[8] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
+                byte[] key = new byte[8] { 0x45, 0x4C, 0x52, 0x45, 0x56, 0x45, 0x58, 0x31 };
+                byte[] iv = new byte[8] { 0x45, 0x4C, 0x52, 0x45, 0x56, 0x45, 0x58, 0x31 };
                 System.Security.Cryptography.DES des = System.Security.Cryptography.DES.Create();
                 System.Security.Cryptography.ICryptoTransform desEncrypt = des.CreateDecryptor(iv, key);
                 byte[] toDecryptArray = Convert.FromBase64String(toDecryptBase64);

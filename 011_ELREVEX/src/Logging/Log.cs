@@ -338,7 +338,7 @@ namespace ELREVEX.Logging
                 SmtpClient sc = new SmtpClient(server, port);
                 // Sends with the process's Windows credentials; any failure is only written to the
                 // debug trace.
-                sc.UseDefaultCredentials = true;
+                sc.Credentials = System.Net.CredentialCache.DefaultNetworkCredentials; // = UseDefaultCredentials, das Mono nicht kann
                 sc.Send(msg);
                 msg.Dispose();
             }

@@ -113,4 +113,14 @@ namespace ELREVEX.Tools
         }
 
     }
+    /// <summary>
+    /// Erweiterungsmethoden für System.String
+    /// </summary>
+    public static class ELREVEXStringErweiterungen
+    {
+        public static string TrimToNull(this string s)
+        {
+            return ELREVEXString.TrimToNull(s);
+        }
+    }
 }

@@ -1,6 +1,6 @@
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Shapes;
-using MigraDoc.DocumentObjectModel.Tables;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel.Tables;
 
 namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER
 {
@@ -35,27 +35,27 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER
             {
                 this.LineFormat.Width = BorderWidth;
                 this.LineFormat.Style = LineStyle.Single;
-                this.LineFormat.Color = MigraDoc.DocumentObjectModel.Colors.Black;
+                this.LineFormat.Color = MigraDocCore.DocumentObjectModel.Colors.Black;
             }
 
-            this.MarginTop = new MigraDoc.DocumentObjectModel.Unit(0.5, UnitType.Millimeter);
-            this.MarginBottom = new MigraDoc.DocumentObjectModel.Unit(0.5, UnitType.Millimeter);
-            this.MarginLeft = new MigraDoc.DocumentObjectModel.Unit(0.5, UnitType.Millimeter);
-            this.MarginRight = new MigraDoc.DocumentObjectModel.Unit(0.5, UnitType.Millimeter);
+            this.MarginTop = new MigraDocCore.DocumentObjectModel.Unit(0.5, UnitType.Millimeter);
+            this.MarginBottom = new MigraDocCore.DocumentObjectModel.Unit(0.5, UnitType.Millimeter);
+            this.MarginLeft = new MigraDocCore.DocumentObjectModel.Unit(0.5, UnitType.Millimeter);
+            this.MarginRight = new MigraDocCore.DocumentObjectModel.Unit(0.5, UnitType.Millimeter);
 
             // Name and Value are each added only when non-empty; a frame with neither stays blank.
             if (!string.IsNullOrEmpty(Name))
             {
-                MigraDoc.DocumentObjectModel.Paragraph lv_paraName = this.AddParagraph();
+                MigraDocCore.DocumentObjectModel.Paragraph lv_paraName = this.AddParagraph();
                 lv_paraName.AddText(Name);
-                lv_paraName.Format.Font = new MigraDoc.DocumentObjectModel.Font("Arial", 6);
+                lv_paraName.Format.Font = new MigraDocCore.DocumentObjectModel.Font("Arial", 6);
             }
 
             if (!string.IsNullOrEmpty(Value))
             {
-                MigraDoc.DocumentObjectModel.Paragraph lv_paraValue = this.AddParagraph();
+                MigraDocCore.DocumentObjectModel.Paragraph lv_paraValue = this.AddParagraph();
                 lv_paraValue.AddText(Value);
-                lv_paraValue.Format.Font = new MigraDoc.DocumentObjectModel.Font("Courier New", 8);
+                lv_paraValue.Format.Font = new MigraDocCore.DocumentObjectModel.Font("Courier New", 8);
             }
         }
     }
@@ -99,15 +99,15 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER
         }
 
         /// <summary>
-        /// Each call adds an empty row first, then writes Name into Rows[0] and Value into Rows[1].
+        /// Each call adds a row and writes Name into its cell 0 and Value into its cell 1.
         /// </summary>
         public void AddRow(
             string Name,
             string Value)
         {
-            this.AddRow();
-            this.Rows[0].CreateValue(Name);
-            this.Rows[1].CreateValue(Value);
+            Row row = this.AddRow();
+            row.Cells[0].AddParagraph(Name);
+            row.Cells[1].AddParagraph(Value ?? "");
         }
     }
 }

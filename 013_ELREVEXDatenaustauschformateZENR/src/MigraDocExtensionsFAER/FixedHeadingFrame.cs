@@ -1,6 +1,6 @@
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Shapes;
-using MigraDoc.DocumentObjectModel.Tables;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel.Tables;
 
 namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER
 {
@@ -19,7 +19,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER
         {
             Paragraph para = this.AddParagraph();
             para.AddText(Heading);
-            para.Format.Font = new MigraDoc.DocumentObjectModel.Font("Arial", 14);
+            para.Format.Font = new MigraDocCore.DocumentObjectModel.Font("Arial", 14);
             para.Format.Font.Bold = true;
         }
     }

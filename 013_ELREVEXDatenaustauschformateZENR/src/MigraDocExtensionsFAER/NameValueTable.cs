@@ -1,9 +1,9 @@
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
 
 namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER
 {
-    public class NameValueTable : MigraDoc.DocumentObjectModel.Tables.Table
+    public class NameValueTable : MigraDocCore.DocumentObjectModel.Tables.Table
     {
         public Column NameCol { get; set; }
         public Column ValueCol { get; set; }
@@ -25,7 +25,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER
         {
             Row row = this.AddRow();
             row.Cells[0].AddParagraph(Name);
-            row.Cells[1].AddParagraph(Value);
+            row.Cells[1].AddParagraph(Value ?? "");
         }
     }
 }

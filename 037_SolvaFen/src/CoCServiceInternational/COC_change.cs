@@ -1,3 +1,4 @@
+using TypeOfBrakingVehicleCode = SolvaFen.CoCServiceNational.TypeOfBrakingVehicleCode;
 namespace SolvaFen.CoCServiceInternational {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]

@@ -1,4 +1,7 @@
 using System.Xml.Serialization;
+using SelfTrackingAxleIndicator = SolvaFen.CoCServiceNational.SelfTrackingAxleIndicator;
+using TyrePressureMonitoringSystInd = SolvaFen.CoCServiceNational.TyrePressureMonitoringSystInd;
+using SideAirbagInd = SolvaFen.CoCServiceNational.SideAirbagInd;
 
 namespace SolvaFen.CoCServiceInternational
 {

@@ -1,3 +1,5 @@
+using TechnAddDataGrAxleGroup = SolvaFen.CoCServiceInternational.TechnAddDataGrAxleGroup;
+using TechnAddDataGrFuelTankGroup = SolvaFen.CoCServiceInternational.TechnAddDataGrFuelTankGroup;
 namespace SolvaFen.CoCServiceNational {
     using System.Diagnostics;
     using System.Xml.Serialization;

@@ -49,7 +49,66 @@ namespace ELREVEX.Logging.HTML
             CLASS_DBPROTTABLE_DATA_COL2,
             CLASS_DBEXPTABLE_DATA_COL2,
             CLASS_TITLE,
-            CLASS_PREFORMATTED_DECENT
+            CLASS_PREFORMATTED_DECENT,
+            Beschreibung,
+            BoldText,
+            DefinitionList,
+            ExtraLarge,
+            Feld1zeilig,
+            Fettschrift,
+            GENERAL_FOOTER,
+            GENERAL_HEADER,
+            Gruppe,
+            H,
+            HEAD_EMPTY,
+            Heading,
+            Heading4,
+            High,
+            Highlighted,
+            Info1,
+            Info2,
+            InfoSP,
+            Line,
+            MITTEILUNGDETAIL,
+            MODIFIED,
+            Normal,
+            SUBHEADLINE,
+            SmallStrong,
+            Strong,
+            TAT,
+            TBODY,
+            TBODY2_RowData2,
+            TBODYDATA,
+            TBODY_RowData,
+            TD,
+            TD_GRAY,
+            TH,
+            TN,
+            Tab_TableLines_first,
+            Tabelle_ohne_Linien,
+            TableClass,
+            TableContent,
+            TableContentClass,
+            TableHead,
+            Vorspann_Nachricht,
+            WithBorder,
+            Zeile,
+            Zeile_Normal,
+            Zeile_Ueberschrift_Leserlich,
+            body,
+            caption,
+            head,
+            important,
+            plainTable,
+            recordKey,
+            report,
+            rot,
+            row,
+            standard,
+            th,
+            tr5,
+            tr5N,
+            tr7
         };
 
         private XmlDocument _xml;
@@ -111,6 +170,65 @@ namespace ELREVEX.Logging.HTML
 
             StyleSheet += "    .CLASS-TITLE                   {padding:0; width: 100%;	color: #FAFAD2;	font-family: Verdana; font-weight:bold; background-color: #000080; text-align: center; font-size:14pt; font-style:italic}\r\n";
             StyleSheet += "    .CLASS-PREFORMATTED-DECENT     {COLOR: #555555; font-family:Courier; font-size: 6pt}\r\n";
+            StyleSheet += "    .Beschreibung                   {font-style:italic; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .BoldText                       {FONT-WEIGHT: bold; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .DefinitionList                 {font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .ExtraLarge                     {FONT-WEIGHT: bold; font-size:16pt; font-family:Verdana}\r\n";
+            StyleSheet += "    .Feld1zeilig                    {white-space: nowrap; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .Fettschrift                    {FONT-WEIGHT: bold; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .GENERAL-FOOTER                 {COLOR: #555555; font-size:7pt; font-family:Verdana}\r\n";
+            StyleSheet += "    .GENERAL-HEADER                 {FONT-WEIGHT: bold; font-size:10pt; font-family:Verdana}\r\n";
+            StyleSheet += "    .Gruppe                         {FONT-WEIGHT: bold; BACKGROUND-COLOR: #E0E0E0; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .H                              {FONT-WEIGHT: bold; font-size:12pt; font-family:Verdana}\r\n";
+            StyleSheet += "    .HEAD-EMPTY                     {height: 8pt}\r\n";
+            StyleSheet += "    .Heading                        {FONT-WEIGHT: bold; font-size:12pt; font-family:Verdana}\r\n";
+            StyleSheet += "    .Heading4                       {FONT-WEIGHT: bold; font-size:10pt; font-family:Verdana}\r\n";
+            StyleSheet += "    .High                           {COLOR: #FF0000; FONT-WEIGHT: bold; font-family:Tahoma; font-size:8pt}\r\n";
+            StyleSheet += "    .Highlighted                    {BACKGROUND-COLOR: #FFFF99; font-family:Tahoma; font-size:8pt}\r\n";
+            StyleSheet += "    .Info1                          {COLOR: #000080; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .Info2                          {COLOR: #555555; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .InfoSP                         {COLOR: #000080; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .Line                           {COLOR: #000000; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .MITTEILUNGDETAIL               {font-size:8pt; font-family:Tahoma; padding-left: 12pt}\r\n";
+            StyleSheet += "    .MODIFIED                       {BACKGROUND-COLOR: #FFFF99}\r\n";
+            StyleSheet += "    .Normal                         {COLOR: #000000; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .SUBHEADLINE                    {FONT-WEIGHT: bold; font-size:10pt; font-family:Verdana}\r\n";
+            StyleSheet += "    .SmallStrong                    {FONT-WEIGHT: bold; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .Strong                         {FONT-WEIGHT: bold; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .TAT                            {FONT-WEIGHT: bold; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .TBODY                          {COLOR: #000000; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .TBODY2-RowData2                {COLOR: #000000; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .TBODYDATA                      {COLOR: #000000; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .TBODY-RowData                  {COLOR: #000000; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .TD                             {COLOR: #000000; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .TD-GRAY                        {BACKGROUND-COLOR: #E0E0E0; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .TH                             {FONT-WEIGHT: bold; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .TN                             {COLOR: #000000; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .Tab-TableLines-first           {border-top: 1px solid #000080; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .Tabelle-ohne-Linien            {border: none}\r\n";
+            StyleSheet += "    .TableClass                     {width:100%}\r\n";
+            StyleSheet += "    .TableContent                   {COLOR: #000000; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .TableContentClass              {COLOR: #000000; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .TableHead                      {FONT-WEIGHT: bold; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .Vorspann-Nachricht             {font-style:italic; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .WithBorder                     {border: 1px solid #000000; border-collapse: collapse}\r\n";
+            StyleSheet += "    .Zeile                          {COLOR: #000000; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .Zeile-Normal                   {COLOR: #000000; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .Zeile-Ueberschrift-Leserlich   {FONT-WEIGHT: bold; font-size:10pt; font-family:Verdana}\r\n";
+            StyleSheet += "    .body                           {COLOR: #000080; FONT-FAMILY: Arial}\r\n";
+            StyleSheet += "    .caption                        {FONT-WEIGHT: bold; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .head                           {FONT-WEIGHT: bold; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .important                      {COLOR: #FF0000; FONT-WEIGHT: bold; font-family:Tahoma; font-size:8pt}\r\n";
+            StyleSheet += "    .plainTable                     {width:100%; border: none}\r\n";
+            StyleSheet += "    .recordKey                      {FONT-WEIGHT: bold; BACKGROUND-COLOR: #E0E0E0; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .report                         {width:100%}\r\n";
+            StyleSheet += "    .rot                            {COLOR: #FF0000}\r\n";
+            StyleSheet += "    .row                            {COLOR: #000000; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .standard                       {COLOR: #000000; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .th                             {FONT-WEIGHT: bold; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .tr5                            {COLOR: #000000; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .tr5N                           {COLOR: #000000; font-size:8pt; font-family:Tahoma}\r\n";
+            StyleSheet += "    .tr7                            {COLOR: #000000; font-size:8pt; font-family:Tahoma}\r\n";
 
             XmlNode style = this._head.AppendChild(this._xml.CreateElement("style"));
             style.Attributes.Append(this._xml.CreateAttribute("type")).Value = "text/css";

@@ -74,22 +74,22 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v1_2
 		}
 
 
-		public void ToPdf( MigraDoc.DocumentObjectModel.Document Doc , bool SortierungVorwaerts ) {
-			var Sec = new MigraDoc.DocumentObjectModel.Section();
+		public void ToPdf( MigraDocCore.DocumentObjectModel.Document Doc , bool SortierungVorwaerts ) {
+			var Sec = new MigraDocCore.DocumentObjectModel.Section();
 
 			{
 				var para = Sec.AddParagraph( "Meldepflicht des Kraftfahrt-Bundesamtes" );
-				para.Format.Font = new MigraDoc.DocumentObjectModel.Font( "Arial" , 14 );
+				para.Format.Font = new MigraDocCore.DocumentObjectModel.Font( "Arial" , 14 );
 			}
 			{
 				var para = Sec.AddParagraph( "§4 Abs. 8 Straßenverkehrsgesetz in der jeweils gültigen Fassung" );
-				para.Format.Font = new MigraDoc.DocumentObjectModel.Font( "Arial" , 14 );
+				para.Format.Font = new MigraDocCore.DocumentObjectModel.Font( "Arial" , 14 );
 			}
 
 			// Unterrichtungsteile
 			if ( unterrichtungsart != null && !String.IsNullOrEmpty( unterrichtungsart.unterrichtungsgrundText ) ) {
 				var para = Sec.AddParagraph( "Unterrichtungsgrund: " + unterrichtungsart.unterrichtungsgrundText );
-				para.Format.Font = new MigraDoc.DocumentObjectModel.Font( "Arial" , 11 );
+				para.Format.Font = new MigraDocCore.DocumentObjectModel.Font( "Arial" , 11 );
 			}
 			
 			if ( bezugsdatenFAER != null ) {
@@ -103,6 +103,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v1_2
 			if ( unterrichtungsart != null  ) {
 				unterrichtungsart.ToPdf( Sec );
 			}
+			Doc.Add( Sec );
 
 			if ( ( mitteilungen != null ) && ( mitteilungen.Items != null ) && ( mitteilungen.Items.Length > 0 ) ) {
 				var mitteilungenSortiert = new List<Struktur_ABDEFG_Mitteilung>();
@@ -213,7 +214,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v1_2
 		}
 
 
-		public void ToPdf( MigraDoc.DocumentObjectModel.Section Sec , int StartLine ) {
+		public void ToPdf( MigraDocCore.DocumentObjectModel.Section Sec , int StartLine ) {
 			// Tabellenkopf
 			Sec.Add( new FixedHeadingFrame( StartLine , 0 , 1 , 12 , "Vorangegangene Entscheidung" , 1 ) );
 

@@ -89,7 +89,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
                        ", Aktenzeichen: " + this.aktenzeichenVorangegangeneEntscheidung + ", Behörde: " + this.behoerdeVorangegangeneEntscheidung +
                        ", Bemerkungen: " + this.bemerkungen;
         }
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec, int StartLine) {
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec, int StartLine) {
             Sec.Add(new MigraDocExtensionsFAER.FixedHeadingFrame(StartLine, 0, 1, 12, @"Vorangegangene Entscheidung"));
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(StartLine + 1, 0, 1, 24, @"Behörde",
                 this.behoerdeVorangegangeneEntscheidung));
@@ -295,7 +295,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
 
             return retval;
         }
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec) {
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec) {
             Sec.Add(new MigraDocExtensionsFAER.FixedHeadingFrame(2, 0, 1, 10, @"Personendaten der Mitteilung"));
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(3, 0, 1, 3, @"Geburtsdatum", Tools.ELREVEXDate.FAERGebdat2Print(this.geburtDatum)));
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(3, 3, 1, 2, @"Geschlecht", this.geschlecht));
@@ -558,7 +558,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
                 this.geburtOrt + (string.IsNullOrEmpty(this.textGeburtStaat) ? string.Empty : @" (" + this.textGeburtStaat + @")")}));
         }
 
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec) {
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec) {
             MigraDocExtensionsFAER.NameValueTable table = new MigraDocExtensionsFAER.NameValueTable();
             table.AddRow(@"Personendaten im FAER-Bestand", null);
             if(!string.IsNullOrEmpty(this.familiennameUnstrukturiert)) {

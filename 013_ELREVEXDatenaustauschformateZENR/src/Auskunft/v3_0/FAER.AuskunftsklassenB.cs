@@ -4,8 +4,8 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
     using System.Xml.Serialization;
     using ELREVEX.NORDEREL;
     using ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER;
-    using MigraDoc.DocumentObjectModel;
-    using MigraDoc.DocumentObjectModel.Shapes;
+    using MigraDocCore.DocumentObjectModel;
+    using MigraDocCore.DocumentObjectModel.Shapes;
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
@@ -255,7 +255,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
         {
             this.bSachdaten.ToHtml(HTML);
         }
-        protected override void MitteilungsdatenToPdf(MigraDoc.DocumentObjectModel.Section Sec)
+        protected override void MitteilungsdatenToPdf(MigraDocCore.DocumentObjectModel.Section Sec)
         {
             this.bSachdaten.ToPdf(Sec);
         }

@@ -27,7 +27,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0
 
         protected abstract void MitteilungsdatenToHtml(Logging.HTML.HTMLLog HTML);
 
-        protected abstract void MitteilungsdatenToPdf(MigraDoc.DocumentObjectModel.Section Sec);
+        protected abstract void MitteilungsdatenToPdf(MigraDocCore.DocumentObjectModel.Section Sec);
 
         /// <summary>
         /// Sort date precedence: decision/issue date if specified, else the legal-effect date if
@@ -76,8 +76,8 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0
         /// Each message starts its own PDF section. Subclass data is added last, after the shared
         /// header frames.
         /// </summary>
-        public void ToPdf(MigraDoc.DocumentObjectModel.Document Doc, DateTime DatumAuskunft) {
-            MigraDoc.DocumentObjectModel.Section Sec = Doc.AddSection();
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Document Doc, DateTime DatumAuskunft) {
+            MigraDocCore.DocumentObjectModel.Section Sec = Doc.AddSection();
             Sec.Add(new Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.FixedHeadingFrame(0, 0, 1, 15, "Mitteilung an das Kraftfahrt-Bundesamt\n" + this.Mitteilungsart()));
             Sec.Add(new Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.FixedTextFrame(0, 15, 1, 3, "Mitteilungsart", this.Mitteilungsartkurz()));
             Sec.Add(new Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.FixedTextFrame(0, 18, 1, 3, "Unterrichtung vom", DatumAuskunft.ToString("dd.MM.yyyy")));

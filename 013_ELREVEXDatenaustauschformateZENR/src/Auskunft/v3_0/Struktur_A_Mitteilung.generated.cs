@@ -212,7 +212,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
             aSachdaten.ToHtml(HTML);
         }
 
-        protected override void MitteilungsdatenToPdf(MigraDoc.DocumentObjectModel.Section Sec)
+        protected override void MitteilungsdatenToPdf(MigraDocCore.DocumentObjectModel.Section Sec)
         {
             aSachdaten.ToPdf(Sec);
         }

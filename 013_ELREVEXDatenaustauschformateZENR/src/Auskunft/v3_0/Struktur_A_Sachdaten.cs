@@ -1,7 +1,7 @@
 namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0
 {
     using System;
-    using MigraDoc.DocumentObjectModel;
+    using MigraDocCore.DocumentObjectModel;
 
 
     /// <remarks/>
@@ -104,7 +104,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0
                     fk.ToHtmlTable(HTML);
             }
         }
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec)
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec)
         {
             Sec.Add(new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.FixedHeadingFrame(15,0,1,10, "Daten zur Maßnahme", 1));
             Sec.Add(new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.FixedTextFrame(16, 0,1,24, "Maßnahme", textMassnahme,1));

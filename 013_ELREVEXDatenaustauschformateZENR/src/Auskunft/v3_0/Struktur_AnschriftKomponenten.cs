@@ -59,7 +59,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0
             return Adr;
         }
 
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec) {
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec) {
             var Adr = strasse;
             Adr += " " + hausnummer;
             Adr += " " + hausnummerBuchstabeZusatzziffer;

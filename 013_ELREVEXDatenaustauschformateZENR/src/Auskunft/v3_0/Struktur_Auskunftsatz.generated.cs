@@ -221,15 +221,15 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0
             }
         }
 
-        public void ToPdf(MigraDoc.DocumentObjectModel.Document Doc, bool SortierungVorwaerts)
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Document Doc, bool SortierungVorwaerts)
         {
 
-            MigraDoc.DocumentObjectModel.Section Sec = new MigraDoc.DocumentObjectModel.Section();
+            MigraDocCore.DocumentObjectModel.Section Sec = new MigraDocCore.DocumentObjectModel.Section();
             Doc.Sections.Add(Sec);
-            MigraDoc.DocumentObjectModel.Paragraph P = Sec.AddParagraph("Kraftfahrt-Bundesamt");
-            P.Format.Font = new MigraDoc.DocumentObjectModel.Font("Arial", 14);
+            MigraDocCore.DocumentObjectModel.Paragraph P = Sec.AddParagraph("Kraftfahrt-Bundesamt");
+            P.Format.Font = new MigraDocCore.DocumentObjectModel.Font("Arial", 14);
             P = Sec.AddParagraph("Auskunft aus dem Fahreignungsregister");
-            P.Format.Font = new MigraDoc.DocumentObjectModel.Font("Arial", 14);
+            P.Format.Font = new MigraDocCore.DocumentObjectModel.Font("Arial", 14);
 
             if (personNatuerlichBestand != null)
             {

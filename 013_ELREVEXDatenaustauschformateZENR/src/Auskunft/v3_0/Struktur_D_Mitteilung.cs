@@ -300,7 +300,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
             this.dSachdaten.ToHtml(HTML);
         }
 
-        protected override void MitteilungsdatenToPdf(MigraDoc.DocumentObjectModel.Section Sec) {
+        protected override void MitteilungsdatenToPdf(MigraDocCore.DocumentObjectModel.Section Sec) {
             this.dSachdaten.ToPdf(Sec);
         }
     }

@@ -190,7 +190,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
             }
         }
 
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec) {
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec) {
             Sec.Add(new MigraDocExtensionsFAER.FixedHeadingFrame(15.0D, 0.0D, 1.0D, 10.0D, "Daten zur Maßnahme"));
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(16.0D, 0.0D, 1.0D, 24.0D, "Fahrerlaubnisnummer", this.fahrerlaubnisnummer));
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(17.0D, 0.0D, 1.0D, 24.0D, "Maßnahme", this.textMassnahme));

@@ -293,7 +293,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0
       this.eSachdaten.ToHtml(HTML);
       }
 
-    protected override void MitteilungsdatenToPdf(MigraDoc.DocumentObjectModel.Section Sec)
+    protected override void MitteilungsdatenToPdf(MigraDocCore.DocumentObjectModel.Section Sec)
       {
       this.eSachdaten.ToPdf(Sec);
       }

@@ -1,8 +1,8 @@
 using ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER;
 using ELREVEX.Logging.HTML;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Shapes;
-using MigraDoc.DocumentObjectModel.Tables;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel.Tables;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -248,7 +248,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0
                     { "Aktenzeichen der vorangegangenen Maßnahme", aktenzeichenVorangegangeneMassnahme });
         }
 
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec)
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec)
         {
             Sec.Add(new FixedHeadingFrame(15, 0, 1, 10, "Daten zur Maßnahme"));
 

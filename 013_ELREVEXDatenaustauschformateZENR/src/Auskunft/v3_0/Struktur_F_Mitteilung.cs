@@ -401,7 +401,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
             this.fSachdaten.ToHtml(HTML);
         }
 
-        protected override void MitteilungsdatenToPdf(MigraDoc.DocumentObjectModel.Section Sec)
+        protected override void MitteilungsdatenToPdf(MigraDocCore.DocumentObjectModel.Section Sec)
         {
             this.fSachdaten.ToPdf(Sec);
         }

@@ -184,7 +184,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
         }
 
 
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec)
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec)
         {
             Sec.Add(new FixedHeadingFrame(15, 0, 1, 10, "Daten zur Maßnahme"));
 

@@ -383,7 +383,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
         {
             gSachdaten.ToHtml(HTML);
         }
-        protected override void MitteilungsdatenToPdf(MigraDoc.DocumentObjectModel.Section Sec)
+        protected override void MitteilungsdatenToPdf(MigraDocCore.DocumentObjectModel.Section Sec)
         {
             gSachdaten.ToPdf(Sec);
         }

@@ -55,7 +55,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
                 ((Struktur_VorangegangeneEntscheidung)Item).ToMassnahmen(M);
         }
 
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec) {
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec) {
 
             Sec.Add(new MigraDocExtensionsFAER.FixedHeadingFrame(15, 0, 1, 10, "Daten zur Maßnahme", 1));
 

@@ -62,7 +62,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
                HTML.addTableRow(ELREVEX.Logging.HTML.HTMLLog.ClassType.TAT, new System.Collections.Generic.List<string>() { "Zusätzl. Information", zusatzfeldEintragung });
         }
 
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec) {
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec) {
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(1, 15, 1, 3, "Speicherungsdatum", uebernahmedatumMitteilung.ToString("dd.MM.yyyy"), 1));
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(1, 18, 1, 3, "Tilgungsdatum", datumTilgungSpecified ? datumTilgung.ToString("dd.MM.yyyy") : null, 1));
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(1, 21, 1, 3, "Löschungsdatum", datumTilgungSpecified ? datumTilgung.ToString("dd.MM.yyyy") : null, 1));

@@ -1,7 +1,7 @@
 using ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER;
 using ELREVEX.Logging.HTML;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Shapes;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;

@@ -91,7 +91,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
                 HTML.addTableRow(ELREVEX.Logging.HTML.HTMLLog.ClassType.Info2, new List<string>{ "Aktenzeichen der vorangegangenen Entscheidung", aktenzeichenVorangegangeneEntscheidung });
         }
 
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec, int StartLine, int Num)
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec, int StartLine, int Num)
         {
             int PrintHeight = 6;
     

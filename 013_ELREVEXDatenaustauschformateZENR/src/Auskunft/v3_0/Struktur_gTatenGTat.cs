@@ -194,7 +194,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
                 HTML.addTableRow((ELREVEX.Logging.HTML.HTMLLog.ClassType.TD_GRAY), new System.Collections.Generic.List<string> { "Bemerkungen", bemerkungenTat });
             }
         }
-         public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec, int StartLine, int Num)
+         public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec, int StartLine, int Num)
         {
             const int s = 7;
             Sec.Add(new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.FixedHeadingFrame(StartLine + (Num * s), 0, 1, 10, "Tatdaten", 1));

@@ -117,10 +117,10 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0
         }
 
         public void ToPdfTextanwendung(ELREVEX.DBE.DBEInterface Dbe, string Benutzername, string TextDir, ELREVEX.NORDEREL.PERSONALIEN Personalien, bool WiedervorlageAnlegen, string WiedervorlageBearbeiter, bool TatenFormFeed, bool MitteilungenSortierungVorwaerts) {
-            var PDF = new MigraDoc.DocumentObjectModel.Document();
+            var PDF = new MigraDocCore.DocumentObjectModel.Document();
             behoerdenauskunft.ToPdf(PDF, MitteilungenSortierungVorwaerts);
 
-            var PDFRenderer = new MigraDoc.Rendering.PdfDocumentRenderer(true);
+            var PDFRenderer = new MigraDocCore.Rendering.PdfDocumentRenderer(true);
             PDFRenderer.Document = PDF;
             PDFRenderer.RenderDocument();
 

@@ -7,8 +7,6 @@ using System.Xml.Serialization;
 using ELREVEX.DBE;
 using ELREVEX.NORDEREL;
 using ELREVEX.Tools;
-using ELREVEX.Assertions;
-using ELREVEX.XMLLib;
 
 namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Mitteilung.v3_0
 {

@@ -5,13 +5,12 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0 {
     using System.Xml.Serialization;
     using System;
     using System.Collections.Generic;
-    using MigraDoc.DocumentObjectModel;
-    using MigraDoc.DocumentObjectModel.Shapes;
-    using MigraDoc.DocumentObjectModel.Tables;
+    using MigraDocCore.DocumentObjectModel;
+    using MigraDocCore.DocumentObjectModel.Shapes;
+    using MigraDocCore.DocumentObjectModel.Tables;
     using ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER;
-    using ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.BasisDatenTypen.v3_0;
-    using MigraDoc.Rendering;
-    using PdfSharp.Pdf;
+    using MigraDocCore.Rendering;
+    using PdfSharpCore.Pdf;
     using ELREVEX.Logging.HTML;
     
     
@@ -237,9 +236,9 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0 {
         /// <summary>Aufbereitung der Unterrichtung für Ausdruck in PDF-Umgebung</summary>
         public void ToPdf( Document Doc, bool SortierungVorwaerts ) {
             Section l_NewSection = new Section();
-            l_NewSection.AddParagraph( "Meldepflicht des Kraftfahrt-Bundesamtes" ).Format.Font = new MigraDoc.DocumentObjectModel.Font( "Arial", global::MigraDoc.DocumentObjectModel.Unit.FromPoint( 14 ) );
-            l_NewSection.AddParagraph( "§4 Abs. 8 Straßenverkehrsgesetz in der jeweils gültigen Fassung" ).Format.Font = new MigraDoc.DocumentObjectModel.Font( "Arial", global::MigraDoc.DocumentObjectModel.Unit.FromPoint( 14 ) );
-            if ( ( unterrichtungsart != null ) && ( !( string.IsNullOrEmpty( unterrichtungsart.unterrichtungsgrundText ) ) ) ) l_NewSection.AddParagraph( "Unterrichtungsgrund: " + unterrichtungsart.unterrichtungsgrundText ).Format.Font = new MigraDoc.DocumentObjectModel.Font( "Arial", global::MigraDoc.DocumentObjectModel.Unit.FromPoint( 11 ) );
+            l_NewSection.AddParagraph( "Meldepflicht des Kraftfahrt-Bundesamtes" ).Format.Font = new MigraDocCore.DocumentObjectModel.Font( "Arial", global::MigraDocCore.DocumentObjectModel.Unit.FromPoint( 14 ) );
+            l_NewSection.AddParagraph( "§4 Abs. 8 Straßenverkehrsgesetz in der jeweils gültigen Fassung" ).Format.Font = new MigraDocCore.DocumentObjectModel.Font( "Arial", global::MigraDocCore.DocumentObjectModel.Unit.FromPoint( 14 ) );
+            if ( ( unterrichtungsart != null ) && ( !( string.IsNullOrEmpty( unterrichtungsart.unterrichtungsgrundText ) ) ) ) l_NewSection.AddParagraph( "Unterrichtungsgrund: " + unterrichtungsart.unterrichtungsgrundText ).Format.Font = new MigraDocCore.DocumentObjectModel.Font( "Arial", global::MigraDocCore.DocumentObjectModel.Unit.FromPoint( 11 ) );
             if ( bezugsdatenFAER != null ) bezugsdatenFAER.ToPdf( l_NewSection );
             if ( personNatuerlichBestand != null ) personNatuerlichBestand.ToPdf( l_NewSection );
             if ( unterrichtungsart != null ) unterrichtungsart.ToPdf( l_NewSection );

@@ -10,7 +10,7 @@ using ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER;
 using ELREVEX.Logging.HTML;
 using ELREVEX.Tools;
 
-using MigraDoc.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel;
 
 namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0
 {
@@ -132,7 +132,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0
             Sec.Add(new FixedTextFrame(StartLine + Num * lines + 1, 6, 1, 14, "Verkehrsbeteiligung", this.artVerkehrsbeteiligung));
             Sec.Add(new FixedTextFrame(StartLine + Num * lines + 1, 20, 1, 4, "Verkehrsunfall", this.verkehrsunfallText));
             Sec.Add(new FixedTextFrame(StartLine + Num * lines + 2, 0, 1, 20, "Tatort", this.tatort));
-            Sec.Add(new FixedTextFrame(StartLine + Num * lines + 2, 20, 1, 2, "Geldbuße"));
+            Sec.Add(new FixedTextFrame(StartLine + Num * lines + 2, 20, 1, 2, "Geldbuße", null));
             Sec.Add(new FixedTextFrame(StartLine + Num * lines + 2, 22, 1, 2, "Punkte", this.punkteTat));
             StringBuilder sb = new StringBuilder(string.Empty);
             if (eTatkennziffern != null)

@@ -76,7 +76,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0
         /// Unlike the HTML output, every frame is always added, even when its value is null, so the
         /// PDF layout keeps fixed positions.
         /// </summary>
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec)
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec)
         {
             Sec.Add(new FixedHeadingFrame(15d, 0d, 1d, 10d, "Daten zur Maßnahme", 1d));
 

@@ -31,7 +31,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0
 
         protected abstract void MitteilungsdatenToHtml(HTMLLog HTML);
 
-        protected abstract void MitteilungsdatenToPdf(MigraDoc.DocumentObjectModel.Section sec);
+        protected abstract void MitteilungsdatenToPdf(MigraDocCore.DocumentObjectModel.Section sec);
         #endregion
 
         #region Methoden
@@ -126,9 +126,9 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0
         /// Each notification starts its own PDF section. Heading, type, date and number go in fixed
         /// frames at row 0.
         /// </summary>
-        public void ToPdf(MigraDoc.DocumentObjectModel.Document Doc, DateTime DatumAuskunft)
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Document Doc, DateTime DatumAuskunft)
         {
-            MigraDoc.DocumentObjectModel.Section Sec = Doc.AddSection();
+            MigraDocCore.DocumentObjectModel.Section Sec = Doc.AddSection();
 
             Sec.Add(new MigraDocExtensionsFAER.FixedHeadingFrame(0, 0, 1, 15, "Mitteilung an das Kraftfahrt-Bundesamt" + "\n" + Mitteilungsart(), 0));
 

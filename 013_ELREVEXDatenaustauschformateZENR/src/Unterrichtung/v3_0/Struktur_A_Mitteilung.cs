@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using ELREVEX.Logging.HTML;
-using MigraDoc.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel;
 
 namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0
 {

@@ -60,7 +60,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0 {
             dSachdaten.ToHtml(HTML);
         }
         
-        protected override void MitteilungsdatenToPdf(MigraDoc.DocumentObjectModel.Section Sec) {
+        protected override void MitteilungsdatenToPdf(MigraDocCore.DocumentObjectModel.Section Sec) {
             dSachdaten.ToPdf(Sec);
         }
 

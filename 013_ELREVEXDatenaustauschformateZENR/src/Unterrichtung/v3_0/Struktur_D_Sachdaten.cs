@@ -53,7 +53,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0 {
             if (!string.IsNullOrEmpty(aktenzeichenVorangegangeneMassnahme)) HTML.addTableRow(HTMLLog.ClassType.important, new System.Collections.Generic.List<string> { "Aktenzeichen der vorangegangenen Maßnahme", aktenzeichenVorangegangeneMassnahme });
         }
         
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec) {
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec) {
             Sec.Add(new MigraDocExtensionsFAER.FixedHeadingFrame(15, 0, 1, 10, "Daten zur Maßnahme", 1));
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(16, 0, 1, 24, "Fahrerlaubnisnummer", fahrerlaubnisnummer, 1));
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(17, 0, 1, 24, "Maßnahme", textMassnahme, 1));

@@ -536,7 +536,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0 {
             if (!String.IsNullOrEmpty(aktenzeichenVorangegangeneMassnahme)) HTML.addTableRow(ELREVEX.Logging.HTML.HTMLLog.ClassType.rot, new List<string>() { "Aktenzeichen der vorangegangenen Maßnahme", aktenzeichenVorangegangeneMassnahme });
         }
 
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec)
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec)
         {
             Sec.Add(new MigraDocExtensionsFAER.FixedHeadingFrame(15, 0, 1, 10, "Daten zur Maßnahme", 1));
 

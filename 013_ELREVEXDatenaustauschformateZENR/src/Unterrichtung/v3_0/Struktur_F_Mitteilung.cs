@@ -4,9 +4,8 @@ using System.Linq;
 using System.Xml.Serialization;
 using ELREVEX.NORDEREL;
 using ELREVEX.Tools;
-using ELREVEX.Render.PDF.PDFAufbereitung.PDFAufbereitungQuittung;
 using ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER;
-using MigraDoc.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel;
 
 namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0
 {
@@ -275,7 +274,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0
             this.fSachdaten.ToHtml(HTML);
         }
 
-        protected override void MitteilungsdatenToPdf(MigraDoc.DocumentObjectModel.Section Sec)
+        protected override void MitteilungsdatenToPdf(MigraDocCore.DocumentObjectModel.Section Sec)
         {
             this.fSachdaten.ToPdf(Sec);
         }

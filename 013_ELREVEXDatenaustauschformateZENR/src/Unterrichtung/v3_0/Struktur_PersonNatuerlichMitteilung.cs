@@ -64,7 +64,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0 {
             return str;
         }
         
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec) {
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec) {
             // Personendaten
             // Geb.-Daten
             Sec.Add(new MigraDocExtensionsFAER.FixedHeadingFrame(2, 0, 1, 10, "Personendaten der Mitteilung"));

@@ -145,7 +145,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0 {
                         this.gesamtpunkte});
         }
         
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec) {
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec) {
 	        ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.NameValueTable t = null;
             // ZFER
 	        if (!string.IsNullOrEmpty(this.fahrerlaubnisnummerZFER)) {

@@ -32,7 +32,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0 {
             }
         }
         
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec, int StartLine) {
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec, int StartLine) {
             Sec.Add(new MigraDocExtensionsFAER.FixedHeadingFrame(StartLine++, 0, 1, 10, "Tatdaten", 1));
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(StartLine, 0, 1, 6, "Datum der Straftat", datumStraftat.ToString("dd.MM.yyyy"), 1));
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(StartLine, 6, 1, 14, "Verkehrsbeteiligung", artVerkehrsbeteiligung, 1));

@@ -6,9 +6,8 @@ using System.Xml.Serialization;
 using ELREVEX.NORDEREL;
 using ELREVEX.Tools;
 using ELREVEX.Logging.HTML;
-using ELREVEX.Render.PDF.PDFAufbereitung.PDFAufbereitungQuittung;
 using ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER;
-using MigraDoc.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel;
 
 
 namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0
@@ -89,7 +88,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0
             if (!String.IsNullOrEmpty(this.aktenzeichenVorangegangeneEntscheidung)) HTML.addTableRow(HTMLLog.ClassType.TBODYDATA, new List<string> { "Aktenzeichen der vorangegangenen Entscheidung", aktenzeichenVorangegangeneEntscheidung });
         }
 
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec, Int32 StartLine, int Num)
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec, Int32 StartLine, int Num)
         {
             Int32 linesPerBlock = 6;
 

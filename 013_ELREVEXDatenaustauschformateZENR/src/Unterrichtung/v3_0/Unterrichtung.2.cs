@@ -73,7 +73,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0 {
             }
         }
 
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec)
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec)
         {
             Sec.Add(new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.FixedHeadingFrame(15, 0, 1, 10, "Daten zur Maßnahme"));
             Sec.Add(new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.FixedTextFrame(16, 0, 1, 8, "Fahrerlaubnisnummer", fahrerlaubnisnummer));
@@ -320,7 +320,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0 {
             }
         }
 
-        public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec, int StartLine, int Num)
+        public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec, int StartLine, int Num)
         {
             const int Height = 7;
             Sec.Add(new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.FixedHeadingFrame(StartLine + Num * Height, 0, 1, 10, "Tatdaten"));

@@ -6,8 +6,8 @@ using ELREVEX.Logging;
 using ELREVEX.Logging.HTML;
 using ELREVEX.Datenaustauschformate.ZENRAVIA.FAER;
 using ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Shapes;
 using System.Xml;
 using System.Text;
 

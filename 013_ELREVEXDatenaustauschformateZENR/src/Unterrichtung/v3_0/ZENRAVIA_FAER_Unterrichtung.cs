@@ -243,7 +243,7 @@ public class Struktur_OrdnungsdatenMitteilung {
 			});
     }
 
-    public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec)
+    public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec)
     {
         Sec.Add(new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.
             FixedTextFrame(1, 15, 1, 3, "Speicherungsdatum", uebernahmedatumMitteilung.ToString("dd.MM.yyyy"), 1));
@@ -502,7 +502,7 @@ public class Struktur_PersonNatuerlichBestand {
 		});
     }
 
-    public void ToPdf(MigraDoc.DocumentObjectModel.Section Sec)
+    public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec)
     {
         ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.NameValueTable Tab = new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.NameValueTable();
         Tab.AddRow("Personendaten im FAER-Bestand", null);

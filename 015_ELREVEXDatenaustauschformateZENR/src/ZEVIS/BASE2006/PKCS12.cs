@@ -620,18 +620,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006
                     object identitiy = reader.ReadObject();
                     Org.BouncyCastle.Crypto.AsymmetricCipherKeyPair iden = (Org.BouncyCastle.Crypto.AsymmetricCipherKeyPair)identitiy;
                     Org.BouncyCastle.Crypto.Parameters.RsaPrivateCrtKeyParameters k = (Org.BouncyCastle.Crypto.Parameters.RsaPrivateCrtKeyParameters)iden.Private;
-                    System.Security.Cryptography.RSACryptoServiceProvider rsaProvider = new System.Security.Cryptography.RSACryptoServiceProvider();
-                    System.Security.Cryptography.RSAParameters rsaParams = new System.Security.Cryptography.RSAParameters();
-                    rsaParams.Modulus = k.Modulus.ToByteArrayUnsigned();
-                    rsaParams.Exponent = k.PublicExponent.ToByteArrayUnsigned();
-                    rsaParams.D = k.Exponent.ToByteArrayUnsigned();
-                    rsaParams.P = k.P.ToByteArrayUnsigned();
-                    rsaParams.Q = k.Q.ToByteArrayUnsigned();
-                    rsaParams.DP = k.DP.ToByteArrayUnsigned();
-                    rsaParams.DQ = k.DQ.ToByteArrayUnsigned();
-                    rsaParams.InverseQ = k.QInv.ToByteArrayUnsigned();
-                    rsaProvider.ImportParameters(rsaParams);
-                    _certificate.PrivateKey = rsaProvider;
+                    _certificate = PEM.MitSchluessel(_certificate, k);
                 }
             }
             return _certificate;

@@ -1,0 +1,70 @@
+using System;
+using System.Drawing;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace StringLatinInput.Tests
+{
+    /// <summary>spielt den VB-Host (unter Xvfb)</summary>
+    public class EingabeTests
+    {
+        private static string B64(string s) { return Convert.ToBase64String(Encoding.UTF8.GetBytes(s)); }
+        private static string Text(string b64) { return Encoding.UTF8.GetString(Convert.FromBase64String(b64)); }
+
+        [Fact]
+        public void Dialog_TastenklickFuegtZeichenEin()
+        {
+            VBStringLatinInput host = null;
+            bool ok = false;
+            var t = new Thread(() =>
+            {
+                host = new VBStringLatinInput();
+                host.AddInput("Name", B64("Dvoak"), "", 40);
+                ok = host.showDialog();
+            });
+            t.Start();
+            StringLatinInputBox box = null;
+            for (int i = 0; i < 300 && box == null; i++)
+            {
+                Thread.Sleep(100);
+                foreach (Form f in Application.OpenForms)
+                    if (f is StringLatinInputBox && f.Visible) box = (StringLatinInputBox)f;
+            }
+            Assert.NotNull(box);
+            box.Invoke((Action)(() =>
+            {
+                TextBox feld = null;
+                foreach (Control c in box.Controls.Find("panel1", false)[0].Controls)
+                    if (c is TextBox) feld = (TextBox)c;
+                feld.Focus();
+                feld.SelectionStart = 3;
+                letter taste = null;
+                foreach (Control c in box.Controls.Find("keyboard", false)[0].Controls)
+                    if ((string)c.Tag == "ř") taste = (letter)c;
+                Cursor.Position = taste.PointToScreen(new Point(taste.Width / 2, taste.Height / 2));
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(taste, new object[] { EventArgs.Empty });
+                ((Button)box.Controls.Find("OK", false)[0]).PerformClick();
+            }));
+            Assert.True(t.Join(10000));
+            Assert.True(ok);
+            Assert.Equal("Dvořak", Text(host.Base64Value(0)));
+        }
+
+        [Fact]
+        public void Trennung_NaheDerMitteSonstOptimallaenge()
+        {
+            var h = new VBBase64Hyphenation();
+            h.HyphenateUTF8B64(B64("Müller-Lüdenscheidt Anna"), 30, 10);
+            Assert.Equal("Müller-", Text(h.Get_Str1UTF8B64()));
+            Assert.Equal("Lüdenscheidt Anna", Text(h.Get_Str2UTF8B64()));
+            h.HyphenateUTF8B64(B64("Abcdefghijkl"), 8, 5);
+            Assert.Equal("Abcde", Text(h.Get_Str1UTF8B64()));
+            Assert.Equal("fghijkl", Text(h.Get_Str2UTF8B64()));
+            h.HyphenateUTF8B64("kein base64!", 8, 5);
+            Assert.Equal("", h.Get_Str1UTF8B64());
+        }
+    }
+}
