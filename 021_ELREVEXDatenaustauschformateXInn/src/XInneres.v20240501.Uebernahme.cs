@@ -110,7 +110,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20240501 {
     [System.Xml.Serialization.XmlTypeAttribute(TypeName = "Code.Datenabruf.FreieSuche.Anforderungselement", Namespace = "http://www.osci.de/xmeld34")]
     public class CodeDatenabrufFreieSucheAnforderungselement : Code
     {
-        public static CodeDatenabrufFreieSucheAnforderungselement[] FromListe(string[] Liste)
+        public static CodeDatenabrufFreieSucheAnforderungselement[] FromListe(params string[] Liste)
         {
             if (Liste == null)
                 return null;
@@ -143,7 +143,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20240501 {
     [System.Xml.Serialization.XmlTypeAttribute(TypeName = "Code.Datenabruf.Personensuche.Anforderungselement", Namespace = "http://www.osci.de/xmeld34")]
     public class CodeDatenabrufPersonensucheAnforderungselement : Code
     {
-        public static CodeDatenabrufPersonensucheAnforderungselement[] FromListe(string[] Liste)
+        public static CodeDatenabrufPersonensucheAnforderungselement[] FromListe(params string[] Liste)
         {
             if (Liste == null)
                 return null;

@@ -115,7 +115,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20241101
     [System.Xml.Serialization.XmlTypeAttribute(TypeName = "Code.Datenabruf.FreieSuche.Anforderungselement", Namespace = "http://www.osci.de/xmeld2411")]
     public class CodeDatenabrufFreieSucheAnforderungselement : Code
     {
-        public static CodeDatenabrufFreieSucheAnforderungselement[] FromListe(string[] Liste)
+        public static CodeDatenabrufFreieSucheAnforderungselement[] FromListe(params string[] Liste)
         {
             if (Liste == null)
                 return null;

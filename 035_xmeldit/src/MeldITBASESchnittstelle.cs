@@ -252,7 +252,7 @@ namespace xmeldit
         // not listed here, request stays null and serializing it throws into the 01.01 branch.
         switch (XMeld.AktuelleVersion)
         {
-          case XMeld.XMeldVersion.Version340:
+          case XMeld.XMeldVersion.v3_4_0:
             // The configured sender name is split at ';' into several parts.
             sender = new BehoerdeErreichbar("ags:" + _absenderAGS.Value, _absenderName.Value.Split(';'), _absenderEmail.Value);
             empfaengeranschrift = "ags:" + AnschriftAGS;
@@ -293,7 +293,7 @@ namespace xmeldit
               }
             }
             break;
-          case XMeld.XMeldVersion.Version2411:
+          case XMeld.XMeldVersion.v24_11:
             sender2 = new ELREVEX.Datenaustauschformate.XInneres.v20241101.BehoerdeErreichbar("ags:" + _absenderAGS.Value, _absenderName.Value.Split(';'), _absenderEmail.Value);
             empfaengeranschrift2 = "ags:" + AnschriftAGS;
             empfaenger2 = new ELREVEX.Datenaustauschformate.XInneres.v20241101.Behoerde(empfaengeranschrift2, "BayBIS");
@@ -328,7 +328,7 @@ namespace xmeldit
               }
             }
             break;
-          case XMeld.XMeldVersion.Version2505:
+          case XMeld.XMeldVersion.v25_05:
             sender3 = new ELREVEX.Datenaustauschformate.XInneres.v20250501.BehoerdeErreichbar("ags:" + _absenderAGS.Value, _absenderName.Value.Split(';'), _absenderEmail.Value);
             empfaengeranschrift3 = "ags:" + AnschriftAGS;
             empfaenger3 = new ELREVEX.Datenaustauschformate.XInneres.v20250501.Behoerde(empfaengeranschrift3, "BayBIS");
@@ -382,7 +382,7 @@ namespace xmeldit
             sr = System.IO.File.OpenText(_fakedir.Value + _fakelevel++.ToString() + "-response.xml");
             switch (XMeld.AktuelleVersion)
             {
-              case XMeld.XMeldVersion.Version340:
+              case XMeld.XMeldVersion.v3_4_0:
                 if (retwert == 1333)
                 {
                   x = new XmlSerializer(typeof(datenabruffreieSucheantwort1333));
@@ -394,7 +394,7 @@ namespace xmeldit
                   wrapper = x.Deserialize(sr) as datenabrufpersonensucheantwort1331;
                 }
                 break;
-              case XMeld.XMeldVersion.Version2411:
+              case XMeld.XMeldVersion.v24_11:
                 if (retwert == 1333)
                 {
                   x = new XmlSerializer(typeof(ELREVEX.Datenaustauschformate.XInneres.v20241101.datenabruffreieSucheantwort1333));
@@ -406,7 +406,7 @@ namespace xmeldit
                   wrapper = x.Deserialize(sr) as ELREVEX.Datenaustauschformate.XInneres.v20241101.datenabrufpersonensucheantwort1331;
                 }
                 break;
-              case XMeld.XMeldVersion.Version2505:
+              case XMeld.XMeldVersion.v25_05:
                 if (retwert == 1333)
                 {
                   x = new XmlSerializer(typeof(ELREVEX.Datenaustauschformate.XInneres.v20250501.datenabruffreieSucheantwort1333));

@@ -36,6 +36,9 @@ namespace LanneNorBeispiel
             daten["Name"] = "Erika Mustermann";
             daten["Anschrift"] = "Heidestraße 17, 51147 Köln";
 
+            // Mono kennt keinen druckbaren Bereich (PrintableArea leer), daher fragt LanneNor nach: der Host antwortet Ja
+            BestaetigeRueckfragen();
+
             // LanneNorCaller ist intern (Brücke für das native Modul): Aufruf wie über die Einbettung
             Type caller = System.Reflection.Assembly.Load("LanneNorCaller").GetType("LanneNorCaller");
             object bruecke = Activator.CreateInstance(caller, true);
@@ -68,6 +71,23 @@ namespace LanneNorBeispiel
                 Console.WriteLine("PDF der Warteschlange PDF: " + pdf);
             }
             return 0;
+        }
+
+        /// <summary>
+        /// Beantwortet jede modale Rückfrage (MessageBox) mit Ja, wie ein Bediener am Host.
+        /// </summary>
+        private static void BestaetigeRueckfragen()
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += delegate
+            {
+                foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToArray())
+                {
+                    Console.WriteLine("Rückfrage '" + form.Text + "': Ja");
+                    form.DialogResult = System.Windows.Forms.DialogResult.Yes;
+                }
+            };
+            timer.Start();
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
@@ -86,9 +87,27 @@ namespace RendaLixControls.BudsControls
 
         public void RePaint(Graphics p_Graphics, Point p_Offset, bool p_IsForPrinter)
         {
-            using (Brush brush = new SolidBrush(ForeColor))
+            Schreibe(p_Graphics, Text, Font, ForeColor, new RectangleF(p_Offset.X, p_Offset.Y, Width, Height), p_IsForPrinter);
+        }
+
+        /// <summary>
+        /// Für den Drucker wird der Text als Pfad gefüllt (Maße in 1/100 Zoll), damit Lage und Größe
+        /// auch bei Druckertreibern stimmen, die Schrift anders skalieren als Linien.
+        /// </summary>
+        internal static void Schreibe(Graphics p_Graphics, string p_Text, Font p_Font, Color p_Farbe, RectangleF p_Rechteck, bool p_IsForPrinter)
+        {
+            using (Brush brush = new SolidBrush(p_Farbe))
             {
-                p_Graphics.DrawString(Text, Font, brush, new RectangleF(p_Offset.X, p_Offset.Y, Width, Height));
+                if (!p_IsForPrinter)
+                {
+                    p_Graphics.DrawString(p_Text, p_Font, brush, p_Rechteck);
+                    return;
+                }
+                using (GraphicsPath pfad = new GraphicsPath())
+                {
+                    pfad.AddString(p_Text, p_Font.FontFamily, (int)p_Font.Style, p_Font.SizeInPoints * 100f / 72f, p_Rechteck, StringFormat.GenericDefault);
+                    p_Graphics.FillPath(brush, pfad);
+                }
             }
         }
     }
@@ -154,20 +173,15 @@ namespace RendaLixControls.BudsControls
 
         public void RePaint(Graphics p_Graphics, Point p_Offset, bool p_IsForPrinter)
         {
-            float rowHeight = Font.GetHeight(p_Graphics) + 2;
+            float rowHeight = Font.SizeInPoints * 100f / 72f * 1.5f;
             float colWidth = Width / (float)Math.Max(1, Columns.Length);
-            using (Brush brush = new SolidBrush(ForeColor))
+            for (int r = 0; r <= m_Shown.Count; r++)
             {
-                for (int c = 0; c < Columns.Length; c++)
+                string[] zeile = r == 0 ? Columns : m_Shown[r - 1];
+                for (int c = 0; c < zeile.Length; c++)
                 {
-                    p_Graphics.DrawString(Columns[c], Font, brush, p_Offset.X + c * colWidth, p_Offset.Y);
-                }
-                for (int r = 0; r < m_Shown.Count; r++)
-                {
-                    for (int c = 0; c < m_Shown[r].Length; c++)
-                    {
-                        p_Graphics.DrawString(m_Shown[r][c], Font, brush, p_Offset.X + c * colWidth, p_Offset.Y + (r + 1) * rowHeight);
-                    }
+                    RendaLixTextControl.Schreibe(p_Graphics, zeile[c], Font, ForeColor,
+                        new RectangleF(p_Offset.X + c * colWidth, p_Offset.Y + r * rowHeight, colWidth, rowHeight), p_IsForPrinter);
                 }
             }
         }
