@@ -352,7 +352,7 @@ namespace ZenraNex
 			
 			l_Node.Parameter = p_Parameter;
 			
-			if( p_Parameter.Permission == t_Parameters.t_Permission.READWRITE ||
+			if( p_Parameter.Permission == t_Parameters.t_Permission.FULL ||
 			    p_Parameter.Permission == t_Parameters.t_Permission.EXPERTONLY ) {
 				// With Checks set, the name is locked and only the value stays editable.
 				if( !string.IsNullOrEmpty( p_Parameter.Checks ) ) // just checked values can be edited

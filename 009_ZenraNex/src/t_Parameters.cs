@@ -1067,11 +1067,7 @@ namespace ZenraNex
 			/// <summary>
 			/// Don't allow access to the parameter
 			/// </summary>
-			READONLY = 2,
-			/// <summary>
-			/// Same as FULL (name used by the tree view)
-			/// </summary>
-			READWRITE = FULL
+			READONLY = 2
 		}
 		#endregion
 	}

@@ -1089,7 +1089,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20240501 {
             this.produkt = "BASE XInneres";
             this.produkthersteller = "Beispielhersteller AG";
             this.standard = "XMeld";
-            this.version = "24.11";
+            this.version = "3.4";
             try {
                 this.produktversion = ((global::System.Reflection.AssemblyFileVersionAttribute)global::System.Reflection.Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(global::System.Reflection.AssemblyFileVersionAttribute), false)[0]).Version;
             } catch {
@@ -1276,7 +1276,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20240501 {
         
         public typebasisnachricht() {
             this.fassungField = "2024-01-31";
-            this.versionField = "24.11";
+            this.versionField = "3.4";
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]

@@ -512,8 +512,23 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="type.AnschriftMelderechtMeldeanschrift", Namespace="http://www.osci.de/xmeld2505")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="type.AnschriftMelderecht.Meldeanschrift", Namespace="http://www.osci.de/xmeld2505")]
     public partial class typeAnschriftMelderechtMeldeanschrift {
+
+        private object itemField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("anschrift.inland", typeof(Meldeanschrift))]
+        [System.Xml.Serialization.XmlElementAttribute("anschrift.ausland", typeof(typeAnschriftMelderechtAusland))]
+        [System.Xml.Serialization.XmlElementAttribute("anschrift.unbekannt", typeof(typeAnschriftMelderechtUnbekannt))]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
     }
 
     /// <remarks/>

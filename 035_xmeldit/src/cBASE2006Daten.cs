@@ -291,7 +291,7 @@ namespace xmeldit
 
                 if (person.geburtsangaben != null && person.geburtsangaben != null)
                 {
-                    Geburtsdatum = person.geburtsangaben.geburtsdatum.geburtsdatumBASE2006Anzeige();
+                    Geburtsdatum = person.geburtsangaben.geburtsdatumBASE2006Anzeige();
                     if (person.geburtsangaben.geburtsort != null) Geburtsort = person.geburtsangaben.geburtsort;
                 }
 
@@ -313,9 +313,9 @@ namespace xmeldit
                 ErrorMessage = "Die Anschrift der aktuellen Hauptwohnung ist unbekannt.";
             else if (Hauptwohnung.anschrift.Item is typeAnschriftMelderechtAusland)
                 ErrorMessage = "Die aktuelle Hauptwohnung liegt im Ausland.";
-            else if (Hauptwohnung.anschrift.Item is typePersonensucheAbrufdatenAnschriftInlandMitSperrvermerk)
+            else if (Hauptwohnung.anschrift.Item is Meldeanschrift)
             {
-                Meldeanschrift inland = ((typePersonensucheAbrufdatenAnschriftInlandMitSperrvermerk)Hauptwohnung.anschrift.Item).anschriftinland;
+                Meldeanschrift inland = (Meldeanschrift)Hauptwohnung.anschrift.Item;
                 if (!string.IsNullOrEmpty(inland.strasse)) Strasse = inland.strasse;
                 if (!string.IsNullOrEmpty(inland.hausnummer)) Hausnummer = inland.hausnummer;
                 Hausnummerzusatz = (inland.hausnummerBuchstabeZusatzziffer + " " + inland.teilnummerDerHausnummer).Trim();
@@ -447,7 +447,7 @@ namespace xmeldit
 
                 if (person.geburtsangaben != null && person.geburtsangaben != null)
                 {
-                    Geburtsdatum = person.geburtsangaben.geburtsdatum.geburtsdatumBASE2006Anzeige();
+                    Geburtsdatum = person.geburtsangaben.geburtsdatumBASE2006Anzeige();
                     if (person.geburtsangaben.geburtsort != null) Geburtsort = person.geburtsangaben.geburtsort;
                 }
 
@@ -467,9 +467,9 @@ namespace xmeldit
                 ErrorMessage = "Die Anschrift der aktuellen Hauptwohnung ist unbekannt.";
             else if (Hauptwohnung.anschrift.Item is ELREVEX.Datenaustauschformate.XInneres.v20241101.typeAnschriftMelderechtAusland)
                 ErrorMessage = "Die aktuelle Hauptwohnung liegt im Ausland.";
-            else if (Hauptwohnung.anschrift.Item is ELREVEX.Datenaustauschformate.XInneres.v20241101.typePersonensucheAbrufdatenAnschriftInlandMitSperrvermerk)
+            else if (Hauptwohnung.anschrift.Item is ELREVEX.Datenaustauschformate.XInneres.v20241101.Meldeanschrift)
             {
-                ELREVEX.Datenaustauschformate.XInneres.v20241101.Meldeanschrift inland = ((ELREVEX.Datenaustauschformate.XInneres.v20241101.typePersonensucheAbrufdatenAnschriftInlandMitSperrvermerk)Hauptwohnung.anschrift.Item).anschriftinland;
+                ELREVEX.Datenaustauschformate.XInneres.v20241101.Meldeanschrift inland = (ELREVEX.Datenaustauschformate.XInneres.v20241101.Meldeanschrift)Hauptwohnung.anschrift.Item;
                 if (!string.IsNullOrEmpty(inland.strasse)) Strasse = inland.strasse;
                 if (!string.IsNullOrEmpty(inland.hausnummer)) Hausnummer = inland.hausnummer;
                 Hausnummerzusatz = (inland.hausnummerBuchstabeZusatzziffer + " " + inland.teilnummerDerHausnummer).Trim();
@@ -599,7 +599,7 @@ namespace xmeldit
 
                 if (person.geburtsangaben != null && person.geburtsangaben != null)
                 {
-                    Geburtsdatum = person.geburtsangaben.geburtsdatum.geburtsdatumBASE2006Anzeige();
+                    Geburtsdatum = person.geburtsangaben.geburtsdatumBASE2006Anzeige();
                     if (person.geburtsangaben.geburtsort != null) Geburtsort = person.geburtsangaben.geburtsort;
                 }
 
@@ -619,9 +619,9 @@ namespace xmeldit
                 ErrorMessage = "Die Anschrift der aktuellen Hauptwohnung ist unbekannt.";
             else if (Hauptwohnung.anschrift.Item is ELREVEX.Datenaustauschformate.XInneres.v20250501.typeAnschriftMelderechtAusland)
                 ErrorMessage = "Die aktuelle Hauptwohnung liegt im Ausland.";
-            else if (Hauptwohnung.anschrift.Item is ELREVEX.Datenaustauschformate.XInneres.v20250501.typePersonensucheAbrufdatenAnschriftInlandMitSperrvermerk)
+            else if (Hauptwohnung.anschrift.Item is ELREVEX.Datenaustauschformate.XInneres.v20250501.Meldeanschrift)
             {
-                ELREVEX.Datenaustauschformate.XInneres.v20250501.Meldeanschrift inland = ((ELREVEX.Datenaustauschformate.XInneres.v20250501.typePersonensucheAbrufdatenAnschriftInlandMitSperrvermerk)Hauptwohnung.anschrift.Item).anschriftinland;
+                ELREVEX.Datenaustauschformate.XInneres.v20250501.Meldeanschrift inland = (ELREVEX.Datenaustauschformate.XInneres.v20250501.Meldeanschrift)Hauptwohnung.anschrift.Item;
                 if (!string.IsNullOrEmpty(inland.strasse)) Strasse = inland.strasse;
                 if (!string.IsNullOrEmpty(inland.hausnummer)) Hausnummer = inland.hausnummer;
                 Hausnummerzusatz = (inland.hausnummerBuchstabeZusatzziffer + " " + inland.teilnummerDerHausnummer).Trim();

@@ -8,6 +8,11 @@ namespace ConfigServer
 {
     public class RendaLixConfigServer : RendaLixApp, IBDrApp
     {
+        public RendaLixConfigServer()
+        {
+            Environment.SetEnvironmentVariable("CONFIGSERVER_DIR", Path.GetDirectoryName(typeof(RendaLixConfigServer).Assembly.Location));
+        }
+
         /// <summary>
         /// Data file: $CONFIGSERVER_DATA or ConfigServerData.xml beside this assembly.
         /// </summary>

@@ -25,7 +25,11 @@ namespace LanneNor.Tests
                 "<ConnectionData><Mode>Local</Mode><Local><Path>" + Path.Combine(dir, "ConfigServer.exe") + "</Path></Local></ConnectionData>" +
                 "</RendaLixConfigServer></GalnoNia></Configuration>");
             GalnoNia.LanneNor engine = new GalnoNia.LanneNor();
-            engine.Init();
+            // ohne Drucker PDF meldet Init das in Dialogen: die werden beantwortet, der Test schlägt dann fehl
+            using (Bediener(v => { }))
+            {
+                engine.Init();
+            }
             return engine;
         }
 
@@ -87,11 +91,11 @@ namespace LanneNor.Tests
             Assert.False(GleicherBereich(bild, Referenz("Max Mustermann", font, name, bild.Size), name));
         }
 
-        [Fact]
-        public void SeitenzahlAufMehrseitigerTabelle()
+        /// <summary>
+        /// Druckvorschau des Layouts; die Seiten werden über den Vorschau-Controller abgegriffen.
+        /// </summary>
+        private static PreviewPageInfo[] Vorschau(GalnoNia.LanneNor p_Engine, string p_Layout, Hashtable p_Daten)
         {
-            GalnoNia.LanneNor engine = Engine();
-            Hashtable daten = new Hashtable { { "Positionen", Enumerable.Range(1, 5).Select(i => new[] { i.ToString(), "Artikel " + i }).ToList() } };
             PreviewPageInfo[] seiten = null;
             using (Bediener(v =>
             {
@@ -101,12 +105,23 @@ namespace LanneNor.Tests
                 seiten = vorschau.GetPreviewPageInfo();
             }))
             {
-                engine.PrintLayout(daten, "Liste", "Preview");
+                p_Engine.PrintLayout(p_Daten, p_Layout, "Preview");
             }
+            return seiten;
+        }
+
+        [Fact]
+        public void SeitenzahlAufMehrseitigerTabelle()
+        {
+            GalnoNia.LanneNor engine = Engine();
+            Hashtable daten = new Hashtable { { "Positionen", Enumerable.Range(1, 5).Select(i => new[] { i.ToString(), "Artikel " + i }).ToList() } };
+            PreviewPageInfo[] seiten = Vorschau(engine, "Liste", daten);
             Assert.Equal(3, seiten.Length);
-            Bitmap seite2 = (Bitmap)seiten[1].Image;
+            // Referenz auf demselben Weg: feste Seitenzahl-Vorgabe ohne Platzhalter, Seitenzahl liegt bei 50/450
+            PreviewPageInfo[] referenz = Vorschau(engine, "Liste", new Hashtable { { "Positionen", new string[0][] }, { "Seite", "Seite 2 von 3" } });
             Rectangle seitenzahl = new Rectangle(50, 450, 300, 30);
-            Assert.True(GleicherBereich(seite2, Referenz("Seite 2 von 3", new Label().Font, seitenzahl, seite2.Size), seitenzahl));
+            Assert.True(GleicherBereich((Bitmap)seiten[1].Image, (Bitmap)referenz[0].Image, seitenzahl));
+            Assert.False(GleicherBereich((Bitmap)seiten[2].Image, (Bitmap)referenz[0].Image, seitenzahl));
         }
 
         [Fact]

@@ -128,6 +128,17 @@ namespace ZenraNex.Tests
             Assert.Equal("a", pfad);
         }
 
+        public delegate int abs(int p_Wert);
+
+        [Fact]
+        public void NativerAufrufUeberLibdl()
+        {
+            using (ZenraNex.LegacyApi.Invoker libc = new ZenraNex.LegacyApi.Invoker("libc.so.6"))
+            {
+                Assert.Equal(5, libc.CallFunc<abs, int>(new object[] { -5 }));
+            }
+        }
+
         [Fact]
         public void WiederholungMitReparaturUndAbbruch()
         {
