@@ -944,6 +944,7 @@ namespace EStA
                     bool connected = Konfiguration.Dbe.Connected;
                     if (!connected) Konfiguration.Dbe.DBEConnect();
                     _person.Update(Konfiguration.Dbe, false);
+                    Konfiguration.Dbe.commit();
                     if (!connected) Konfiguration.Dbe.DBEDisconnect();
 
                     Registernummer.Text = _person.Estaregnr.Trim();
@@ -1019,6 +1020,7 @@ namespace EStA
             }
             progress.Set(60,"Schreibe Personalien");
             _person.Update(Konfiguration.Dbe, false);
+            Konfiguration.Dbe.commit();
             progress.Set(80,"Schließe Datenbank");
             // Identity fields are locked because the person is now linked to a register entry.
             Registernummer.Text = _person.Estaregnr.Trim();

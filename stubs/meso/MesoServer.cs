@@ -1,5 +1,5 @@
 // Stand-in für den MESO-Webdienst 4.3 (SOAP doc/literal, Namensraum MesoWebService43): nimmt abfragePerson
-// mit einem suchprofilPerson an, sucht im eigenen Melderegister (register.txt) nach Name, Vornamen und
+// mit einem suchprofilPerson an, sucht im eigenen Melderegister (meso-register.txt) nach Name, Vornamen und
 // Geburtsdatum und antwortet mit suchergebnisPerson (keine, eine oder mehrere Personen).
 using System;
 using System.Collections.Generic;
@@ -38,7 +38,18 @@ namespace MesoStandIn
         public void Start()
         {
             _listener.Start();
-            new Thread(() => { while (_listener.IsListening) { try { Bearbeiten(_listener.GetContext()); } catch { } } }) { IsBackground = true }.Start();
+            new Thread(() => { while (_listener.IsListening) { try { Antworten(_listener.GetContext()); } catch { } } }) { IsBackground = true }.Start();
+        }
+
+        private void Antworten(HttpListenerContext ctx)
+        {
+            try { Bearbeiten(ctx); }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine(ex);
+                ctx.Response.StatusCode = 500;
+                ctx.Response.Close();
+            }
         }
 
         public void Stop() { _listener.Close(); }
@@ -62,11 +73,19 @@ namespace MesoStandIn
                     && (vornamen == "" || p[4].StartsWith(vornamen, StringComparison.OrdinalIgnoreCase))
                     && (geb == "" || geb == "00000000" || Datum(p[6]) == geb)).Select(Person).ToArray() };
             ergebnis.ergebnistext = ergebnis.personen.Length + " Person(en) gefunden";
-            StringWriter sw = new StringWriter();
-            using (XmlWriter xw = XmlWriter.Create(sw, new XmlWriterSettings { OmitXmlDeclaration = true }))
+            const string SOAP = "http://schemas.xmlsoap.org/soap/envelope/";
+            MemoryStream ms = new MemoryStream();
+            using (XmlWriter xw = XmlWriter.Create(ms, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
+            {
+                xw.WriteStartElement("soap", "Envelope", SOAP);
+                xw.WriteStartElement("soap", "Body", SOAP);
+                xw.WriteStartElement("abfragePersonResponse", "MesoWebService43");
                 new XmlSerializer(typeof(suchergebnisPerson), new XmlRootAttribute("suchergebnis") { Namespace = "" }).Serialize(xw, ergebnis);
-            byte[] b = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
-                + "<abfragePersonResponse xmlns=\"MesoWebService43\">" + sw + "</abfragePersonResponse></soap:Body></soap:Envelope>");
+                xw.WriteEndElement();
+                xw.WriteEndElement();
+                xw.WriteEndElement();
+            }
+            byte[] b = ms.ToArray();
             ctx.Response.ContentType = "text/xml; charset=utf-8";
             ctx.Response.OutputStream.Write(b, 0, b.Length);
             ctx.Response.Close();
@@ -85,7 +104,7 @@ namespace MesoStandIn
         public static void Main(string[] args)
         {
             int port = args.Length > 0 ? int.Parse(args[0]) : 4713;
-            string datei = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "register.txt");
+            string datei = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "meso-register.txt");
             MesoServer s = new MesoServer(port, datei);
             s.Start();
             Console.WriteLine("MESO-Stand-in: " + s.Url);

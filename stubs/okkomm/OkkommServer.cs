@@ -1,5 +1,5 @@
 // Stand-in für den OK.KOMM-XMeld-Dienst (XoevService, SOAP doc/literal, urn:akdb:ok.melnetia:xmeld-service):
-// nimmt callApplicationByte mit einer Suchanfrage 1330/1332 an, sucht im eigenen Melderegister (register.txt)
+// nimmt callApplicationByte mit einer Suchanfrage 1330/1332 an, sucht im eigenen Melderegister (okkomm-register.txt)
 // und antwortet mit 1331/1333 (Status 01 ein Treffer, 02 mehrere, 03 keiner).
 using System;
 using System.Collections.Generic;
@@ -44,7 +44,18 @@ namespace OkkommStandIn
         public void Start()
         {
             _listener.Start();
-            new Thread(() => { while (_listener.IsListening) { try { Bearbeiten(_listener.GetContext()); } catch { } } }) { IsBackground = true }.Start();
+            new Thread(() => { while (_listener.IsListening) { try { Antworten(_listener.GetContext()); } catch { } } }) { IsBackground = true }.Start();
+        }
+
+        private void Antworten(HttpListenerContext ctx)
+        {
+            try { Bearbeiten(ctx); }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine(ex);
+                ctx.Response.StatusCode = 500;
+                ctx.Response.Close();
+            }
         }
 
         public void Stop() { _listener.Close(); }
@@ -72,7 +83,7 @@ namespace OkkommStandIn
         /// <summary>Sucht nach Identifikationsmerkmal oder nach Nachname, Vornamen und Geburtsdatum; Antwort in der Version der Anfrage.</summary>
         public string Antwort(string anfrage)
         {
-            XElement r = XElement.Parse(anfrage);
+            XElement r = XElement.Parse(anfrage.TrimStart((char)0xFEFF));
             string ns = r.Name.NamespaceName;
             string id = Wert(r, "identifikationsmerkmal");
             string nachname = Wert(r, "nachname"), vornamen = Wert(r, "vornamen");
@@ -133,7 +144,7 @@ namespace OkkommStandIn
         public static void Main(string[] args)
         {
             int port = args.Length > 0 ? int.Parse(args[0]) : 4712;
-            string datei = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "register.txt");
+            string datei = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "okkomm-register.txt");
             OkkommServer s = new OkkommServer(port, datei);
             s.Start();
             Console.WriteLine("OK.KOMM-Stand-in: " + s.Url);

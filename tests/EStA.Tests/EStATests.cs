@@ -93,8 +93,8 @@ namespace EStA.Tests
         [Fact]
         public void Anfrage_findet_Eintrag_des_Registers_und_keinen_fuer_Unbekannte()
         {
-            EStAUmgebung.Fall("ESTA-T1", 9310001, "Kaya", "Ayse", "19750320", "E", "");
-            EStAUmgebung.Fall("ESTA-T2", 9310002, "Unbekannt", "Uwe", "19800101", "E", "");
+            EStAUmgebung.Fall("ESTA-T1", 9310001, "Kaya", "Ayse", "19750320", "03", "");
+            EStAUmgebung.Fall("ESTA-T2", 9310002, "Unbekannt", "Uwe", "19800101", "03", "");
             string nummer = null; int keiner = -1;
             Leitstand l = null;
             l = new Leitstand(f => l.Klick(f, "btnAnfragen"), f => nummer = Leitstand.Element<ListView>(f, "lvTrefferliste").Items[0].Text);
@@ -108,7 +108,7 @@ namespace EStA.Tests
         [Fact]
         public void Erstmeldung_speichert_Registernummer_Loeschmeldung_loescht_sie()
         {
-            EStAUmgebung.Fall("ESTA-T3", 9310003, "Neumann", "Nina", "19900615", "E", "");
+            EStAUmgebung.Fall("ESTA-T3", 9310003, "Neumann", "Nina", "19900615", "03", "");
             string gespeichert = null;
             Leitstand l = null;
             l = new Leitstand(f => l.Klick(f, "btnAnfragen"), f => l.Klick(f, "btnErstmeldung"),
@@ -137,7 +137,7 @@ namespace EStA.Tests
         [Fact]
         public void Zuordnen_und_Folgemeldung_mit_neuem_Sachverhalt()
         {
-            EStAUmgebung.Fall("ESTA-T5", 9310005, "Kaya", "Ayse", "19750320", "E", "");
+            EStAUmgebung.Fall("ESTA-T5", 9310005, "Kaya", "Ayse", "19750320", "03", "");
             int sachverhalte = 0;
             Leitstand l = null;
             l = new Leitstand(f => l.Klick(f, "btnAnfragen"), f => l.Waehle(f, "lvTrefferliste", 0), f => l.Klick(f, "btnZuordnen"),
@@ -153,7 +153,7 @@ namespace EStA.Tests
         [Fact]
         public void Passwortaenderung_mit_falschem_altem_Passwort_wird_abgelehnt()
         {
-            EStAUmgebung.Fall("ESTA-T6", 9310006, "Kaya", "Ayse", "19750320", "E", "");
+            EStAUmgebung.Fall("ESTA-T6", 9310006, "Kaya", "Ayse", "19750320", "03", "");
             Leitstand l = null;
             l = new Leitstand(f => l.Klick(f, "button1"));
             l.Passwort = d => { d.AltesPasswort = "falsch"; d.NeuesPasswort = "Neu-Passwort-1"; d.AcceptButton.PerformClick(); };
@@ -168,7 +168,7 @@ namespace EStA.Tests
         [Fact]
         public void Benutzerinfo_liefert_Ablaufdatum_des_Passworts()
         {
-            EStAUmgebung.Fall("ESTA-T7", 9310007, "Kaya", "Ayse", "19750320", "E", "");
+            EStAUmgebung.Fall("ESTA-T7", 9310007, "Kaya", "Ayse", "19750320", "03", "");
             Konfiguration.LetzteBenutzerInfoVom.setHKCU("");
             string anzeige = null;
             Leitstand l = new Leitstand(f => anzeige = Leitstand.Element<Label>(f, "PasswortLabel").Text);

@@ -16,6 +16,7 @@ namespace EStA.Tests
         readonly Queue<Action<Form>> _schritte;
         bool _imSchritt;
         Exception _fehler;
+        Form _cc;
         DateTime _ende = DateTime.Now.AddSeconds(90);
 
         public Leitstand(params Action<Form>[] schritte) { _schritte = new Queue<Action<Form>>(schritte); }
@@ -28,9 +29,10 @@ namespace EStA.Tests
 
         public void Ausfuehren(BASE2006EStA esta)
         {
-            Timer t = new Timer { Interval = 150 };
+            // Zwei Timer: Mono ruft einen Timer nicht erneut auf, solange sein Tick läuft; ein Schritt öffnet aber Meldungen.
+            Timer dialoge = new Timer { Interval = 150 }, schritte = new Timer { Interval = 150 };
             HashSet<Form> erledigt = new HashSet<Form>();
-            t.Tick += delegate
+            dialoge.Tick += delegate
             {
                 if (DateTime.Now > _ende) { _fehler = new TimeoutException(string.Join("\n", Meldungen)); foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close(); return; }
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
@@ -45,7 +47,11 @@ namespace EStA.Tests
                     }
                     if (f is PasswortDialog && erledigt.Add(f)) { Passwort((PasswortDialog)f); return; }
                 }
+            };
+            schritte.Tick += delegate
+            {
                 EStAControlCenter cc = Application.OpenForms.OfType<EStAControlCenter>().FirstOrDefault(f => f.Visible);
+                if (cc != null) _cc = cc;
                 if (_imSchritt || cc == null || cc.UseWaitCursor || Element<TextBox>(cc, "Familienname").Text == "" || !Element<Button>(cc, "btnAnfragen").Enabled) return;
                 if (_schritte.Count == 0) { cc.Close(); return; }
                 _imSchritt = true;
@@ -53,9 +59,9 @@ namespace EStA.Tests
                 catch (Exception e) { _fehler = e; cc.Close(); }
                 finally { _imSchritt = false; }
             };
-            t.Start();
+            dialoge.Start(); schritte.Start();
             try { Xunit.Assert.Equal(1, esta.Verarbeitung()); }
-            finally { t.Stop(); t.Dispose(); }
+            finally { dialoge.Dispose(); schritte.Dispose(); if (_cc != null) _cc.Dispose(); }
             if (_fehler != null) throw new Exception("Schritt fehlgeschlagen; Meldungen: " + string.Join(" | ", Meldungen), _fehler);
         }
     }

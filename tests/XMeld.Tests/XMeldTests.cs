@@ -21,14 +21,15 @@ public class XMeldTests
         return Encoding.UTF8.GetString(ms.ToArray());
     }
 
-    static object Zurueck(object o) => new XmlSerializer(o.GetType()).Deserialize(new StringReader(Xml(o)));
-
+    // schreibt die Anfrage mit ToFile und liest die Datei wieder ein
     static void Pruefe(object anfrage, string ns, string wurzel)
     {
-        string xml = Xml(anfrage);
+        string datei = Path.Combine(Path.GetTempPath(), "xmeld-" + ns + ".xml");
+        anfrage.GetType().GetMethod("ToFile").Invoke(anfrage, new object[] { datei });
+        string xml = File.ReadAllText(datei);
         Assert.Contains("http://www.osci.de/" + ns, xml);
         Assert.Contains(wurzel, xml);
-        Assert.Equal(xml, Xml(Zurueck(anfrage)));
+        Assert.Equal(Xml(anfrage), Xml(new XmlSerializer(anfrage.GetType()).Deserialize(new StringReader(xml))));
     }
 
     [Fact]

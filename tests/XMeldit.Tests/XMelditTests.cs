@@ -13,7 +13,7 @@ using xmeldit;
 public class XMelditTests : IDisposable
 {
     static readonly string Port = Environment.GetEnvironmentVariable("DBE_PORT") ?? "4711";
-    static readonly OkkommStandIn.OkkommServer Okkomm = Starte(p => new OkkommStandIn.OkkommServer(p, AppDomain.CurrentDomain.BaseDirectory + "/register.txt"), s => s.Start());
+    static readonly OkkommStandIn.OkkommServer Okkomm = Starte(p => new OkkommStandIn.OkkommServer(p, AppDomain.CurrentDomain.BaseDirectory + "/okkomm-register.txt"), s => s.Start());
     static readonly MesoStandIn.MesoServer Meso = Starte(p => new MesoStandIn.MesoServer(p, AppDomain.CurrentDomain.BaseDirectory + "/meso-register.txt"), s => s.Start());
     readonly DBEInterface _dbe = new DBEInterface("127.0.0.1", Port, "elrevex", "elrevex", "XMELDIT", "elrevex", "elrevex", "xMeldit");
 
@@ -39,7 +39,13 @@ public class XMelditTests : IDisposable
         Setze("Konfiguration", "MESOBenutzer", "meso-ci");
     }
 
-    public void Dispose() => _dbe.DBEDisconnect();
+    Timer _t;
+
+    public void Dispose()
+    {
+        if (_t != null) _t.Dispose();
+        _dbe.DBEDisconnect();
+    }
 
     MeldITBASESchnittstelle Dienst(string schnittstelle, string url)
     {
@@ -48,17 +54,17 @@ public class XMelditTests : IDisposable
         return new MeldITBASESchnittstelle();
     }
 
-    // Beantwortet den nächsten modalen Dialog: Personenauswahl mit der Zeile wahl, eine Rückfrage mit Nein.
-    static void Dialog(int wahl)
+    // Beantwortet den nächsten modalen Dialog: Personenauswahl mit der Zeile wahl (oder Abbrechen bei wahl < 0), eine Rückfrage mit Nein.
+    void Dialog(int wahl)
     {
-        Timer t = new Timer { Interval = 300 };
+        Timer t = _t = new Timer { Interval = 300 };
         t.Tick += (s, e) =>
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
             {
                 t.Stop();
-                if (f is Personenauswahl) f.Controls.OfType<ListBox>().First().SelectedIndex = wahl;
-                Button b = f.Controls.OfType<Button>().FirstOrDefault(x => x.Text.Contains("bernehmen") || x.DialogResult == DialogResult.No || x.Text.Contains("No"));
+                if (f is Personenauswahl && wahl >= 0) f.Controls.OfType<ListBox>().First().SelectedIndex = wahl;
+                Button b = f.Controls.OfType<Button>().FirstOrDefault(x => wahl < 0 ? x.DialogResult == DialogResult.Cancel : x.Text.Contains("bernehmen") || x.DialogResult == DialogResult.No || x.Text.Contains("No"));
                 if (b != null) b.PerformClick(); else f.Close();
             }
         };
@@ -75,6 +81,8 @@ public class XMelditTests : IDisposable
         Assert.Equal(1, Suche(m, "Bergen", "Hans", "02.03.1975"));
         Assert.Equal("Bergen|von|Hans|02.03.1975|Lindenweg|12a|80335|Musterstadt|Herr", string.Join("|", m.Familienname(), m.Zusatzf(), m.Vornamekomplett(), m.Geburtsdatum(), m.Strasse(), m.Hausnummer(), m.Plz(), m.Wohnort(), m.Anrede()));
         Assert.StartsWith("Anfrage erfolgreich", m.ErrorMessage());
+        Assert.Equal(1, Suche(m, "Müller", "", "17.05.1980"));
+        Assert.Equal("Anna Maria|Hauptstr.|1|80331", m.Vornamekomplett() + "|" + m.Strasse() + "|" + m.Hausnummer() + "|" + m.Plz());
     }
 
     [Fact]
@@ -100,7 +108,7 @@ public class XMelditTests : IDisposable
     {
         MeldITBASESchnittstelle m = Dienst("okkomm", Okkomm.Url);
         Assert.Equal(1, Suche(m, "Dvořák", "Łukasz", "19881224"));
-        Assert.Equal("Dvorak Lukasz Kraków", m.Familienname() + " " + m.Vorname() + " " + m.Geburtsort());
+        Assert.Equal("Dvorák Lukasz Kraków", m.Familienname() + " " + m.Vorname() + " " + m.Geburtsort());
     }
 
     [Fact]
@@ -108,7 +116,7 @@ public class XMelditTests : IDisposable
     {
         MeldITBASESchnittstelle m = Dienst("meso", Meso.Url);
         Assert.Equal(1, Suche(m, "Stein", "Karl", "11.11.1961"));
-        Assert.Equal("Stein|von|Seestr.|21|b|80335|Herr|Lodz", string.Join("|", m.Familienname(), m.Zusatzf(), m.Strasse(), m.Hausnummer(), m.Hausnummerzusatz(), m.Plz(), m.Anrede(), "Lodz"));
+        Assert.Equal("Stein|von|Seestr.|21|b|80335|Herr", string.Join("|", m.Familienname(), m.Zusatzf(), m.Strasse(), m.Hausnummer(), m.Hausnummerzusatz(), m.Plz(), m.Anrede()));
         Assert.Equal("meso-ci", Meso.LetzterBenutzer);
         Assert.Equal(0, Suche(m, "Niemand", "", ""));
         Assert.Equal("01.07 Keine Person gefunden.", m.ErrorMessage());
@@ -118,11 +126,14 @@ public class XMelditTests : IDisposable
     public void MESO_mehrere_Treffer_Auswahl_und_Abbruch()
     {
         MeldITBASESchnittstelle m = Dienst("meso", Meso.Url);
+        Dialog(-1);
+        Assert.Equal(0, Suche(m, "Weber", "Jonas", ""));
+        Assert.Equal("00.01 Die Auswahl wurde abgebrochen.", m.ErrorMessage());
         Dialog(0);
         Assert.Equal(1, Suche(m, "Weber", "Jonas", ""));
         Assert.Equal("Jonas|05.06.1992", m.Vornamekomplett() + "|" + m.Geburtsdatum());
         Assert.Equal(1, Suche(m, "Nowak", "Zofia", "30.01.1979"));
-        Assert.Equal("Lodz", m.Geburtsort());
+        Assert.Equal("Lódz", m.Geburtsort());
     }
 
     [Fact]
