@@ -944,7 +944,6 @@ namespace EStA
                     bool connected = Konfiguration.Dbe.Connected;
                     if (!connected) Konfiguration.Dbe.DBEConnect();
                     _person.Update(Konfiguration.Dbe, false);
-                    Konfiguration.Dbe.commit();
                     if (!connected) Konfiguration.Dbe.DBEDisconnect();
 
                     Registernummer.Text = _person.Estaregnr.Trim();
@@ -1020,8 +1019,8 @@ namespace EStA
             }
             progress.Set(60,"Schreibe Personalien");
             _person.Update(Konfiguration.Dbe, false);
-            Konfiguration.Dbe.commit();
             progress.Set(80,"Schließe Datenbank");
+            Konfiguration.Dbe.DBEDisconnect();
             // Identity fields are locked because the person is now linked to a register entry.
             Registernummer.Text = _person.Estaregnr.Trim();
             Familienname.ReadOnly = true;

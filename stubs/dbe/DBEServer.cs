@@ -156,6 +156,8 @@ namespace DBEStandIn
                     Senden(121, d1, 0, 0, "");
                     return true;
                 case 5:
+                    // geordnetes Abmelden schreibt die offene Transaktion fest, wie Oracle beim Logoff
+                    if (_tx != null) { _tx.Commit(); _tx = null; }
                     Senden(5, 0, 0, 0, "");
                     return false;
                 default:
