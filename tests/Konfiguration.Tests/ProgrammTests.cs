@@ -82,6 +82,8 @@ namespace Konfiguration.Tests
         public void XMeldit_BearbeitetEinstellungenInHKCU()
         {
             new konfString(null, null, "xMeldit", "xMeldit", "Proxy", "Server").setHKCU("alt.proxy");
+            try
+            {
             var liste = MitDialog("XMelditKonfiguration", "XMeldit_Konfiguration.Program",
                 new[] { "-SERVER:127.0.0.1", "-PORT:" + Port, "-APPKEY:DBE", "-USER:elrevex", "-PASS:elrevex", "-DBNAME:XMELDIT" },
                 d => { d.Speichern(3, "neu.proxy"); d.Speichern(2, "zertpass"); });
@@ -92,6 +94,8 @@ namespace Konfiguration.Tests
             var dbe = Dbe("XMELDIT");
             Assert.Equal("zertpass", new konfString(dbe, null, "xMeldit", "xMeldit", "Zertifikat", "Passwort", true).Value);
             dbe.DBEDisconnect();
+            }
+            finally { new konfString(null, null, "xMeldit", "xMeldit", "Proxy", "Server").deleteHKCU(); }
         }
 
         [Fact]
