@@ -810,6 +810,40 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20240501 {
         }
     }
     
+#if false // gebaut wird die Fassung mit vorher/nachher (statistikkorrektur0820Ordnungsmerkmalkorrektur.cs), wie in den anderen Versionen
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.osci.de/xmeld34")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class statistikkorrektur0820Ordnungsmerkmalkorrektur {
+        
+        private string korrigiertesOrdnungsmerkmalField;
+
+        private string bisherigesOrdnungsmerkmalField;
+
+        /// <remarks/>
+        public string korrigiertesOrdnungsmerkmal {
+            get {
+                return this.korrigiertesOrdnungsmerkmalField;
+            }
+            set {
+                this.korrigiertesOrdnungsmerkmalField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string bisherigesOrdnungsmerkmal {
+            get {
+                return this.bisherigesOrdnungsmerkmalField;
+            }
+            set {
+                this.bisherigesOrdnungsmerkmalField = value;
+            }
+        }
+    }
+#endif
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("statistik.korrektur.0820", Namespace="http://www.osci.de/xmeld34", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.osci.de/xmeld34")]

@@ -13,36 +13,15 @@ namespace ELREVEX.OSCI
         private HttpWebRequest _request;
         private WebResponseClosingStream _response;
 
-        public string Version => "1.0";
-        public string Vendor => "ELREVEX";
-        public long ContentLength { get; private set; } = -1;
-
         public Stream ResponseStream
         {
             get
             {
                 if (_response == null)
                 {
-                    WebResponse wr = _request.GetResponse();
-                    ContentLength = wr.ContentLength;
-                    _response = new WebResponseClosingStream(wr);
+                    _response = new WebResponseClosingStream(_request.GetResponse());
                 }
                 return _response;
-            }
-        }
-
-        public bool IsOnline(Uri uri)
-        {
-            try
-            {
-                var req = (HttpWebRequest)WebRequest.Create(uri);
-                req.Method = "HEAD";
-                using (req.GetResponse()) { }
-                return true;
-            }
-            catch (WebException e)
-            {
-                return e.Response != null;
             }
         }
 

@@ -42,8 +42,6 @@ namespace DBEStandIn
             }) { IsBackground = true }.Start();
         }
 
-        public void Stop() { _listener.Stop(); }
-
         public static void Main(string[] args)
         {
             int port = args.Length > 0 ? Convert.ToInt32(args[0]) : 4711;

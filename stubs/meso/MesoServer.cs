@@ -52,8 +52,6 @@ namespace MesoStandIn
             }
         }
 
-        public void Stop() { _listener.Close(); }
-
         static string Datum(string d)
         {
             d = (d ?? "").Trim();

@@ -27,7 +27,6 @@ namespace OkkommStandIn
         private readonly HttpListener _listener = new HttpListener();
         private readonly List<Person> _register = new List<Person>();
         public string Url;
-        public int Anfragen;
 
         public OkkommServer(int port, string registerDatei)
         {
@@ -58,11 +57,8 @@ namespace OkkommStandIn
             }
         }
 
-        public void Stop() { _listener.Close(); }
-
         private void Bearbeiten(HttpListenerContext ctx)
         {
-            Anfragen++;
             XDocument soap = XDocument.Load(ctx.Request.InputStream);
             string anfrage = Encoding.UTF8.GetString(Convert.FromBase64String(soap.Descendants(XName.Get("xmlParameter", NS)).First().Value));
             byte[] antwort = Encoding.UTF8.GetBytes(Antwort(anfrage));

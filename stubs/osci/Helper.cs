@@ -41,11 +41,7 @@ namespace Osci.Interfaces
 {
     public interface ITransport
     {
-        string Version { get; }
-        string Vendor { get; }
         Stream ResponseStream { get; }
-        long ContentLength { get; }
-        bool IsOnline(Uri uri);
         ITransport NewInstance();
         Stream GetConnection(Uri uri, long length);
     }

@@ -28,7 +28,6 @@ namespace ZenraviaStandIn
         readonly XElement _daten;
         int _naechsteKarte = 1;
         public int Port => ((IPEndPoint)_listener.LocalEndpoint).Port;
-        public int Anfragen;
 
         public Portal(string certDir, string datenDatei, int port = 0)
         {
@@ -69,7 +68,6 @@ namespace ZenraviaStandIn
                     }
                     var body = new byte[laenge];
                     for (int n = 0; n < laenge;) n += ssl.Read(body, n, laenge - n);
-                    Interlocked.Increment(ref Anfragen);
                     XElement z = _daten.Element("zugang");
                     if (auth != z.Attribute("benutzer").Value + ":" + z.Attribute("passwort").Value)
                     {

@@ -21,8 +21,6 @@ if [ ! -s client.p12 ]; then
   openssl rsa -in client.key -traditional -out client-rsa.key 2>/dev/null
   openssl rsa -in client.key -traditional -des3 -passout pass:test -out client-rsa-des3.key 2>/dev/null
   openssl pkcs12 -export -legacy -in client.pem -inkey client.key -passout pass:test -out client.p12
-  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/C=DE/O=Test/CN=Unbekannt" -keyout fremd.key -out fremd.pem 2>/dev/null
-  openssl pkcs12 -export -legacy -in fremd.pem -inkey fremd.key -passout pass:test -out fremd.p12
 fi
 TRUST="$HOME/.config/.mono/new-certs/Trust"
 mkdir -p "$TRUST"

@@ -8,7 +8,7 @@ using Xunit;
 namespace CyrivoNorderel.Tests
 {
     // Die Tabellenklassen von 003/004 ueber den DBE-Ersatz (bash .ci/setup) gegen PostgreSQL;
-    // ohne commit verwirft die Trennung alles, was ein Test schreibt.
+    // was ein Test ohne commit schreibt, verwirft das rollback vor der Trennung (die Trennung selbst schreibt fest).
     public class DbeTests
     {
         static readonly Random Zufall = new Random();
@@ -55,6 +55,7 @@ namespace CyrivoNorderel.Tests
                 }
                 Assert.True(soll == (int)basis.GetMethod("Update", new[] { typeof(DBEInterface), typeof(string), typeof(bool), typeof(string) }).Invoke(o, new object[] { d, "1=0", true, "TEST" }), t.Name);
             }
+            d.rollback();
             d.DBEDisconnect();
         }
 
@@ -70,6 +71,7 @@ namespace CyrivoNorderel.Tests
             Assert.Equal(0, b.Update(d, false, "TEST"));
             b.Dataset = Zeile(d, "select rowid, bauvorhaben.* from bauvorhaben where az='" + az + "'");
             Assert.Equal("Neustadt", b["ORT"]);
+            d.rollback();
             d.DBEDisconnect();
         }
 
@@ -89,6 +91,7 @@ namespace CyrivoNorderel.Tests
             Assert.Equal(new[] { "TEST", "MASSNAHMEN" }, new[] { pu[1], pu[3] });
             Assert.Contains("BEMFE1='neu'", pu[2]);
             zweite.DBEDisconnect();
+            d.rollback();
             d.DBEDisconnect();
         }
 
@@ -125,6 +128,7 @@ namespace CyrivoNorderel.Tests
             }
             Assert.Equal("%PDF", File.ReadAllText(Path.Combine(ordner, b.Txtdateiname)));
             Assert.Contains("Inhalt", File.ReadAllText(Path.Combine(ordner, a.Txtdateiname)));
+            d.rollback();
             d.DBEDisconnect();
             Directory.Delete(basis, true);
         }

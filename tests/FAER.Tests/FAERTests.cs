@@ -13,8 +13,8 @@ using U12 = v12::ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v1_2;
 
 namespace FAER.Tests
 {
-    // FAER v1.2/v3.0 gegen den DBE-Ersatz (bash .ci/setup), Schema FS; ohne commit verwirft die
-    // Trennung, was ein Test schreibt.
+    // FAER v1.2/v3.0 gegen den DBE-Ersatz (bash .ci/setup), Schema FS; was ein Test ohne commit
+    // schreibt, verwirft das rollback vor der Trennung (die Trennung selbst schreibt fest).
     public class FAERTests
     {
         static readonly Random Zufall = new Random();
@@ -104,6 +104,7 @@ namespace FAER.Tests
             Assert.Contains("<schluesselMassnahme>020100</schluesselMassnahme>", xml);
             Assert.Contains("Massnahme: 1 PN " + f.p.Personennummer, xml);
             Assert.Contains("<postleitzahl>51147</postleitzahl>", xml);
+            d.rollback();
             d.DBEDisconnect();
         }
     
@@ -129,6 +130,7 @@ namespace FAER.Tests
             Assert.Null(me.da);
             var m = new MASSNAHMEN { Dataset = Zeile(d, "select rowid, massnahmen.* from massnahmen where personennummer=" + f.p.Personennummer) };
             Assert.Equal(kbadta, m.Kbadta);
+            d.rollback();
             d.DBEDisconnect();
         }
 
@@ -148,6 +150,7 @@ namespace FAER.Tests
             string html = File.ReadAllText(ta.Txtpfad + ta.Txtdateiname);
             Assert.Contains("Tatdatum fehlt", html);
             Assert.Contains("class=\"High\"", html);
+            d.rollback();
             d.DBEDisconnect();
         }
 
@@ -176,6 +179,7 @@ namespace FAER.Tests
             Assert.Equal("FAER-Auskunft", ta.Txtbetreff);
             Assert.Contains("Mustermann", PdfText(ta.Txtpfad + ta.Txtdateiname));
             Assert.Equal(1, d.DBECount("wiedervorlage", "personennummer=" + f.p.Personennummer));
+            d.rollback();
             d.DBEDisconnect();
         }
 
@@ -210,6 +214,7 @@ namespace FAER.Tests
             satz.personNatuerlichBestand.ToDB(p);
             Assert.Equal(0, p.Update(d, false, "TEST"));
             Assert.Equal("Dr.", new PERSONALIEN { Dataset = Zeile(d, "select rowid, personalien.* from personalien where personennummer=" + p.Personennummer) }.Titel);
+            d.rollback();
             d.DBEDisconnect();
         }
 
@@ -223,6 +228,7 @@ namespace FAER.Tests
             Assert.Contains("mitteilungsannahme/v2", xml);
             Assert.Contains("<aErstMitteilung>", xml);
             Assert.Contains("<wohnort>Köln</wohnort>", xml);
+            d.rollback();
             d.DBEDisconnect();
 
             var satz = new U12.Struktur_Unterrichtungssatz { personNatuerlichBestand = new U12.Struktur_PersonNatuerlichBestand { familienname = "Mustermann", vornamen = "Erika" },

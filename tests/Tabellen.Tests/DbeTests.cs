@@ -6,8 +6,8 @@ using Xunit;
 
 namespace Tabellen.Tests
 {
-    // Die Tabellenklassen ueber den DBE-Ersatz (bash .ci/setup) gegen PostgreSQL; ohne commit
-    // verwirft die Trennung alles, was ein Test schreibt.
+    // Die Tabellenklassen ueber den DBE-Ersatz (bash .ci/setup) gegen PostgreSQL; was ein Test ohne
+    // commit schreibt, verwirft das rollback vor der Trennung (die Trennung selbst schreibt fest).
     public class DbeTests
     {
         static readonly Random Zufall = new Random();
@@ -46,6 +46,7 @@ namespace Tabellen.Tests
                 n++;
             }
             Assert.Equal(anzahl, n);
+            d.rollback();
             d.DBEDisconnect();
         }
 
@@ -63,6 +64,7 @@ namespace Tabellen.Tests
             p = AUSL.PERSONEN.AusAZRNR(d, "A" + nr);
             Assert.Equal(new object[] { nr, "Eva", "C01", "20340101" }, new object[] { p.Persnr, p.Vorname, p.Passnummer, p.Gueltig });
             Assert.Equal(0, AUSL.PERSONEN.AusAZRNR(d, "fehlt").Persnr);
+            d.rollback();
             d.DBEDisconnect();
         }
 
@@ -104,6 +106,7 @@ namespace Tabellen.Tests
             k.Antzeitpunkt_DateTime = new DateTime(2024, 5, 6, 7, 8, 9, 10);
             Assert.Equal(0, k.Update(d, false, "TEST"));
             Assert.Equal("06.05.2024 07:08:09.010", Zeile(d, "select antzeitpunkt from kurse where persnr=" + nr)[0]);
+            d.rollback();
             d.DBEDisconnect();
         }
 
@@ -119,6 +122,7 @@ namespace Tabellen.Tests
             Assert.Null(p.AZRReferenzAnschrift.ReferenzIdOrNull());
             Assert.Equal(AUSL.Common.VergleichAZRErgebnis.UnterschiedlicheVersionen,
                 AUSL.AZRREFERENZ.VergleichAZR(p.AZRReferenzPerson, new AUSL.AZRREFERENZ { Referenzid = "ABCDE-2" }));
+            d.rollback();
             d.DBEDisconnect();
         }
 
@@ -136,6 +140,7 @@ namespace Tabellen.Tests
                 Assert.StartsWith("Brief_an_", ta.Txtdateiname);
             }
             finally { System.IO.Directory.Delete(basis, true); }
+            d.rollback();
             d.DBEDisconnect();
         }
 
@@ -147,6 +152,7 @@ namespace Tabellen.Tests
             new AUSL.EINBUERGERUNG { Listennr = "L1", Persnr = nr, Estastatustext = "offen", Ebehnr = "B9" }.Insert(d);
             var e = new AUSL.EINBUERGERUNG { Dataset = Zeile(d, "select rowid, t.* from einbuergerung t where persnr=" + nr) };
             Assert.Equal(new object[] { "L1", nr, "offen", "B9" }, new[] { e.Listennr, e.Persnr, e.Estastatustext, e["EBEHNR"] });
+            d.rollback();
             d.DBEDisconnect();
         }
 
@@ -160,6 +166,7 @@ namespace Tabellen.Tests
             Assert.Equal("Alt", AUSL.WOHNORTE.WohnortZuDatum(nr.ToString(), "20200615", d).Uort);
             Assert.Equal("Neu", AUSL.WOHNORTE.WohnortZuDatum(nr.ToString(), "20250101", d).Uort);
             Assert.Null(AUSL.WOHNORTE.WohnortZuDatum(nr.ToString(), "20191231", d));
+            d.rollback();
             d.DBEDisconnect();
         }
 
@@ -170,6 +177,7 @@ namespace Tabellen.Tests
             new AUSL.STAATEN { Snr = Nr(), Staatschluessel = "998", Staatlkzicao = "QQX" }.Insert(d);
             Assert.Equal("998", AUSL.STAATEN.StaatschluesselAusICAO("QQX", d));
             Assert.Equal("", AUSL.STAATEN.StaatschluesselAusICAO("QQY", d));
+            d.rollback();
             d.DBEDisconnect();
         }
 
@@ -189,6 +197,7 @@ namespace Tabellen.Tests
             Assert.Equal("Neuer Halter", Zeile(d, "select name from bestand where bestandnr=" + nr)[0]);
             Assert.Equal(new[] { "Halter", "2", "2", "20240101120000000:ARCHIV" }, new[] { a.Name, a.Kbadta, a.Finanzdta, a.Chronokey });
             Assert.NotEqual(b.Rowid, a.Rowid);
+            d.rollback();
             d.DBEDisconnect();
         }
 
@@ -206,6 +215,7 @@ namespace Tabellen.Tests
             string ohne = "Z" + Nr();
             new KFZ.FIRMEN().FromKraftStGrosskunden(d, ";;" + ohne + ";;;Person;;1;Ort;Weg;1; ");
             Assert.Equal("99999999", Zeile(d, "select firmenid from firmen where vorname='" + ohne + "'")[0]);
+            d.rollback();
             d.DBEDisconnect();
         }
     }

@@ -34,6 +34,8 @@ namespace VISKompakt.Tests
 
         public void Dispose()
         {
+            // ein falscher Konnektor bliebe sonst in bini stehen (das Beispiel setzt ihn nicht)
+            Setze("KonnektorID", "");
             _d.DBEDisconnect();
             _kisa.Stop();
         }

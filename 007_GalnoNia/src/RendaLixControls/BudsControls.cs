@@ -1,3 +1,5 @@
+// Stand-in for the absent RendaLixControls library (namespace RendaLixControls.BudsControls): the
+// printable Buds form, drawing pane and controls, only what LanneNor, PrintManager and the GUI engine use.
 using System;
 using System.Collections;
 using System.Collections.Generic;

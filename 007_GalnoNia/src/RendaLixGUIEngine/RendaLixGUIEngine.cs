@@ -1,3 +1,5 @@
+// Stand-in for the absent RendaLixGUIEngine library: builds the Buds form of a PRINTML layout
+// (Xml2WinControl), only what LanneNor calls.
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
