@@ -3232,13 +3232,11 @@ namespace ELREVEX.NORDEREL
                         this[n] = b.Substring(0, 70);
                         b = b.Substring(70);
                     }
-                    else if (b.Length > 0)
+                    else
                     {
                         this[n] = b;
                         b = string.Empty;
                     }
-                    if (b.Length == 0)
-                        break;
                 }
             }
         }

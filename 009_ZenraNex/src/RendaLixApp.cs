@@ -148,6 +148,7 @@ namespace ZenraNex
 			InternalUtil.SetLanguage(m_Parameters);
 		
 			// add own selftests
+			this.m_SelfTests = new SelfTests();
 			AddSelfTests();
 
 			//We're finally finished with init.
@@ -264,6 +265,7 @@ namespace ZenraNex
 			}//if (!CheckPublicParameters(ref m_Parameters))
 
 			// add own selftests
+			this.m_SelfTests = new SelfTests();
 			AddSelfTests();
 
 			// indicate used language
@@ -380,6 +382,7 @@ namespace ZenraNex
 			InternalUtil.SetLanguage(m_Parameters);
 		
 			// add own selftests
+			this.m_SelfTests = new SelfTests();
 			AddSelfTests();
 
 			m_Logger.LogInfo("Initialisation of " + m_PrivateParameters.ComponentName + " completed.");

@@ -121,6 +121,10 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.Tachonet.v1_0 {
 				TACHOWorkshopDetailsType ws = (TACHOWorkshopDetailsType)this.Item;
 				vals.Add("Werkstattkarte für " + ws.workshopName);
 			}
+			else
+			{
+				vals.Add("");
+			}
 			vals.Add(CardDetails.cardNumber);
 			vals.Add(CardDetails.cardIssuingAuthority);
 			vals.Add(CardDetails.cardStartOfValidityDate.ToString("dd.MM.yyyy"));

@@ -333,8 +333,8 @@ namespace ELREVEX.Schnittstellen.VISKompakt
 					// to Adresse as is.
 					CYRIVO.BAUVORHABEN bauvorhabenTA = (CYRIVO.BAUVORHABEN)_parentObject;
 					CYRIVO.TEXTADRESSEN textadressenTA = (CYRIVO.TEXTADRESSEN)_adressObject;
-					// SGOIDFieldValue is not set in this branch and so stays null.
 					SGOIDFieldName = "Txtschluessel";
+					SGOIDFieldValue = textanwendung.Txtschluessel;
 					KennungAnlegen = "Boll_DokumentNeu";
 					KennungAktualisieren = "Boll_DokumentAktualisieren";
 					Erstellerkennung = textanwendung.Changeuser;
@@ -439,6 +439,7 @@ namespace ELREVEX.Schnittstellen.VISKompakt
 						FVParentID = Parentdenkmal.Lfdnr;
 					}
 					SGOIDFieldName = "Txtschluessel";
+					SGOIDFieldValue = otextanwendung.Txtschluessel;
 					KennungAnlegen = "Boll_DokumentNeu";
 					KennungAktualisieren = "Boll_DokumentAktualisieren";
 					Erstellerkennung = otextanwendung.Changeuser;

@@ -25,8 +25,8 @@ namespace EStA {
 		}
 
 		public int Verarbeitung() {
-			EStAControlCenter controlCenter = new EStAControlCenter(_listennr);
-			controlCenter.ShowDialog();
+			using (EStAControlCenter controlCenter = new EStAControlCenter(_listennr))
+				controlCenter.ShowDialog();
 			return 1;
 		}
 

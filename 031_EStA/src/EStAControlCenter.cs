@@ -1192,6 +1192,7 @@ namespace EStA
                 // A single space rather than an empty string. Every reader of Estaregnr here trims
                 // before comparing, so it counts as "no register number".
                 _person.Estaregnr = " ";
+                Registernummer.Text = string.Empty;
 
                 progress.Set(60, "Entferne Datenbank-Verweis");
                 if (Konfiguration.Dbe.DBEConnect() != 0)

@@ -16,6 +16,7 @@ namespace StringLatinInput {
 			Text = Letter;
 			Tag = Letter;
 			Size = new Size(17, 15);
+			Font = new Font(Font.Name, 7f);
 			TextAlign = ContentAlignment.MiddleCenter;
 			BorderStyle = BorderStyle.FixedSingle;
 			_tooltip.SetToolTip(this, ToolTip);

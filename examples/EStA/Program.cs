@@ -22,13 +22,7 @@ static class Program
         if (args.Length > 2 && args[0] == "-auto") Automatik(args[1].Split(','));
         BASE2006EStA esta = new BASE2006EStA();
         Console.WriteLine("LadeAktuelleDaten = " + esta.LadeAktuelleDaten(args[args.Length - 1], "elrevex", "elrevex"));
-        // Den Dialog merken und danach freigeben: sonst scheitert unter Mono sein Finalizer beim Programmende.
-        Form dialog = null;
-        Timer merken = new Timer { Interval = 500 };
-        merken.Tick += delegate { dialog = dialog ?? Application.OpenForms.OfType<EStAControlCenter>().FirstOrDefault(); };
-        merken.Start();
         Console.WriteLine("Verarbeitung = " + esta.Verarbeitung());
-        if (dialog != null) dialog.Dispose();
         Console.WriteLine("ESTADATUM = " + esta.ESTADATUM());
         Console.WriteLine("ESTASTATUSTEXT = " + esta.ESTASTATUSTEXT());
         return 0;

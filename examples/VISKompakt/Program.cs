@@ -65,7 +65,7 @@ class Program
         d.DBEExecute(ref sql);
         Aktion("0610 Metadaten aktualisieren", "bauvorhaben", "az", az, v => v.Aktion0610());
         Aktion("0613 zur Löschung markieren", "bauvorhaben", "az", az, v => v.Aktion0613());
-        Aktion("0613 Dokument ohne Archivnummer", "textanwendung", "wvschl", az + "-1", v => v.Aktion0613());
+        Aktion("0613 Dokument zur Löschung markieren", "textanwendung", "wvschl", az + "-1", v => v.Aktion0613());
         d.commit();
         d.DBEDisconnect();
     }

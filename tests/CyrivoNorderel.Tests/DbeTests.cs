@@ -96,6 +96,23 @@ namespace CyrivoNorderel.Tests
         }
 
         [Fact]
+        public void Massnahme_KuerzereBemerkungErsetztDieLange()
+        {
+            var d = Dbe("FS");
+            long nr = Nr();
+            string sql = "select rowid, massnahmen.* from massnahmen where personennummer=" + nr;
+            Assert.Equal(0, new N.MASSNAHMEN { Personennummer = nr, Bemfe = new string('x', 70) + " ruht bis zur Vorlage des Gutachtens der Begutachtungsstelle." }.Insert(d));
+            var m = new N.MASSNAHMEN { Dataset = Zeile(d, sql) };
+            m.Bemfe = "MPU-Gutachten liegt vor.";
+            Assert.Equal("MPU-Gutachten liegt vor.", m.Bemfe);
+            Assert.Equal(0, m.Update(d, false, "TEST"));
+            m.Dataset = Zeile(d, sql);
+            Assert.Equal("MPU-Gutachten liegt vor.", m.Bemfe);
+            d.rollback();
+            d.DBEDisconnect();
+        }
+
+        [Fact]
         public void Personalien_FirstOrNull_VerbindetSelbst()
         {
             var d = Dbe("FS");

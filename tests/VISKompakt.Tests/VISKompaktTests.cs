@@ -103,7 +103,7 @@ namespace VISKompakt.Tests
         }
 
         [Fact]
-        public void Aktion0605_LegtDokumentInDieAkte()
+        public void Aktion0605_LegtDokumentInDieAkte_0610Und0613FindenEs()
         {
             string az = Fall();
             string akte = Anlegen(az);
@@ -122,6 +122,13 @@ namespace VISKompakt.Tests
             Assert.Equal(new[] { "Baugenehmigung", "2025-03-01" }, new[] { Feld(sgo, "Kurzbezeichnung"), Feld(sgo, "Dokumentendatum") });
             string datei = Directory.GetFiles(Path.Combine(_dir, "archiv", v.GetIDSGO()), "*Genehmigung.txt").Single();
             Assert.Equal("Baugenehmigung erteilt", File.ReadAllText(datei));
+            // 0610 und 0613 finden das abgelegte Dokument über seine Archivnummer (Txtschluessel)
+            string sql = "update textanwendung set txtbetreff='Nachtrag' where wvschl='" + wvschl + "'";
+            _d.DBEExecute(ref sql);
+            Assert.Equal(0, Host("textanwendung", "wvschl", wvschl).Aktion0610());
+            Assert.Equal("Nachtrag", Feld(Archiv(v.GetIDSGO()), "Kurzbezeichnung"));
+            Assert.Equal(0, Host("textanwendung", "wvschl", wvschl).Aktion0613());
+            Assert.NotNull(Archiv(v.GetIDSGO()).Attribute("loeschmarkierung"));
         }
 
         [Fact]

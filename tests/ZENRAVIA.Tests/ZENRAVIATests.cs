@@ -8,6 +8,7 @@ using ELREVEX.Konfiguration;
 using ELREVEX.Schnittstellen.ZENRAVIA.Tachonet;
 using ELREVEX.Schnittstellen.ZENRAVIA.ZKR;
 using Xunit;
+using T = ELREVEX.Datenaustauschformate.ZENRAVIA.Tachonet.v1_0;
 using ZenraviaStandIn;
 
 namespace ZENRAVIA.Tests
@@ -105,6 +106,18 @@ namespace ZENRAVIA.Tests
             ((System.Windows.Forms.ComboBox)d.Controls["Kartenstatus"]).SelectedItem = "Gestohlen";
             d.KartenstatusMelden();
             Assert.Equal("TACHOnet antwortet: Status der Fahrerkarte wurde geändert.", d.Meldung);
+        }
+
+        // Jede Trefferzeile fuellt die 16 Spalten des Dialogs, auch ohne Fuehrerschein- oder Werkstattangabe
+        [Theory]
+        [InlineData(null, "")]
+        [InlineData("CZ-B-1234", "Fahrerkarte zu Führerschein CZ-B-1234")]
+        public void TrefferzeileFuelltJedeSpalte(string fuehrerschein, string art)
+        {
+            var sr = new T.TACHOCheckIssuedCardsResponseBodySearchCriteriaMemberStateSearchResults { CardDetails = new T.TACHOCardDetailsType { cardNumber = "CZ00000000987654" } };
+            if (fuehrerschein != null) sr.Item = new T.TACHODrivingLicenceDetailsType { drivingLicenceNumber = fuehrerschein };
+            string[] zeile = new T.TACHOCheckIssuedCardsResponseBodySearchCriteriaMemberState { SearchResults = new[] { sr } }.ListViewRows()[0];
+            Assert.Equal(new object[] { 16, art, "CZ00000000987654" }, new object[] { zeile.Length, zeile[3], zeile[4] });
         }
     }
 

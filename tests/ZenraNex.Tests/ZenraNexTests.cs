@@ -32,6 +32,31 @@ namespace ZenraNex.Tests
         }
     }
 
+    /// <summary>
+    /// Testkomponente mit einem Selbsttest, wie ihn die Beispielkomponente anmeldet.
+    /// </summary>
+    public class SelbsttestKomponente : Testkomponente
+    {
+        protected override void AddSelfTests()
+        {
+            SelfTests.Add(new ParameterTest());
+        }
+
+        [Serializable]
+        private class ParameterTest : SelfTest
+        {
+            public ParameterTest()
+            {
+                TestName = "Parameter";
+            }
+
+            protected override bool Run(ref string p_ErrText)
+            {
+                return true;
+            }
+        }
+    }
+
     public class ZenraNexTests
     {
         private static readonly string Dir = Path.GetDirectoryName(typeof(ZenraNexTests).Assembly.Location);
@@ -79,6 +104,19 @@ namespace ZenraNex.Tests
             object[] antwort = entfernt.RunAction(komponente.PrivateParameters, string.Empty, "Wert", new object[] { "Anzahl" });
             Assert.Equal("4", antwort[0]);
             Assert.Throws<RendaLixUnknownJobException>(() => entfernt.RunAction(komponente.PrivateParameters, string.Empty, "Fehlt", new object[0]));
+        }
+
+        [Fact]
+        public void RunActionNachInitUndZweimalMitSelbsttest()
+        {
+            // RunAction(PrivateParameters, ...) ruft bei jedem Aufruf Init auf; der Selbsttest darf
+            // dabei nicht ein zweites Mal angemeldet werden.
+            Konfiguriere("Local", 4735, "5");
+            SelbsttestKomponente komponente = new SelbsttestKomponente();
+            komponente.Init();
+            Assert.Equal(new object[] { "5" }, komponente.RunAction(komponente.PrivateParameters, string.Empty, "Wert", new object[] { "Anzahl" }));
+            Assert.Equal(new object[] { "5" }, komponente.RunAction(komponente.PrivateParameters, string.Empty, "Wert", new object[] { "Anzahl" }));
+            Assert.Equal(new object[] { "Parameter" }, new System.Collections.ArrayList(komponente.GetSelftests().AllTests.Keys).ToArray());
         }
 
         [Fact]
