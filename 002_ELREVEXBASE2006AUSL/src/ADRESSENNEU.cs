@@ -113,6 +113,11 @@ namespace ELREVEX.BASE2006AUSL
 
 			if (rows <= 0)
 			{
+				if (Connected)
+				{
+					Dbe.DBECloseCursor(cursor);
+				}
+
 				return string.Empty;
 			}
 
