@@ -41,8 +41,12 @@ public class AZRREFERENZ : BASE2006AUSL {
     long numRows;
     short cid;
     int result = Dbe.DBEQuery(ref query, out cid, out numRows);
-    if (result != 0 || numRows <= 0)
+    if (result != 0)
       return false;
+    if (numRows <= 0) {
+      Dbe.DBECloseCursor(cid);
+      return false;
+    }
     this.Dataset = Dbe.dataset;
     Dbe.DBECloseCursor(cid);
     return true;
