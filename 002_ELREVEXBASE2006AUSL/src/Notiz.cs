@@ -634,6 +634,10 @@ namespace ELREVEX.BASE2006AUSL
                 int tmpI = index;
                 switch (tmpI)
                 {
+                    case 0:  // Datenbankzeilenkennung
+                        {
+                            return _rowid;
+                        }
                     case 1:  // Aktenzeichen
                         {
                             return _persnr;
