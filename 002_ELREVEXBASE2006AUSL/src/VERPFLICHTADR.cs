@@ -266,6 +266,7 @@ namespace ELREVEX.BASE2006AUSL
 			{
 				switch (index)
 				{
+				case 0: return _rowid; 
 				case 1: return _vazrnr; 
 				case 2: return _vanrede; 
 				case 3: return _vname; 
