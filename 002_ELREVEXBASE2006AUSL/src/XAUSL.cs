@@ -2326,6 +2326,10 @@ namespace ELREVEX.BASE2006AUSL
 				Dbe.DBECloseCursor(nCursor);
 				return obj;
 			}
+			if (rc==0)
+			{
+				Dbe.DBECloseCursor(nCursor);
+			}
 			SQLStmt = "select rowid, xausl.* from xausl where antguid='"+uuid+"'";
 			rc=Dbe.DBEQuery(ref SQLStmt, out nCursor, out lAnzahl);
 			if (rc==0 && lAnzahl>0)
@@ -2334,6 +2338,10 @@ namespace ELREVEX.BASE2006AUSL
 				obj.Dataset = Dbe.dataset;
 				Dbe.DBECloseCursor(nCursor);
 				return obj;
+			}
+			if (rc==0)
+			{
+				Dbe.DBECloseCursor(nCursor);
 			}
 			return null;
 		}
