@@ -539,6 +539,8 @@ namespace ELREVEX.CYRIVO
 			{
 				switch (index)
 				{
+					case 0:
+						return _rowid;
 					case 1:
 						return _az;
                     case 2:
