@@ -1031,6 +1031,7 @@ public class BEARBEITUNG : CYRIVO {
 	public override object this[int index] {
 		get {
 			switch (index) {
+				case 0: return _rowid;
 				case 1: return _az;
 				case 2: return _xb;
 				case 3: return _datum;
