@@ -2968,6 +2968,7 @@ namespace ELREVEX.CYRIVO
             get
             {
                 switch (index) {
+                    case 0 : return (this._rowid);
                     case 1 : return (this._znr);
                     case 2 : return (this._lfdnr);
                     case 3 : return (this._zstelle);
