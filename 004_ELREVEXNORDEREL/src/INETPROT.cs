@@ -100,6 +100,7 @@ namespace ELREVEX.NORDEREL
             {
             switch(index)
                {
+               case 0: return _rowid;
                case 1: return _ident;//Benutzeridentifizierung
                case 2: return _datum;//Entspricht EINGDATUM
                case 3: return _zeit;//Entspricht EINGZEIT
