@@ -995,7 +995,16 @@ namespace ELREVEX.NORDEREL
         {
             get
             {
-                return _dataset;
+                return new string[]
+                {
+                    _rowid, _personennummer.ToString(), _vschl, _stichtag, _rechtskraft, _bearbdatum,
+                    _verstossart, _tatart, _gericht, _tilgung, _punktem.ToString(), _tatdatum,
+                    _sortdat, _passnr, _kbadatum, _loeschdatum, _bearbeiter, _aktenzeichen,
+                    _zusatzangaben, _rechtsgrund, _monatefahrv, _tatstilgung, _grund1, _grund2,
+                    _grund3, _grund4, _grund5, _grund6, _rechtsgrund2, _changedate,
+                    _changeuser, _chronokey, _ampel, _auskunftsperre, _tatuhrzeit, _tatort,
+                    _geldbusse
+                };
             }
             set
             {
