@@ -5384,7 +5384,10 @@ namespace ELREVEX.NORDEREL
 				}
 			}
 			sqlStmt = sqlStmt.TrimEnd(new char[]{','});
-			sqlStmt += " where " + WhereClause;
+			if (!string.IsNullOrEmpty(WhereClause))
+			{
+				sqlStmt += " where " + WhereClause;
+			}
 			retcode = -1;
 			if (writeFlag == 1)
 			{
