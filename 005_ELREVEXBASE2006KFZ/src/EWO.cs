@@ -334,6 +334,9 @@ namespace ELREVEX.BASE2006KFZ {
 		public override Object this[int index] {
 			get {
 				switch (index) {
+					case 0: {
+							return _rowid;
+						}
 					case 1: {
 							return _anredeschl;
 						}
