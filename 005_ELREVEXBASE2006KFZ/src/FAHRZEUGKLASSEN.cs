@@ -141,6 +141,8 @@ return("FAHRZEUGKLASSEN");
 			{
 				switch(index)
 				{
+					case 0:
+						return(_rowid);
 					case 1:
 						return(_fzkl);
 					case 2:
