@@ -63,6 +63,8 @@ return("FARBEN");
 			{
 				switch(index)
 				{
+					case 0:
+						return(_rowid);
 					case 1:
 						return(_farbreihe);
 					case 2:
