@@ -527,6 +527,8 @@ namespace ELREVEX.BASE2006KFZ
             {
                 switch (index)
                 {
+                    case 0:
+                        return _rowid;
                     case 1:
                         return _senkennz; // Sonderkennzeichen
                     case 2:
