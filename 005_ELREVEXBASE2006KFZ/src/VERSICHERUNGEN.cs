@@ -544,6 +544,10 @@ namespace ELREVEX.BASE2006KFZ {
                     //NATVU
 						
                     case 25: return _natvu;
+
+                    //ROWID
+
+                    case 0: return _rowid;
                 }
                 throw new IndexOutOfRangeException("Feldnummer " + index + " ist außerhalb des Tabellenbereichs von VERSICHERUNGEN");
             }
