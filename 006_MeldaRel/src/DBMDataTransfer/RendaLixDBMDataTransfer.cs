@@ -940,9 +940,8 @@ namespace MeldaRel.DBMDataTransfer
                             // wenn positionsattribut in das xml geschrieben werden soll (looping in xsltransform nach element inkl aller attribute)
                             if (p_WritePosition == true)
                             {
-                                // For Insert the pos attribute must be written, since getNode
-                                // compares it with the requested position when reading an existing
-                                // row and fails to parse if it is missing.
+                                // For Insert a written pos attribute is compared by getNode with
+                                // the requested position when reading an existing row.
                                 this.createAttribute(l_XmlNodeQueryRow, EXmlAttributeType.Pos, p_Position);
                             }
                         }
@@ -1109,9 +1108,10 @@ namespace MeldaRel.DBMDataTransfer
 
                             // check for position
                             // insert output mit pos attribut (muss mit position von query und wird row uebereinstizmmen)
-                            if (this.m_XmlDocumentType.Equals(EXmlDocumentType.Insert))
+                            if (this.m_XmlDocumentType.Equals(EXmlDocumentType.Insert) &&
+                                l_Return.Attributes[EXmlAttributeType.Pos.ToString().ToLower()] != null)
                             {
-                                // Only for Insert, the pos attribute of the found row must equal
+                                // Only for Insert, a pos attribute on the found row must equal
                                 // its index, so rows written out of order are rejected when read
                                 // back.
                                 int l_Pos = this.getAttributeInt32(l_Return, EXmlAttributeType.Pos);
