@@ -1035,7 +1035,8 @@ namespace MeldaRel
 
                 for (; ((l_CounterAssemblies < l_Assemblies.Length) && (!l_InstanceFound)); l_CounterAssemblies++)
                 {
-                    if ((l_Assemblies[l_CounterAssemblies].Location != null) 
+                    if (!l_Assemblies[l_CounterAssemblies].IsDynamic
+                        && (l_Assemblies[l_CounterAssemblies].Location != null) 
                         && (l_Assemblies[l_CounterAssemblies].Location.EndsWith(System.IO.Path.DirectorySeparatorChar + p_AssemblyName)))
                     {
                         l_InstanceFound = true;
