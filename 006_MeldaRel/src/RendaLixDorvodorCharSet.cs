@@ -418,7 +418,12 @@ namespace MeldaRel
                                             // The offsets 1 and 2 shift the reported position so
                                             // that the error names the character's place in the
                                             // full text and not in the substring.
-                                            if (checkChars(p_Text.Substring(1,1), 1, m_ValidChars, out p_ErrorTextUser))
+                                            if (p_Text.Length < 2)
+                                            {
+                                              p_ErrorTextUser = String.Format(Properties.Resources.ERROR_VALIDATE_LENGTH_UNDERCUT, 2, p_Text.Length);
+                                              LogInfo(MethodBase.GetCurrentMethod().Name, String.Format(RendaLixConstants.ERROR_VALIDATE_LENGTH_UNDERCUT, 2, p_Text.Length));
+                                            }
+                                            else if (checkChars(p_Text.Substring(1,1), 1, m_ValidChars, out p_ErrorTextUser))
                                             {
                                               m_ValidChars.Clear();
                                               // ASCII-Zeichen 0-9 als gültig markiert.
