@@ -18,8 +18,8 @@ namespace GalnoNia
         private RendaLixBudsFormular m_RendaLixBudsFormular;
         private int m_CurrentPageIndex;
         /// <summary>
-        /// Starts at 1 and only grows as grids report more required pages. BeginPrint never resets
-        /// it, so a later run starts from the largest count seen so far.
+        /// Starts at 1 and only grows as grids report more required pages. BeginPrint resets it
+        /// to 1, so each run counts its own pages.
         /// </summary>
         private int m_TotalNumberOfPages = 1;
         private PrintDocument m_PrintDocument;
@@ -254,6 +254,7 @@ namespace GalnoNia
 
             // Each run restarts at the first page, so grids refill from page 0.
             m_CurrentPageIndex = 0;
+            m_TotalNumberOfPages = 1;
 
             if (p_Args.PrintAction == PrintAction.PrintToPreview)
             {
