@@ -657,12 +657,12 @@ namespace ZenraNex.Logging
 				SystemInfo.AppendLine(Environment.NewLine + "/********* User information *********/");
 				SystemInfo.AppendLine(Environment.NewLine + "User belongs to following groups: " + SystemInformation.GetUserPermissions() + Environment.NewLine);
 
-				// Every process environment variable is written with its value. The enumeration
-				// order is not defined.
+				// Every process environment variable is written by name only, without its value.
+				// The enumeration order is not defined.
 				System.Collections.IDictionary EnvironmentVars = Environment.GetEnvironmentVariables();
 				foreach (System.Collections.DictionaryEntry Env in EnvironmentVars)
 				{
-					SystemInfo.AppendLine(String.Format("{0} = {1}", Env.Key, Env.Value));
+					SystemInfo.AppendLine(String.Format("{0}", Env.Key));
 				}
 			}
 			catch (Exception Ex)
