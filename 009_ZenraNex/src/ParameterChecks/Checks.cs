@@ -408,8 +408,8 @@ namespace ZenraNex.ParameterChecks
                 }
 
                 // The rest of this list is skipped. Together with the loop's own increment this
-                // advances one entry past the list's length.
-                i+=currentList.Count;
+                // advances to the first entry after the list.
+                i+=currentList.Count-1;
             }
 
             RendaLixLogger.LogDebug("ZenraNex", "Checks", "CheckLists", "End with return value "+(!isError).ToString());
