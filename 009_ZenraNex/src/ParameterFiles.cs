@@ -549,10 +549,13 @@ namespace ZenraNex {
 
       if (NextFileName.Length > 0) {
         RendaLixLogger.LogDebug("ZenraNex", "ParameterFiles", "Read", "Call 'Read' with next file '" + NextFileName.Trim() + "'");
-        // Each next file starts another level of recursion. A chain that loops back on itself
-        // keeps recursing, because no visited check is done here; HasCircles runs on the list
-        // afterwards.
-        Read(NextFileName.Trim(),p_FileName);
+        // Each next file starts another level of recursion. A file that was already read is added
+        // once more without being read again, so HasCircles finds it in the list afterwards.
+        if (IsAlreadyRead(NextFileName.Trim())) {
+          Add(NextFileName.Trim(), InnerList.Count);
+        } else {
+          Read(NextFileName.Trim(),p_FileName);
+        }
       }
 
       RendaLixLogger.LogInfo("ZenraNex", "ParameterFiles", "Read", "End");
@@ -918,6 +921,21 @@ namespace ZenraNex {
         this[i] = TempFiles;
       }  // for
     }  // SetRootedFileNames
+
+    /**
+     * Tests whether a file is already part of this list.
+     * @param p_FileName File name to look for.
+     * @return True, if the rooted file name is already in the list.
+     */
+    internal bool IsAlreadyRead(string p_FileName) {
+      string RootedFileName = GetRootedPath(p_FileName).ToLower();
+      foreach (t_Files Entry in InnerList) {
+        if (GetRootedPath(Entry.FileName).ToLower() == RootedFileName) {
+          return true;
+        }
+      }  // foreach
+      return false;
+    }  // IsAlreadyRead
 
   }  // ParameterFiles
 
