@@ -13,7 +13,7 @@ namespace ZenraNex
         Unchanged		=	0x04,
         HasChanged		=	0x08,
 		// Note: When adding further enum values, check EditState's IsStateException() method!
-        Missing			=	0x00,
+        Missing			=	0x10,
         Visible			=	0x20,
         Invisible		=	0x40,
         NotCheckedYet	=	0x80,
