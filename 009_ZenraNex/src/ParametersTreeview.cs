@@ -544,7 +544,7 @@ namespace ZenraNex
                     for (int j = 0; j < sPath.Length && j < sPathPrev.Length; j++)
                     {
                         //Tags sind gleich UND Type sind gleich
-                        if (sPath[j] == sPathPrev[j] && (sType[j] == sTypePrev[j]))                        
+                        if (sPath[j] == sPathPrev[j] && ((j < sType.Length ? sType[j] : string.Empty) == (j < sTypePrev.Length ? sTypePrev[j] : string.Empty)))
                         {
                             numAdd++;                            
                         }
