@@ -156,9 +156,9 @@ namespace ZenraNex
             }
 			internal set
             {
-				// The file and value arguments are in the opposite order to the ClientID and
+				// The file and value arguments are in the same order as in the ClientID and
 				// VersionNumber setters.
-				Add(CommonTypes.LOGGER_CONFIG_FILE_TAG, PrivateConfigFile, value, Resources.LANG_LOGGER_PARAMETERS_FILE);
+				Add(CommonTypes.LOGGER_CONFIG_FILE_TAG, value, PrivateConfigFile, Resources.LANG_LOGGER_PARAMETERS_FILE);
             }
 		}
 
@@ -205,7 +205,7 @@ namespace ZenraNex
             internal set 
             {
 				// The file and value arguments are in the same order as in LoggerConfigFile.
-				Add(CommonTypes.PARAMETERS_SOURCE_TAG, PrivateConfigFile, value, Resources.LANG_PARAMETERS_SOURCE_TYPE);
+				Add(CommonTypes.PARAMETERS_SOURCE_TAG, value, PrivateConfigFile, Resources.LANG_PARAMETERS_SOURCE_TYPE);
             }
 		}
 
@@ -329,10 +329,10 @@ namespace ZenraNex
             ComponentName = assemblyName.Name;
             VersionNumber = versionInfo.FileVersion.ToString();
             // ComponentName is set first because the private config file name is built from the
-            // assembly name. For example, an assembly at C:\App\Foo.dll gives C:\App\Foo, and this
+            // assembly name. For example, an assembly at C:\App\Foo.dll gives C:\App\Foo.dll, and this
             // resolves to C:\App\Foo.config unless the environment variable points to another
             // directory.
-            PrivateConfigFile = GetFileNamePrivateParameters(Path.GetDirectoryName(p_Assembly.Location) + Path.DirectorySeparatorChar + assemblyName.Name);
+            PrivateConfigFile = GetFileNamePrivateParameters(Path.GetDirectoryName(p_Assembly.Location) + Path.DirectorySeparatorChar + assemblyName.Name + Path.GetExtension(p_Assembly.Location));
         }
 
 
