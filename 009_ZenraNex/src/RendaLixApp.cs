@@ -201,6 +201,9 @@ namespace ZenraNex
 					Properties.Resources.LANG_CHK_GLOBAL_PARAM_FILE_NOT_FOUND + ": " + msg);
 			}
 
+			//read global parameters from xmlfile
+			m_GlobalParameters.Reader.Read(m_PrivateParameters.GlobalParametersSource, string.Empty, string.Empty);
+
 			// Set up logging
 			RendaLixLogger.SetLogger(m_CallList);
 			// In this overload the logger is initialised before the client ID is set.
