@@ -94,7 +94,8 @@ namespace ZenraNex {
       if(p_Parameter.IsOK == true) {
         stringBuilder.Append(" Checked=\"Yes\" CheckResult=\"OK\" " + Environment.NewLine + Indent + "\t");
       } else if(p_Parameter.IsOK == false) {
-        stringBuilder.Append(" Checked=\"Yes\" CheckResult=\"NOK\" ErrorText=\"" + p_Parameter.ErrorText + "\" " +
+        stringBuilder.Append(" Checked=\"Yes\" CheckResult=\"NOK\" ErrorText=\"" +
+                             System.Security.SecurityElement.Escape(p_Parameter.ErrorText) + "\" " +
                              Environment.NewLine + Indent + "\t");
       } else {
         stringBuilder.Append(" Checked=\"No\" " + Environment.NewLine + Indent + "\t");
