@@ -118,10 +118,14 @@ namespace ZenraNex
                 // go file by file
                 for (int l_CurrentFile = 0; l_CurrentFile < m_ParameterFiles.Count; l_CurrentFile++)
                 {
-                    // Read-only files are skipped without advancing the parameter counter, so
-                    // their parameters are also never written to a later file.
+                    // Read-only files are skipped and their parameters are passed over, so
+                    // later files still receive their own parameters.
                     if (m_ParameterFiles[l_CurrentFile].IsReadonly)
                     {
+                        while (l_CurrentParameterCounter < p_Parameters.Count && m_ParameterFiles.GetRootedPath(p_Parameters[l_CurrentParameterCounter].Source) == m_ParameterFiles[l_CurrentFile].RootedFileName)
+                        {
+                            l_CurrentParameterCounter++;
+                        }
                         continue;
                     }
 
@@ -145,7 +149,7 @@ namespace ZenraNex
                     l_TextToWrite.Remove(0, l_TextToWrite.Length);
 
                     l_RootedFileName = m_ParameterFiles.GetRootedPath(m_ParameterFiles[l_CurrentFile].FileName);
-                    l_FileString = File.ReadAllText(l_RootedFileName);
+                    l_FileString = File.Exists(l_RootedFileName) ? File.ReadAllText(l_RootedFileName) : XMLUtil.CreateXMLTitle() + Environment.NewLine + XMLUtil.CreateOpeningTag(XMLUtil.CONFIGURATION_TAG) + Environment.NewLine + XMLUtil.CreateClosingTag(XMLUtil.CONFIGURATION_TAG);
                     l_Reader = new XmlTextReader(new StringReader(l_FileString));
                     // Clearing the resolver stops the reader from fetching external DTDs or
                     // entities referenced in the file.
