@@ -446,9 +446,12 @@ namespace ZenraNex {
             bool checked_ok;
             
             Encoding encoding = XMLUtil.GetEncoding(p_FileName);
-            // Unlike Read, the detected encoding is passed to StreamReader directly, with no null
-            // check.
-            xmlReader = new XmlTextReader(new StreamReader(p_FileName, encoding));
+            // As in Read, an encoding is only forced when XMLUtil detects one.
+            if (encoding != null) {
+                xmlReader = new XmlTextReader(new StreamReader(p_FileName, encoding));
+            } else {
+                xmlReader = new XmlTextReader(new StreamReader(p_FileName));
+            }
             xmlReader.XmlResolver = null;
             
             checked_ok = ReadCheckRules(xmlReader, p_ComponentName, p_Parameters);
@@ -746,8 +749,8 @@ namespace ZenraNex {
         /// ones.
         /// </summary>
         private bool GetVisibility (string p_TagPath, string p_ParametersName, string p_ListPath) {
-            if (!String.IsNullOrEmpty (p_TagPath) && !String.IsNullOrEmpty (p_ListPath) && p_TagPath.Length >= p_ListPath.Length 
-                    && p_TagPath.StartsWith (p_ListPath) && p_TagPath.Substring (p_ListPath.Length - Util.TAG_PATH_SEPARATOR.Length, Util.TAG_PATH_SEPARATOR.Length) == Util.TAG_PATH_SEPARATOR
+            if (!String.IsNullOrEmpty (p_TagPath) && !String.IsNullOrEmpty (p_ListPath) && p_TagPath.Length >= p_ListPath.Length + Util.TAG_PATH_SEPARATOR.Length 
+                    && p_TagPath.StartsWith (p_ListPath) && p_TagPath.Substring (p_ListPath.Length, Util.TAG_PATH_SEPARATOR.Length) == Util.TAG_PATH_SEPARATOR
                     && Util.GetTagDepth(p_TagPath) == Util.GetTagDepth(p_ListPath) + 1) {
                     return true;
             } else {
