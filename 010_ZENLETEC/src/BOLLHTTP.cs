@@ -209,7 +209,7 @@ namespace ZENLETEC
                         if (q<0)    // nur ein Wort
                             q = val.Length;
 
-                        if (p > 0)
+                        if (p > 0 && p < q)
                         {
                             _incookies.AddLast(new string[2]);
                             _incookies.Last.Value[0] = val.Substring(0, p).Trim();
@@ -220,9 +220,9 @@ namespace ZENLETEC
                         int i = val.IndexOf(';');
                         if (i >= 0)
                         {
-                            int i2 = val.Substring(i + 1).IndexOf(';');
+                            int i2 = val.IndexOf(';', i + 1);
                             if (i2 >= 0)
-                                _incontenttype = val.Substring(i, i2 - (i + 1)).Trim();
+                                _incontenttype = val.Substring(i + 1, i2 - (i + 1)).Trim();
                             else
                                 _incontenttype = val.Substring(i).Trim();
                         }
@@ -370,7 +370,7 @@ namespace ZENLETEC
             }
 
             // Content-Length ist wichtig!
-            _outdoc += "Content-Length: " + System.Text.Encoding.ASCII.GetByteCount(_outbody.ToCharArray()) + newline();
+            _outdoc += "Content-Length: " + ((_outcharset == "ISO-8859-1" || _certfileformat != string.Empty) ? System.Text.Encoding.Default : System.Text.Encoding.UTF8).GetByteCount(_outbody.ToCharArray()) + newline();
             
             // Body
             _outdoc += newline();   // Leerzeile
@@ -999,7 +999,7 @@ namespace ZENLETEC
                 srm.AuthenticateAsClient(
                     _server,
                     col,
-                    _sslProtocolFromString(_sslProtocol, System.Security.Authentication.SslProtocols.Default),
+                    _sslProtocolFromString(_sslProtocol, System.Security.Authentication.SslProtocols.Tls12 | System.Security.Authentication.SslProtocols.Tls11 | System.Security.Authentication.SslProtocols.Tls),
                     false /* revocation */
                 );
                 // This path always sends the request in the system default encoding, whatever
