@@ -690,6 +690,7 @@ namespace ELREVEX.DBE
             while (nBytesToRead > 0)
             {
                 nBytesRead = s.Receive(readarea, (int)nBytesToRead, SocketFlags.None);
+                if (nBytesRead == 0) { throw new SocketException((int)SocketError.ConnectionReset); }
                 Array.Copy(readarea, 0, readheader, HEADERSIZE - nBytesToRead, nBytesRead);
                 nBytesToRead -= nBytesRead;
             }
@@ -707,6 +708,7 @@ namespace ELREVEX.DBE
             while (nBytesToRead > 0)
             {
                 nBytesRead = s.Receive(readarea, nBytesToRead, SocketFlags.None);
+                if (nBytesRead == 0) { throw new SocketException((int)SocketError.ConnectionReset); }
                 rcvdata = rcvdata + System.Text.Encoding.Default.GetString(readarea, 0, nBytesRead);
                 nBytesToRead -= nBytesRead;
             }
