@@ -61,7 +61,7 @@ namespace ELREVEX.Konfiguration
                         case "getafter":
                             if (s.Contains(arrayParam))
                             {
-                                try { s = s.Substring(s.IndexOf(arrayParam) + 1); }
+                                try { s = s.Substring(s.IndexOf(arrayParam) + arrayParam.Length); }
                                 catch { s = ""; }
                             }
                             break;
