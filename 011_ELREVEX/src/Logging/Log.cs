@@ -84,7 +84,7 @@ namespace ELREVEX.Logging
             {
                 // The fatal error file is opened first because each later failure writes its
                 // exception into it before returning false.
-                fatalerrorfile = File.Open(basedir + "fatalerror.txt", FileMode.Create);
+                fatalerrorfile = File.Open(basedir + "fatalerror.txt", FileMode.Create, FileAccess.ReadWrite, FileShare.Read);
             }
             catch
             {
@@ -94,7 +94,7 @@ namespace ELREVEX.Logging
             writefatalerror("Datei wird geöffnet\r\n\r\n");
             try
             {
-                errorfile = File.Open(basedir + "error.txt", FileMode.Create);
+                errorfile = File.Open(basedir + "error.txt", FileMode.Create, FileAccess.ReadWrite, FileShare.Read);
             }
             catch (Exception e)
             {
@@ -114,7 +114,7 @@ namespace ELREVEX.Logging
             errors = false;
             try
             {
-                logfile = File.Open(basedir + "log.txt", FileMode.Create);
+                logfile = File.Open(basedir + "log.txt", FileMode.Create, FileAccess.ReadWrite, FileShare.Read);
             }
             catch (Exception e)
             {
@@ -332,9 +332,9 @@ namespace ELREVEX.Logging
                 msg.Body = body;
                 // The comm file is not attached. The attachments read the files from disk, so a
                 // log that is still open is sent as its content so far.
-                msg.Attachments.Add(new Attachment(basedir + "log.txt"));
-                msg.Attachments.Add(new Attachment(basedir + "error.txt"));
-                msg.Attachments.Add(new Attachment(basedir + "fatalerror.txt"));
+                msg.Attachments.Add(new Attachment(new FileStream(basedir + "log.txt", FileMode.Open, FileAccess.Read, FileShare.ReadWrite), "log.txt"));
+                msg.Attachments.Add(new Attachment(new FileStream(basedir + "error.txt", FileMode.Open, FileAccess.Read, FileShare.ReadWrite), "error.txt"));
+                msg.Attachments.Add(new Attachment(new FileStream(basedir + "fatalerror.txt", FileMode.Open, FileAccess.Read, FileShare.ReadWrite), "fatalerror.txt"));
                 SmtpClient sc = new SmtpClient(server, port);
                 // Sends with the process's Windows credentials; any failure is only written to the
                 // debug trace.
