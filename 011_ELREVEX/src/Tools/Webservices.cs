@@ -52,7 +52,7 @@ namespace ELREVEX.Tools
                 wp.UseDefaultCredentials = false;
 
                 string user = null;
-                string domain = null;
+                string domain = ProxyUser;
                 if (ProxyUser.Contains("\\"))
                 {
                     // With a backslash, the part before it goes to "user" and the part after it
