@@ -39,20 +39,20 @@ namespace ELREVEX.Tools
         }
 
         /// <summary>
-        /// Changedate (yyyyMMddhhmmssfff)
+        /// Changedate (yyyyMMddHHmmssfff)
         /// </summary>
         public string Changedate
         {
             get
             {
-                // "hh" is the 12-hour clock with no AM/PM marker. Times at 01:00 and 13:00
-                // therefore give the same text, and reading it back returns the morning time.
-                return dt.ToString("yyyyMMddhhmmssfff");
+                // "HH" is the 24-hour clock, so times at 01:00 and 13:00 give different text
+                // and read back as the same time.
+                return dt.ToString("yyyyMMddHHmmssfff");
             }
             set
             {
                 var cultureInfo = new DateTimeFormatInfo();
-                dt = DateTime.ParseExact(value, "yyyyMMddhhmmssfff", cultureInfo);
+                dt = DateTime.ParseExact(value, "yyyyMMddHHmmssfff", cultureInfo);
             }
         }
 
