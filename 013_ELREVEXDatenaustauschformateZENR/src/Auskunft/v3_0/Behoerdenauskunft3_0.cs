@@ -309,11 +309,11 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
             }
 
             if(!string.IsNullOrWhiteSpace(this.geburtsnameUnstrukturiert)) {
-                Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(4, 0, 1, 24, @"Geburtsname", this.geburtsnameUnstrukturiert));
+                Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(5, 0, 1, 24, @"Geburtsname", this.geburtsnameUnstrukturiert));
             }
             else {
-                Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(4, 0, 1, 12, @"Geburtsname", this.geburtsname));
-                Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(4, 12, 1, 12, @"Namensbestandteile des Geburtsnamens", this.geburtsnameBestandteil));
+                Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(5, 0, 1, 12, @"Geburtsname", this.geburtsname));
+                Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(5, 12, 1, 12, @"Namensbestandteile des Geburtsnamens", this.geburtsnameBestandteil));
             }
 
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(6, 0, 1, 24, @"Vorname(n)", this.vornamen));
