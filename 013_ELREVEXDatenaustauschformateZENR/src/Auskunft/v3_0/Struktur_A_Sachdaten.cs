@@ -120,6 +120,8 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0
             Sec.Add(new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.FixedTextFrame(17,0,2,24, "Grund der Maßnahme", GrundMass,1));
 
             GrundMass = string.Empty;
+            if (!string.IsNullOrWhiteSpace(gutachtenMassnahmeFahrerlaubnisText))
+                GrundMass = GrundMass + gutachtenMassnahmeFahrerlaubnisText + "; ";
             if (!string.IsNullOrWhiteSpace(fehlendeBefaehigungText))
                 GrundMass = GrundMass + fehlendeBefaehigungText + "; ";
             if (!string.IsNullOrWhiteSpace(mangelndeEignungText))
