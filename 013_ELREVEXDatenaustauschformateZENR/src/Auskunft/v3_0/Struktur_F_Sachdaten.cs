@@ -197,7 +197,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
             Sec.Add(new FixedTextFrame(17, 16, 1, 8, "Fahrverbot bis", 
                 this.datumAblaufFahrverbotsfristSpecified ? 
                 this.datumAblaufFahrverbotsfrist.ToString("dd.MM.yyyy") : null));
-            Sec.Add(new FixedTextFrame(17, 0, 1, 24, "Wirksamkeit des Fahrverbots", this.wirksamkeitFahrverbotText));
+            Sec.Add(new FixedTextFrame(17, 0, 1, 8, "Wirksamkeit des Fahrverbots", this.wirksamkeitFahrverbotText));
             Sec.Add(new FixedTextFrame(18, 0, 1, 24, "Ausnahme", this.ausnahmenFahrverbotText));
 
             if (this.Item is Struktur_fTaten)
