@@ -310,7 +310,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
         }
         public void ToPdf(Section Sec, int StartLine, int Num)
         {
-            int L = 6;
+            int L = 8;
             Sec.Add(new FixedHeadingFrame(StartLine + (Num * L), 0, 1, 10, "Tatdaten", 1));
             Sec.Add(new FixedTextFrame(StartLine + (Num * L) + 1, 0, 1, 3, "Tatdatum", this.datumStraftatSpecified ? this.datumStraftat.ToString("dd.MM.yyyy") : null, 1));
             Sec.Add(new FixedTextFrame(StartLine + (Num * L) + 1, 3, 1, 3, "Tatzeit", this.tatzeit, 1));
