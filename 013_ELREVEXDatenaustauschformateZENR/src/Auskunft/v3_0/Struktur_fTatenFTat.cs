@@ -93,7 +93,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
 
         public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec, int StartLine, int Num)
         {
-            int PrintHeight = 6;
+            int PrintHeight = 9;
     
             Sec.Add(new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.FixedHeadingFrame(StartLine + Num * PrintHeight, 0, 1, 10, "Tatdaten", 1)); 
 
