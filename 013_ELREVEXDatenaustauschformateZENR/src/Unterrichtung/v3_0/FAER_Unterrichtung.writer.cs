@@ -124,7 +124,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0
 
         public void ToPdf(Section Sec, int StartLine, int Num)
         {
-            int lines = 6;
+            int lines = 8;
 
             Sec.Add(new FixedHeadingFrame(StartLine + Num * lines, 0, 1, 10, "Tatdaten"));
             Sec.Add(new FixedTextFrame(StartLine + Num * lines + 1, 0, 1, 3, "Tatdatum", this.datumStraftat.ToString("dd.MM.yyyy")));
