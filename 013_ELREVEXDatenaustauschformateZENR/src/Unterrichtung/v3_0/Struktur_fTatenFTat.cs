@@ -90,7 +90,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0
 
         public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec, Int32 StartLine, int Num)
         {
-            Int32 linesPerBlock = 6;
+            Int32 linesPerBlock = 9;
 
             Sec.Add(new FixedHeadingFrame(StartLine + Num * linesPerBlock, 0, 1, 10, "Tatdaten", 1d));
 
