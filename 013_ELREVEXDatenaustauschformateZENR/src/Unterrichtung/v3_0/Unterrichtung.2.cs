@@ -82,7 +82,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0 {
             string Res = Struktur_ABDEFG_Mitteilung.Zeitraum(null, fahrverbotMonate, fahrverbotWochen, fahrverbotTage);
             Sec.Add(new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.FixedTextFrame(17, 8, 1, 8, "Fahrverbot", Res));
             Sec.Add(new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.FixedTextFrame(17, 16, 1, 8, "Fahrverbot bis", datumAblaufFahrverbotsfristSpecified ? datumAblaufFahrverbotsfrist.ToString("dd.MM.yyyy") : null));
-            Sec.Add(new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.FixedTextFrame(17, 0, 1, 24, "Wirksamkeit des Fahrverbots", wirksamkeitFahrverbotText));
+            Sec.Add(new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.FixedTextFrame(19, 0, 1, 24, "Wirksamkeit des Fahrverbots", wirksamkeitFahrverbotText));
             Sec.Add(new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.FixedTextFrame(18, 0, 1, 24, "Ausnahme", ausnahmenFahrverbotText));
 
             if (Item is Struktur_fTaten)
