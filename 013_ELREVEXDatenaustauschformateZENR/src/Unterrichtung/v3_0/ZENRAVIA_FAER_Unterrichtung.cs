@@ -545,6 +545,12 @@ public class Struktur_PersonNatuerlichBestand {
 
     public ELREVEX.NORDEREL.PERSONALIEN FindDB(ELREVEX.DBE.DBEInterface Dbe, out long Count, out string Hinweis)
     {
+        if (geburtDatum == null || geburtDatum.Length < 8)
+        {
+            Count = 0;
+            Hinweis = "Kein Datensatz anhand der Suchkriterien gefunden";
+            return null;
+        }
         // strong identifizierung
         string query = sqlquery(true, true, true, true);
         ELREVEX.NORDEREL.PERSONALIEN Erg;
@@ -560,10 +566,11 @@ public class Struktur_PersonNatuerlichBestand {
                 "bzw. Familienname, Vornamen, Geburtsort)";
             return Erg;
         }
+        Dbe.DBECloseCursor(dbecr);
         // ohne Vornamen
         query = sqlquery(true, true, false, true);
         rc = Dbe.DBEQuery(ref query, out dbecr, out Count);
-        if (rc != 0 || Count > 1)
+        if (rc != 0 || Count != 1)
         {
             Dbe.DBECloseCursor(dbecr);
             Count = 0;
@@ -590,6 +597,7 @@ public class Struktur_PersonNatuerlichBestand {
                 "bzw. Familienname, Vornamen - Geburtsort weicht von der Unterrichtung ab.)";
             return Erg;
         }
+        Dbe.DBECloseCursor(dbecr);
         Count = 0;
         Hinweis = "Kein Datensatz anhand der Suchkriterien gefunden";
         return null;
@@ -635,10 +643,10 @@ public class Struktur_PersonNatuerlichBestand {
         if (P.Vhkname1.Length > 30)
             P.Vhkname1 = P.Vhkname1.Substring(0, 30);
         P.Vhkvorname = vornamen;
-        if (P.Vhkvorname.Length > 30)
+        if (P.Vhkvorname != null && P.Vhkvorname.Length > 30)
             P.Vhkvorname = P.Vhkvorname.Substring(0, 30);
         P.Vhkgebort = geburtOrt;
-        if (P.Vhkgebort.Length > 20)
+        if (P.Vhkgebort != null && P.Vhkgebort.Length > 20)
             P.Vhkgebort = P.Vhkgebort.Substring(0, 20);
     }
 }
