@@ -192,7 +192,12 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006
             int rest = nResponse;
             while (rest > 0)
             {
-                rest -= str.Read(Line, nResponse - rest, rest);
+                int gelesen = str.Read(Line, nResponse - rest, rest);
+                if (gelesen <= 0)
+                {
+                    throw new System.IO.EndOfStreamException("Verbindung innerhalb eines Chunks beendet");
+                }
+                rest -= gelesen;
             }
             if (nResponse > 0)
             {
@@ -505,7 +510,12 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006
                 int rest = this._responseContentlength;
                 while (rest > 0)
                 {
-                    rest -= str.Read(responseBytes, this._responseContentlength - rest, rest);
+                    int gelesen = str.Read(responseBytes, this._responseContentlength - rest, rest);
+                    if (gelesen <= 0)
+                    {
+                        throw new System.IO.EndOfStreamException("Verbindung vor Ende des Antwortinhalts beendet");
+                    }
+                    rest -= gelesen;
                 }
             }
             else if (this._responseContentlength == -1)
