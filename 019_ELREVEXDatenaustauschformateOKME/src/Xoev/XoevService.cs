@@ -85,7 +85,7 @@ namespace ELREVEX.Datenaustauschformate.OK_MELNETIA.Xoev {
                 {
                     proxy.UseDefaultCredentials = false;
                     string domain = null;
-                    string userName = null;
+                    string userName = ProxyUser;
                     if (ProxyUser.Contains(@"\"))
                     {
                         domain = ProxyUser.Split(new char[] { '\\' })[0];
