@@ -10,11 +10,11 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20240501 {
     [System.Xml.Serialization.XmlRootAttribute("rueckmeldung.anmeldunginland.0201", Namespace="http://www.osci.de/xmeld34", IsNullable=false)]
     public partial class rueckmeldunganmeldunginland0201 : typeNachrichtG2G {
         
-        private typerueckmeldungumzugsverbandBetroffener[][] umzugsverbandField;
+        private typerueckmeldungumzugsverbandBetroffener[] umzugsverbandField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayItemAttribute("betroffener", typeof(typerueckmeldungumzugsverbandBetroffener), IsNullable=false)]
-        public typerueckmeldungumzugsverbandBetroffener[][] umzugsverband {
+        public typerueckmeldungumzugsverbandBetroffener[] umzugsverband {
             get {
                 return this.umzugsverbandField;
             }
