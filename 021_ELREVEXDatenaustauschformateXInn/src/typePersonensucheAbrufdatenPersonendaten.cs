@@ -396,10 +396,14 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20240501 {
                     }
                 }
             }
-            if (((lDiese == null) 
-                        && (lDiese.artderwohnung != null)) 
-                        && (lDiese.artderwohnung.code != null)) {
+            if (lDiese == null) {
                 for (int i = 0; i < this.wohnung.Length; i++) {
+                    lDiese = this.wohnung[i];
+                    if ((lDiese.artderwohnung == null) 
+                                || (lDiese.artderwohnung.code == null)) {
+                        lDiese = null;
+                        continue;
+                    }
                     switch (lDiese.artderwohnung.code) {
                         case "1":
                         case "2":
@@ -409,6 +413,9 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20240501 {
                         case "7":
                             lDiese = null;
                             break;
+                    }
+                    if (lDiese != null) {
+                        return lDiese;
                     }
                 }
             }
