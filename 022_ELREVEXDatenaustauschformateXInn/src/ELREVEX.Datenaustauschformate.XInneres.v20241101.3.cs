@@ -980,7 +980,8 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20241101 {
                     wohnungAktuell = null;
                     continue;
                 }
-                if (wohnungAktuell.wohnungaktuell && (wohnungAktuell.statusderwohnung?.code == "0" || wohnungAktuell.statusderwohnung?.code == "1")) {
+                if (wohnungAktuell.wohnungaktuell && (wohnungAktuell.statusderwohnung?.code == "0" || wohnungAktuell.statusderwohnung?.code == "1")
+                    && System.Array.IndexOf(new string[] { "1", "2", "3", "5", "6", "7" }, wohnungAktuell.artderwohnung?.code) < 0) {
                     break;
                 }
 
