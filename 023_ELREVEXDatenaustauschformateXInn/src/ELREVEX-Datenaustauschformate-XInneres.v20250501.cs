@@ -156,7 +156,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
             _addDn(ref s, "praefix", this.behoerdenkennung.praefix.code);
             _addDn(ref s, "kennung", this.behoerdenkennung.kennung.code);
             _addDn(ref s, "cn", this.behoerdenname);
-            if (this.anschrift.Item.GetType() == typeof(PostalischeInlandsanschriftGebaeudeanschrift)) {
+            if (this.anschrift.Item != null && this.anschrift.Item.GetType() == typeof(PostalischeInlandsanschriftGebaeudeanschrift)) {
                 PostalischeInlandsanschriftGebaeudeanschrift pga = (PostalischeInlandsanschriftGebaeudeanschrift)this.anschrift.Item;
                 _addDn(ref s, "st", pga.strasse);
                 _addDn(ref s, "hausnr", pga.hausnummer);
@@ -171,7 +171,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
                     _addDn(ref s, "hausnrteilnrbis", pga.hausnummernbis.teilnummerderhausnummerbis);
                 }
                 _addDn(ref s, "zusatz", pga.zusatzangaben);
-            } else if (this.anschrift.Item.GetType() == typeof(PostalischeInlandsanschriftPostfachanschrift)) {
+            } else if (this.anschrift.Item != null && this.anschrift.Item.GetType() == typeof(PostalischeInlandsanschriftPostfachanschrift)) {
                 PostalischeInlandsanschriftPostfachanschrift ppo = (PostalischeInlandsanschriftPostfachanschrift)this.anschrift.Item;
                 _addDn(ref s, "postfach", ppo.postfach);
                 _addDn(ref s, "zip", ppo.postleitzahl);
