@@ -93,6 +93,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute("name.natuerlicheperson")]
         public typeNameNatuerlichePersonMitNachweis namenatuerlicheperson {
             get {
                 return this.namenatuerlichepersonField;
