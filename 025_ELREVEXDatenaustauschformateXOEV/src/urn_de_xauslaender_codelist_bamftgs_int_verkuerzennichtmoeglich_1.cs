@@ -81,9 +81,8 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public override String ListVersionID()
         {
-            // The version returned here is "2", while the class name ends in _1 and the summary
-            // says Version 1.
-            return "2";
+            // The version returned here is "1", matching the class name suffix _1 and the summary.
+            return "1";
         }
 
         /// <summary>
