@@ -152,7 +152,11 @@ namespace ELREVEX.OSCI
                     catch { }
                 }
 
-                Reader = new Reader(new X509Certificate(readerCertificate));
+                try
+                {
+                    Reader = new Reader(new X509Certificate(readerCertificate));
+                }
+                catch { }
             }
 
         }
