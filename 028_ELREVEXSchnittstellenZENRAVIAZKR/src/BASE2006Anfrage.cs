@@ -512,9 +512,28 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.ZKR
         
             // init sees the connection already open, so it leaves it open.
             BASE2006Konfiguration.init();
-            // Resets only the hit count; the result lists are never cleared, so reusing one
-            // instance appends to the previous results.
+            // Resets the hit count and clears the result lists, so reusing one instance
+            // starts from empty results.
             _anzahlTreffer=0;
+            _kartennummer.Clear();
+            _fuehrerscheinnummer.Clear();
+            _vornamen.Clear();
+            _namensbestandteileFamilienname.Clear();
+            _familienname.Clear();
+            _namensbestandteileGeburtsname.Clear();
+            _geburtsname.Clear();
+            _datumAusstellung.Clear();
+            _datumAblaufGueltigkeit.Clear();
+            _fuehrerscheinAusstellenderStaat.Clear();
+            _vornamenBerufenePerson.Clear();
+            _namensbestandteileFamiliennameBerufenePerson.Clear();
+            _familiennameBerufenePerson.Clear();
+            _namensbestandteileGeburtsnameBerufenePerson.Clear();
+            _geburtsnameBerufenePerson.Clear();
+            _institutionsName.Clear();
+            _postleitzahl.Clear();
+            _ort.Clear();
+            _gesellschaftsform.Clear();
             return 0;
         }
 
