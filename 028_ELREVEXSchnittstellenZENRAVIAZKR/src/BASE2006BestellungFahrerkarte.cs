@@ -273,9 +273,8 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.ZKR
 			r.cardHolderSurnamePartsRegister	= _trimToNull(_cardHolderSurnamePartsRegister);
 			r.cardHolderSurnameRegister			= _trimToNull(_cardHolderSurnameRegister);
 			r.cardIssuingAuthorityKey			= _trimToNull(_cardIssuingAuthorityKey);
-			// The loss date sent to the register is taken from the application date, not from the
-			// value set through SetCardLossInfoDate.
-			r.cardLossInfoDate					= _trimToNull(_antragsdatum);
+			// The loss date sent to the register is the value set through SetCardLossInfoDate.
+			r.cardLossInfoDate					= _trimToNull(_cardLossInfoDate);
 			r.lastCardNumber					= _lastCardNumber;
 			r.lastCardStatus					= _cardStatusReplacement();
 			return r;
