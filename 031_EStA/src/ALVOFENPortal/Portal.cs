@@ -47,7 +47,7 @@ namespace EStA.ALVOFENPortal {
                 this.Proxy = new System.Net.WebProxy(Konfiguration.ProxyServer.Value, Konfiguration.ProxyPort);
                 if (Konfiguration.ProxyUser.Value.ToUpperInvariant() == "*SYSTEM*")
                 {
-                    this.Proxy.Credentials = new System.Net.NetworkCredential();
+                    this.Proxy.Credentials = System.Net.CredentialCache.DefaultCredentials;
                 }
                 else
                 {
