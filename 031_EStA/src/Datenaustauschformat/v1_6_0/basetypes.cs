@@ -899,7 +899,7 @@ namespace EStA.Datenaustauschformat.v1_6_0 {
                 d.Jahr = "0000";
                 d.Monat = "00";
                 d.Tag = "00";
-            } else if (s.Length == 8 && s.CompareTo("00000000") >= 0 && s.CompareTo("99999999") <= 0) { // schon im richtigen Format
+            } else if (s.Length == 8 && System.Text.RegularExpressions.Regex.IsMatch(s, @"^[0-9]{8}$")) { // schon im richtigen Format
                 d.Jahr = s.Substring(0, 4);
                 d.Monat = s.Substring(4, 2);
                 d.tagField = s.Substring(6, 2);
@@ -1060,7 +1060,9 @@ namespace EStA.Datenaustauschformat.v1_6_0 {
 
         public override string ToString() {
             string InfotextP = string.Empty;
-            InfotextP += this.Namen.ToString();
+            if (this.Namen != null) {
+                InfotextP += this.Namen.ToString();
+            }
             InfotextP += "Geschlecht: " + this.Geschlecht + "\r\n";
             InfotextP += "Geburtsdatum: " + this.Geburtsdatum + "\r\n";
             InfotextP += "Geburtsort: " + this.Geburtsort + "\r\n";
