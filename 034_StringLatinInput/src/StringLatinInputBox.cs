@@ -620,8 +620,11 @@ namespace StringLatinInput {
 	        // insert Character at the cursor of the active TextBox
 	        int i = _boxes[activebox].SelectionStart;
 	        int o = _boxes[activebox].SelectionLength;
+	        String s = Convert.ToString(((letter)(c)).Tag);
+	        if (_boxes[activebox].Text.Length - o + s.Length > _boxes[activebox].MaxLength)
+	            return;
 	        _boxes[activebox].Text = _boxes[activebox].Text.Substring(0, i) + ((letter)(c)).Tag + _boxes[activebox].Text.Substring(i+o);
-	        _boxes[activebox].SelectionStart = (int)(i+1);
+	        _boxes[activebox].SelectionStart = (int)(i + s.Length);
 	        _boxes[activebox].SelectionLength = 0;
 	    }
 	    
