@@ -38,6 +38,18 @@ namespace MeldaRel.Tests
         }
 
         [Fact]
+        public void FeldpruefungUnterschriftskuerzel()
+        {
+            RendaLixDorvodorCharSet zeichensatz = new RendaLixDorvodorCharSet(RendaLixDorvodorCharSet.ECharSetType.Finally);
+            MethodInfo pruefe = typeof(RendaLixDorvodorCharSet).GetMethod("IsTextValid", BindingFlags.Instance | BindingFlags.NonPublic);
+            object[] gut = { "A 12", new[] { RendaLixDorvodorCharSet.ECharSet.M05V }, true, 1, 10, null };
+            object[] nurBuchstabe = { "A", new[] { RendaLixDorvodorCharSet.ECharSet.M05V }, true, 1, 10, null };
+            Assert.True((bool)pruefe.Invoke(zeichensatz, gut));
+            Assert.False((bool)pruefe.Invoke(zeichensatz, nurBuchstabe));
+            Assert.NotEmpty((string)nurBuchstabe[5]);
+        }
+
+        [Fact]
         public void ProduktartenZuordnung()
         {
             EProductSubType unterart;
@@ -59,6 +71,19 @@ namespace MeldaRel.Tests
             Assert.Equal("3", bestellung["BES_ANZAHL_BESTELLT"]);
             new DBMCommand(dbm, "DORVODOR", string.Empty).UpdateBesHeader("B-9999");
             Assert.Single(dbm.Daten.Tables["t_BESTELLUNGEN"].Rows);
+        }
+
+        [Fact]
+        public void DbmEinfuegenMitMehrerenSpaltenJeZeile()
+        {
+            RendaLixDBMDataTransfer einfuegen = new RendaLixDBMDataTransfer(EXmlDocumentType.Insert);
+            einfuegen.addColumnInDataRow(ETableNames.t_DOKUMENTE, 0, EColumnNames.DOK_BES_ID, "6f1c2a3e-0000-4000-8000-000000000001");
+            einfuegen.addColumnInDataRow(ETableNames.t_DOKUMENTE, 0, EColumnNames.DOK_LETZTER_STATUS, "50100");
+            DBManager dbm = new DBManager();
+            dbm.RunAction("DORVODOR", new object[] { einfuegen.getDocument().OuterXml });
+            DataRow neu = dbm.Daten.Tables["t_DOKUMENTE"].Rows[3];
+            Assert.Equal("6f1c2a3e-0000-4000-8000-000000000001", neu["DOK_BES_ID"]);
+            Assert.Equal("50100", neu["DOK_LETZTER_STATUS"]);
         }
 
         [Fact]
