@@ -523,11 +523,11 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20241101 {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.osci.de/xmeld2411")]
     [System.Xml.Serialization.XmlRootAttribute("rueckmeldung.anmeldunginland.0201", Namespace="http://www.osci.de/xmeld2411", IsNullable=false)]
     public partial class rueckmeldunganmeldunginland0201 : typeNachrichtG2G {
-        private typerueckmeldungumzugsverbandBetroffener[][] umzugsverbandField;
+        private typerueckmeldungumzugsverbandBetroffener[] umzugsverbandField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayItemAttribute("betroffener", typeof(typerueckmeldungumzugsverbandBetroffener), IsNullable=false)]
-        public typerueckmeldungumzugsverbandBetroffener[][] umzugsverband {
+        public typerueckmeldungumzugsverbandBetroffener[] umzugsverband {
             get {
                 return this.umzugsverbandField;
             }
