@@ -321,6 +321,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20240501 {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute("name.natuerlicheperson")]
         public typeNameNatuerlichePersonMitNachweis namenatuerlicheperson {
             get {
                 return this.namenatuerlichepersonField;

@@ -344,6 +344,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20241101 {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("name.natuerlicheperson")]
         public typeNameNatuerlichePersonMitNachweis namenatuerlicheperson {
             get {
                 return this.namenatuerlichepersonField;
