@@ -91,6 +91,16 @@ public class XMeldTests
     }
 
     [Fact]
+    public void Antwort1331_v20240501_alle_Wohnungen_verlassen()
+    {
+        var p = new v34.typePersonensucheAbrufdatenPersonendaten();
+        p.wohnung = new[] {
+            new v34.typePersonensucheAbrufdatenWohnung { statusderwohnung = new v34.CodeWohnungsstatus { code = "1" }, datumDesAuszugs = ELREVEX.Datenaustauschformate.XInneres.TeilbekanntesDatumMitUnbekannt.FromBaseOrWritten("20200131") },
+            new v34.typePersonensucheAbrufdatenWohnung { statusderwohnung = new v34.CodeWohnungsstatus { code = "1" }, datumDesAuszugs = ELREVEX.Datenaustauschformate.XInneres.TeilbekanntesDatumMitUnbekannt.FromBaseOrWritten("20230630") } };
+        Assert.Null(p.AktuelleHauptwohnung());
+    }
+
+    [Fact]
     public void Antwort1333_Teilbekanntes_Geburtsdatum_und_Anschrift()
     {
         var p = new v2505.typeFreieSucheAbrufdatenPersonendaten();
