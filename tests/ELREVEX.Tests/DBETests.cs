@@ -1,4 +1,7 @@
 using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
 using ELREVEX.DBE;
 using ELREVEX.Konfiguration;
 using Xunit;
@@ -67,6 +70,29 @@ namespace ELREVEX.Tests
             a.rollback();
             a.DBEDisconnect();
             b.DBEDisconnect();
+        }
+
+        [Fact]
+        public void Server_schliesst_ohne_Antwort_gibt_Fehler()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            Task.Run(() =>
+            {
+                using (TcpClient c = l.AcceptTcpClient())
+                {
+                    // Anmeldung ganz lesen (Kopf, dann data_len Bytes), dann ohne Antwort schliessen
+                    byte[] b = new byte[8192];
+                    int n = 0, r = 1;
+                    while (r > 0 && (n < 12 || n < 12 + ((b[10] << 8) | b[11])))
+                        n += r = c.GetStream().Read(b, n, b.Length - n);
+                }
+            });
+            var dbe = new DBEInterface("127.0.0.1", ((IPEndPoint)l.LocalEndpoint).Port.ToString(), "elrevex", "elrevex", "AUSL", "elrevex", "elrevex", "");
+            Task<int> t = Task.Run(() => dbe.DBEConnect());
+            Assert.True(t.Wait(10000), "DBEConnect wartet endlos");
+            Assert.Equal(DBEInterface.FAILFATAL, t.Result);
+            l.Stop();
         }
 
         [Fact]

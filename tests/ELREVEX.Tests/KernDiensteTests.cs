@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
 using ELREVEX.BatchVerarbeitung;
@@ -43,6 +44,23 @@ namespace ELREVEX.Tests
                 anhaenge += Encoding.UTF8.GetString(Convert.FromBase64String(m.Groups[1].Value.Replace("\r\n", "")));
             Assert.Contains("Satz 2 fehlerhaft", anhaenge);
             Assert.True(File.Exists(Path.Combine(archiv, "20260101-log.txt")));
+        }
+
+        [Fact]
+        public void Log_MailtProtokollBeiOffenenDateien()
+        {
+            string dir = NeuesVerzeichnis(), post = NeuesVerzeichnis();
+            var smtp = new SmtpStandIn.SmtpServer(0, post);
+            smtp.Start();
+            Assert.True(Log.openLogFiles(dir));
+            Log.writelog("Lauf noch offen");
+            Log.MailProtocol("127.0.0.1", smtp.Port, "lauf@amt.example", "a@amt.example", "", "Zwischenstand");
+            Log.closeLogFiles();
+            smtp.Stop();
+
+            string mail = File.ReadAllText(Path.Combine(post, "mail-1.eml"));
+            Assert.Contains("Subject: Zwischenstand", mail);
+            Assert.Contains("fatalerror.txt", mail);
         }
 
         [Fact]
@@ -103,6 +121,13 @@ namespace ELREVEX.Tests
             File.WriteAllText(Path.Combine(dir, "a.txt"), "");
             Assert.Equal(Path.Combine(dir, "a.2.txt"), ELREVEXFile.Unique(dir, "a.txt").Replace('\\', '/'));
             Assert.Equal("79939898", ELREVEXDate.Sortdat("20060101"));
+        }
+
+        [Fact]
+        public void Webservices_ProxyBenutzerOhneDomaene()
+        {
+            var anmeldung = (NetworkCredential)Webservices.WebProxy("127.0.0.1", "3128", "anna", "geheim").Credentials;
+            Assert.Equal("anna", anmeldung.UserName);
         }
     }
 }
