@@ -85,7 +85,7 @@ namespace SyvanorStandIn
             catch (Exception e) { Console.Error.WriteLine("syvanor: " + e); }
         }
 
-        // Kopfzeilen bis zur Leerzeile, dann der Body bis Content-Length (Zeichen, nicht Bytes) und bis das Envelope-Ende da ist.
+        // Kopfzeilen bis zur Leerzeile, dann der Body bis Content-Length (Bytes) und bis das Envelope-Ende da ist.
         static void Lese(NetworkStream s, out string kopf, out string body)
         {
             MemoryStream ms = new MemoryStream();
@@ -108,7 +108,7 @@ namespace SyvanorStandIn
                     laenge = cl == null ? 0 : int.Parse(cl.Substring(15).Trim());
                 }
                 body = text.Substring(ende).TrimEnd('\x04');
-                if (body.Length >= laenge && body.TrimEnd().EndsWith("Envelope>")) break;
+                if (Encoding.UTF8.GetByteCount(body) >= laenge && body.TrimEnd().EndsWith("Envelope>")) break;
             }
         }
 
