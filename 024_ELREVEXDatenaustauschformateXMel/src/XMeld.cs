@@ -99,7 +99,7 @@ namespace ELREVEX.Datenaustauschformate.XMeld
                             // not the decoded string.
                             System.IO.File.WriteAllBytes(
                                 Environment.GetEnvironmentVariable("TMP")
-                                + @"\XMeld" + DateTime.Now.ToString("yyyyMMddhhmmssfff") + ".txt",
+                                + @"\XMeld" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".txt",
                                 input);
                         }
                         catch { }
@@ -132,7 +132,7 @@ namespace ELREVEX.Datenaustauschformate.XMeld
                             // hide the exception below.
                             System.IO.File.WriteAllBytes(
                                 Environment.GetEnvironmentVariable("TMP")
-                                + @"\XMeld" + DateTime.Now.ToString("yyyyMMddhhmmssfff") + ".txt",
+                                + @"\XMeld" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".txt",
                                 input);
                         }
                         catch { }
@@ -163,7 +163,7 @@ namespace ELREVEX.Datenaustauschformate.XMeld
                             // hide the exception below.
                             System.IO.File.WriteAllBytes(
                                 Environment.GetEnvironmentVariable("TMP")
-                                + @"\XMeld" + DateTime.Now.ToString("yyyyMMddhhmmssfff") + ".txt",
+                                + @"\XMeld" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".txt",
                                 input);
                         }
                         catch { }
