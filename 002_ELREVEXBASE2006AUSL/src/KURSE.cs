@@ -1058,7 +1058,7 @@ namespace ELREVEX.BASE2006AUSL
 			Int64 rowCount=0;
 			Int32 retVal=Dbe.DBEQuery(ref stmt,out cursor,out rowCount);
 			if(retVal != 0) return null;
-			if(rowCount <= 0) return null;
+			if(rowCount <= 0) { Dbe.DBECloseCursor(cursor); return null; }
 			retValue=new PERSONEN();
 			retValue.Dataset=Dbe.dataset;
 			Dbe.DBECloseCursor(cursor);

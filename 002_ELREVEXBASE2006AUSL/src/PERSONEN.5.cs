@@ -370,10 +370,11 @@ namespace ELREVEX.BASE2006AUSL
 				Int64 resultrows;
 				short cursor;
 				int ret = DBE.DBEQuery(ref SQL, out cursor, out resultrows);
-				if ((ret == 0) && (resultrows > 0))
+				if (ret == 0)
 				{
 					DBE.DBECloseCursor(cursor);
-					p.Dataset = DBE.dataset;
+					if (resultrows > 0)
+						p.Dataset = DBE.dataset;
 				}
 			}
 			return p;

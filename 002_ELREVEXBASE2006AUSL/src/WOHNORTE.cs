@@ -1499,12 +1499,12 @@ namespace ELREVEX.BASE2006AUSL
             {
                 Dbe.DBEDisconnect();
             }
-            if (err != 0 || rows <= 0)
-                return null;
-            if (persist)
+            if (persist && err == 0)
             {
                 Dbe.DBECloseCursor(cs);
             }
+            if (err != 0 || rows <= 0)
+                return null;
             WOHNORTE wohnorte = new WOHNORTE();
             wohnorte.Dataset = Dbe.dataset;
             return wohnorte;

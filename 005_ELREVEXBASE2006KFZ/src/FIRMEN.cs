@@ -1073,6 +1073,8 @@ namespace ELREVEX.BASE2006KFZ
 						Dbe.DBECloseCursor(csr);
 						found = true;
 					}
+					else if (erg == 0)
+						Dbe.DBECloseCursor(csr);
 					if (found && Firmenid < 90000000)
 						return;
 				}

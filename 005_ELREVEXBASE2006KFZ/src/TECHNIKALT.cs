@@ -164,6 +164,7 @@ namespace ELREVEX.BASE2006KFZ {
 			get {
 
 				switch (index) {
+						case 0: return _rowid;
 						case 1: return _bestandnr;
 						case 2: return _anhaenger26;
 						case 3: return _anhaenger27;

@@ -524,6 +524,8 @@ namespace ELREVEX.BASE2006KFZ
 			{
 				switch(index)
 				{
+					case 0:
+						return _rowid;
 					case 1:
 						return _bestandnr;
 					case 2:

@@ -1299,8 +1299,8 @@ namespace ELREVEX
         int result = Dbe.DBEQuery(ref SQLString,out curid,out cnt);
         if(!autoconnect) Dbe.DBEDisconnect(); 		
         if (result != 0) return string.Empty;
-        if (cnt <= 0) return string.Empty;
     	if (autoconnect) Dbe.DBECloseCursor(curid);
+        if (cnt <= 0) return string.Empty;
 		STAATEN staaten = new STAATEN();
 		staaten.Dataset = Dbe.dataset;
         return staaten.Staatschluessel;
