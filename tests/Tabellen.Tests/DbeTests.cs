@@ -50,6 +50,40 @@ namespace Tabellen.Tests
             d.DBEDisconnect();
         }
 
+        // Nur diese Klassen lesen Feld 0 (ROWID) ueber den Zahl-Indexer; bei den uebrigen ist
+        // Feld 0 per Nummer nicht lesbar (nur ueber Rowid oder den Namen "ROWID").
+        static readonly Type[] FeldNullLesbar =
+        {
+            typeof(AUSL.AZRABGLEICHSCHL), typeof(AUSL.BASEAZR_SACHVERH), typeof(AUSL.BASEAZR_TEST),
+            typeof(AUSL.NOTIZ), typeof(AUSL.PASSERSATZ), typeof(AUSL.VERPFLICHTADR),
+            typeof(KFZ.BATCHDRUCK), typeof(KFZ.EWO), typeof(KFZ.FAHRZEUGKLASSEN), typeof(KFZ.FARBEN),
+            typeof(KFZ.SONDERDATEI), typeof(KFZ.TECHNIKALT), typeof(KFZ.VERSICHERUNGEN), typeof(KFZ.VORGAENGE),
+        };
+
+        [Theory]
+        [InlineData(typeof(AUSL.BASE2006AUSL), "AUSL")]
+        [InlineData(typeof(KFZ.BASE2006KFZ), "KFZ")]
+        public void JedeTabelle_FeldNullIstRowid(Type basis, string schema)
+        {
+            var d = Dbe(schema);
+            foreach (Type t in FeldNullLesbar)
+            {
+                if (!t.IsSubclassOf(basis)) continue;
+                object o = Activator.CreateInstance(t);
+                t.GetMethod("Insert").Invoke(o, new object[] { d });
+                string sql = "select rowid, t.* from " + t.GetMethod("TableName").Invoke(o, null) + " t";
+                short c; long n;
+                Assert.Equal(0, d.DBEQuery(ref sql, out c, out n));
+                d.DBECloseCursor(c);
+                t.GetProperty("Dataset").SetValue(o, d.dataset);
+                string rowid = (string)t.GetProperty("Rowid").GetValue(o);
+                Assert.Equal(18, rowid.Length);
+                Assert.True(rowid.Equals(t.GetProperty("Item", new[] { typeof(int) }).GetValue(o, new object[] { 0 })), t.Name);
+            }
+            d.rollback();
+            d.DBEDisconnect();
+        }
+
         [Fact]
         public void Personen_RundreiseUndUpdate()
         {
