@@ -134,7 +134,7 @@ namespace EStA.Datenaustauschformat.v1_6_0 {
 			if (!string.IsNullOrEmpty(Konfiguration.ProxyServer.Value) && Konfiguration.ProxyPort > 0) {
 				this.Proxy = new System.Net.WebProxy(Konfiguration.ProxyServer.Value, Konfiguration.ProxyPort);
 				if (Konfiguration.ProxyUser.Value.ToUpperInvariant() == "*SYSTEM*") {
-					this.Proxy.Credentials = new System.Net.NetworkCredential();
+					this.Proxy.Credentials = System.Net.CredentialCache.DefaultCredentials;
 				} else if (Konfiguration.ProxyUser.Value.Trim() != string.Empty) {
 					this.Proxy.Credentials = new System.Net.NetworkCredential(Konfiguration.ProxyUser.Value, Konfiguration.ProxyPasswort.Value);
 				}
