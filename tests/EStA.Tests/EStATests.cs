@@ -176,4 +176,21 @@ namespace EStA.Tests
             Assert.Equal("30.01.2027", anzeige);
         }
     }
+
+    public class DatenaustauschformatTests
+    {
+        [Fact]
+        public void Deutsches_Datum_mit_acht_Zeichen_wird_nicht_zerschnitten()
+        {
+            Datenaustauschformat.v1_6_0.DatumType d = "1.2.1980";
+            Assert.Equal("01.02.1980", d.ToString());
+        }
+
+        [Fact]
+        public void Personalie_ohne_Namen_ergibt_Text()
+        {
+            var p = new Datenaustauschformat.v1_6_0.PersonalieType { Geburtsdatum = "19750320" };
+            Assert.Contains("Geburtsdatum: 20.03.1975", p.ToString());
+        }
+    }
 }

@@ -14,15 +14,15 @@ namespace StringLatinInput.Tests
         private static string B64(string s) { return Convert.ToBase64String(Encoding.UTF8.GetBytes(s)); }
         private static string Text(string b64) { return Encoding.UTF8.GetString(Convert.FromBase64String(b64)); }
 
-        [Fact]
-        public void Dialog_TastenklickFuegtZeichenEin()
+        // Öffnet den Dialog mit einem Feld, klickt die Tasten an der Cursorposition und bestätigt mit OK
+        private static string Tippe(string vorgabe, int maxlen, int cursor, params string[] tasten)
         {
             VBStringLatinInput host = null;
             bool ok = false;
             var t = new Thread(() =>
             {
                 host = new VBStringLatinInput();
-                host.AddInput("Name", B64("Dvoak"), "", 40);
+                host.AddInput("Name", B64(vorgabe), "", maxlen);
                 ok = host.showDialog();
             });
             t.Start();
@@ -40,17 +40,33 @@ namespace StringLatinInput.Tests
                 foreach (Control c in box.Controls.Find("panel1", false)[0].Controls)
                     if (c is TextBox) feld = (TextBox)c;
                 feld.Focus();
-                feld.SelectionStart = 3;
-                letter taste = null;
-                foreach (Control c in box.Controls.Find("keyboard", false)[0].Controls)
-                    if ((string)c.Tag == "ř") taste = (letter)c;
-                Cursor.Position = taste.PointToScreen(new Point(taste.Width / 2, taste.Height / 2));
-                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(taste, new object[] { EventArgs.Empty });
+                feld.SelectionStart = cursor;
+                foreach (string zeichen in tasten)
+                {
+                    letter taste = null;
+                    foreach (Control c in box.Controls.Find("keyboard", false)[0].Controls)
+                        if ((string)c.Tag == zeichen) taste = (letter)c;
+                    Cursor.Position = taste.PointToScreen(new Point(taste.Width / 2, taste.Height / 2));
+                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(taste, new object[] { EventArgs.Empty });
+                }
                 ((Button)box.Controls.Find("OK", false)[0]).PerformClick();
             }));
             Assert.True(t.Join(10000));
             Assert.True(ok);
-            Assert.Equal("Dvořak", Text(host.Base64Value(0)));
+            return Text(host.Base64Value(0));
+        }
+
+        [Fact]
+        public void Dialog_TastenklickFuegtZeichenEin()
+        {
+            Assert.Equal("Dvořak", Tippe("Dvoak", 40, 3, "ř"));
+        }
+
+        // Zweiteilige Taste (n mit kombinierendem Zirkumflex): Cursor hinter das Paar; Maxlen gilt auch für Tasten
+        [Fact]
+        public void Dialog_KombinierteTasteUndMaxlen()
+        {
+            Assert.Equal("an\u0302řb", Tippe("ab", 5, 1, "n\u0302", "ř", "ř"));
         }
 
         [Fact]

@@ -153,6 +153,19 @@ namespace ZENRAVIA.Tests
             Assert.Equal(familienname, a.GetFamilienname(1));
         }
 
+        // Eine zweite Anfrage mit demselben Objekt liefert bei Index 1 ihren eigenen Treffer
+        [Fact]
+        public void ZweiteAnfrageLiefertEigeneTreffer()
+        {
+            var a = Anfrage();
+            a.SetKartennummer("DF00000123456789");
+            Assert.Equal(1, a.DoAnfrage());
+            a.SetKartennummer(null);
+            a.SetFuehrerscheinnummer("J110XYZ7788");
+            Assert.Equal(2, a.DoAnfrage());
+            Assert.Equal("Musterfrau", a.GetFamilienname(1));
+        }
+
         [Fact]
         public void SoapFaultWirdFehlertext()
         {
