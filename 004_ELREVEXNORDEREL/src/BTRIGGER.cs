@@ -206,6 +206,8 @@ namespace ELREVEX.NORDEREL
             {
                 switch (index)
                 {
+                    case 0:
+                        return this._rowid;
                     case 1:
                         return this._btable;
                     case 2:
