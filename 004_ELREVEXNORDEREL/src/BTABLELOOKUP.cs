@@ -3084,7 +3084,7 @@ namespace ELREVEX.NORDEREL
                 if ( pendingUpdates && IsLocked(Dbe, WhereClause) ) NothingModified = -1;
             }
             SQL = SQL.TrimEnd(',');
-            SQL = SQL + " where " + WhereClause;
+            if ( !string.IsNullOrEmpty(WhereClause) ) SQL = SQL + " where " + WhereClause;
             Updated = -1;
             if ( NothingModified == 1 ) {
                 Updated = Dbe.DBEExecute(ref SQL);

@@ -1229,7 +1229,7 @@ namespace ELREVEX.NORDEREL
 	        retVal = -1;
             if (count == 1 && pendingUpdates && this.IsLocked(Dbe, WhereClause)) { count = -1; }
 	        SQLStatement = SQLStatement.TrimEnd(','); // letztes Komma entfernen
-            SQLStatement += " where " + WhereClause;
+            if (!string.IsNullOrEmpty(WhereClause)) SQLStatement += " where " + WhereClause;
 		    retVal = -1;
 	        if (count == 1)
             {
