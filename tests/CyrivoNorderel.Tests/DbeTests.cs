@@ -113,6 +113,25 @@ namespace CyrivoNorderel.Tests
         }
 
         [Fact]
+        public void UpdateOhneBedingung_AendertAlleZeilen()
+        {
+            var d = Dbe("FS");
+            string name = "T" + Nr();
+            long nr = Nr();
+            Assert.Equal(0, new N.TAWTEXTE { Tawtname = name }.Insert(d));
+            Assert.Equal(0, new N.BTABLELOOKUP { Btable = name }.Insert(d));
+            Assert.Equal(0, new N.MEHRFACHTAETER { Personennummer = nr }.Insert(d));
+            Assert.Equal(0, new N.TAWTEXTE { Tawbenutzer = "ci" }.Update(d, "", false, "TEST"));
+            Assert.Equal(0, new N.BTABLELOOKUP { Btltestvalue = "ci" }.Update(d, null, false, "TEST"));
+            Assert.Equal(0, new N.MEHRFACHTAETER { Tatort = "Musterstadt" }.Update(d, "", false, "TEST"));
+            Assert.Equal("ci", Zeile(d, "select rowid, tawbenutzer from tawtexte where tawtname='" + name + "'")[1]);
+            Assert.Equal("ci", Zeile(d, "select rowid, btltestvalue from btablelookup where btable='" + name + "'")[1]);
+            Assert.Equal("Musterstadt", Zeile(d, "select rowid, tatort from mehrfachtaeter where personennummer=" + nr)[1]);
+            d.rollback();
+            d.DBEDisconnect();
+        }
+
+        [Fact]
         public void Personalien_FirstOrNull_VerbindetSelbst()
         {
             var d = Dbe("FS");

@@ -1,3 +1,4 @@
+using C = ELREVEX.CYRIVO;
 using N = ELREVEX.NORDEREL;
 using Xunit;
 
@@ -19,6 +20,24 @@ namespace CyrivoNorderel.Tests
             var m = new N.MASSNAHMEN { Bemfe = text };
             Assert.Equal(new[] { 70, 70, 22 }, new[] { m.Bemfe1.Length, m.Bemfe2.Length, m.Bemfe3.Length });
             Assert.Equal(text, m.Bemfe);
+        }
+
+        [Fact]
+        public void Feldnummer0_LiefertRowid()
+        {
+            string[] z = { "AAAAAAAAAAAAAAAAAB", "1" };
+            foreach (C.CYRIVO c in new C.CYRIVO[] { new C.ATEXTADRESSEN { Dataset = z }, new C.BEARBEITUNG { Dataset = z }, new C.ZUSCHUESSE { Dataset = z } })
+                Assert.Equal(z[0], c[0]);
+            foreach (N.NORDEREL n in new N.NORDEREL[] { new N.BTRANSLOG { Dataset = z }, new N.BTRIGGER { Dataset = z }, new N.INETPROT { Dataset = z } })
+                Assert.Equal(z[0], n[0]);
+        }
+
+        [Fact]
+        public void Mehrfachtaeter_DatasetZeigtAktuelleWerte()
+        {
+            var m = new N.MEHRFACHTAETER { Dataset = new[] { "AAAAAAAAAAAAAAAAAB", "4711" } };
+            m.Tatort = "Musterstadt";
+            Assert.Equal(new[] { "AAAAAAAAAAAAAAAAAB", "4711", "Musterstadt" }, new[] { m.Dataset[0], m.Dataset[1], m.Dataset[35] });
         }
 
         [Theory]
