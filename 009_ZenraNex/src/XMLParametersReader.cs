@@ -160,10 +160,10 @@ namespace ZenraNex {
             }
             
             // Read the referenced xml file with parameters
-            // if no list was read before
+            // if no list was read before and the file was not read already
             strNextFile = ParameterFiles.GetNextFile(strFileName);
             if (strNextFile.Length > 0 && p_TagType != TagTypes.Subtree.ToString () &&
-                !String.IsNullOrEmpty(p_TagPath)) {
+                !String.IsNullOrEmpty(p_TagPath) && !m_ParameterFiles.IsAlreadyRead(strNextFile)) {
                 m_NumFiles++;
                 Read(strNextFile, p_TagPath, p_TagType);
             }
