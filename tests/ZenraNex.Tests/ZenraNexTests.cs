@@ -70,8 +70,8 @@ namespace ZenraNex.Tests
             File.WriteAllText(data, "<Configuration><ZenraNex.Tests type=\"Component\"><Anzahl>" + p_Anzahl +
                 "</Anzahl><Farben type=\"List\"><Farbe><Name>rot</Name></Farbe><Farbe><Name>blau</Name></Farbe></Farben></ZenraNex.Tests></Configuration>");
             Environment.SetEnvironmentVariable("CONFIGSERVER_DATA", data);
-            // der Dateiname kommt aus GetFileNameWithoutExtension("ZenraNex.Tests")
-            File.WriteAllText(Path.Combine(Dir, "ZenraNex.config"),
+            // der Dateiname ist der Name der Assembly ("ZenraNex.Tests") mit der Endung .config
+            File.WriteAllText(Path.Combine(Dir, "ZenraNex.Tests.config"),
                 "<Configuration><ZenraNex.Tests type=\"Component\"><ParametersSource>ConfigServer</ParametersSource>" +
                 "<ParametersFirstSource>TestData.xml</ParametersFirstSource><LoggerConfigFile></LoggerConfigFile>" +
                 "<GlobalParametersSource>" + Path.Combine(Dir, "Global.xml") + "</GlobalParametersSource>" +
@@ -164,6 +164,56 @@ namespace ZenraNex.Tests
             Assert.True(neu.GetValue("Pfad", ref pfad));
             Assert.Equal("2", wert);
             Assert.Equal("a", pfad);
+        }
+
+        [Fact]
+        public void DateiSchreiberUeberspringtSchreibgeschuetzteDateiUndLegtNeueAn()
+        {
+            string alt = Path.Combine(Dir, "Schreibgeschuetzt.xml"), neu = Path.Combine(Dir, "Neu.xml");
+            File.WriteAllText(alt, "<Configuration>\n\t<Komp type=\"Component\">\n\t\t<A>1</A>\n\t</Komp>\n</Configuration>\n");
+            File.Delete(neu);
+            Parameters parameters = new Parameters();
+            parameters.Add("A", "2", t_Parameters.t_Content.VALUE, "", "", "//-1", alt, 0, true, t_Parameters.t_Permission.FULL, "", "", null, "", "");
+            parameters.Add("B", "3", t_Parameters.t_Content.VALUE, "", "", "//-1", neu, 1, true, t_Parameters.t_Permission.FULL, "", "", null, "", "");
+            ParameterFiles dateien = new ParameterFiles();
+            dateien.Add(new ParameterFiles.t_Files(alt, 0, true));
+            dateien.Add(neu, 1);
+            new XMLParametersFileWriter(dateien).Write(parameters, "Komp", "//Component");
+
+            Parameters gelesen = new Parameters();
+            new XMLParametersReader(gelesen).Read(neu, "//Komp", "//Component");
+            string wert = string.Empty;
+            Assert.True(gelesen.GetValue("B", ref wert));
+            Assert.Equal("3", wert);
+            Assert.Contains("<A>1</A>", File.ReadAllText(alt));
+        }
+
+        [Fact]
+        public void ListeUeberVerketteteDateienBleibtVollstaendig()
+        {
+            string erste = Path.Combine(Dir, "Kette1.xml"), zweite = Path.Combine(Dir, "Kette2.xml");
+            File.WriteAllText(erste, "<Configuration><NextFile>" + zweite + "</NextFile><Komp type=\"Component\"><Farben type=\"List\"><Farbe><Name>rot</Name></Farbe></Farben></Komp></Configuration>");
+            File.WriteAllText(zweite, "<Configuration><Komp type=\"Component\"><Farben type=\"List\"><Farbe><Name>blau</Name></Farbe></Farben></Komp></Configuration>");
+            Parameters gelesen = new Parameters();
+            new XMLParametersReader(gelesen).Read(erste, "//Komp", "//Component");
+            Assert.Equal(1, gelesen.GetList("Name", "rot", "//Farben//Farbe").Count);
+            Assert.Equal(1, gelesen.GetList("Name", "blau", "//Farben//Farbe").Count);
+        }
+
+        [Fact]
+        public void ParameterdateienImKreisWerdenEinmalGelesen()
+        {
+            string erste = Path.Combine(Dir, "Kreis1.xml"), zweite = Path.Combine(Dir, "Kreis2.xml");
+            File.WriteAllText(erste, "<Configuration><NextFile>" + zweite + "</NextFile><Komp type=\"Component\"><A>1</A></Komp></Configuration>");
+            File.WriteAllText(zweite, "<Configuration><NextFile>" + erste + "</NextFile><Komp type=\"Component\"><B>2</B></Komp></Configuration>");
+            Parameters gelesen = new Parameters();
+            XMLParametersReader reader = new XMLParametersReader(gelesen);
+            reader.Read(erste, "//Komp", "//Component");
+            Assert.Equal(2, gelesen.Count);
+            Assert.Equal(2, reader.Files.Count);
+            ParameterFiles dateien = new ParameterFiles(erste);
+            Assert.True(dateien.HasCircles());
+            Assert.Equal(erste, dateien.CircleFile);
         }
 
         public delegate int abs(int p_Wert);
