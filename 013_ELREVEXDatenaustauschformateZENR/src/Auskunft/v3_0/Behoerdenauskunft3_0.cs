@@ -605,6 +605,10 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
         public NORDEREL.PERSONALIEN FindDB(DBE.DBEInterface Dbe, out long Count) {
             NORDEREL.PERSONALIEN retval = null;
 
+            if(this.geburtDatum == null || this.geburtDatum.Length < 8) {
+                Count = 0;
+                return null;
+            }
             string query = sqlquery(true, true, true, true);
             short h;
             int ret = Dbe.DBEQuery(ref query, out h, out Count);
@@ -617,6 +621,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
                 Count = 1;
                 return retval;
             }
+            Dbe.DBECloseCursor(h);
 
             // Vornamen weglassen
             query = sqlquery(true, true, false, true);
@@ -632,6 +637,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
                 Dbe.DBECloseCursor(h);
                 return retval;
             }
+            Dbe.DBECloseCursor(h);
 
             // Vornamen und Geburtsort weglassen
             query = sqlquery(true, true, false, false);
@@ -642,6 +648,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
                 Dbe.DBECloseCursor(h);
                 return retval;
             }
+            Dbe.DBECloseCursor(h);
 
             Count = 0;
             return null;
@@ -670,11 +677,11 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
                 P.Vhkname1 = P.Vhkname1.Substring(0, 30);
             }
             P.Vhkvorname = this.vornamen;
-            if(P.Vhkvorname.Length > 30) {
+            if(P.Vhkvorname != null && P.Vhkvorname.Length > 30) {
                 P.Vhkvorname = P.Vhkvorname.Substring(0, 30);
             }
             P.Vhkgebort = this.geburtOrt;
-            if(P.Vhkgebort.Length > 20) {
+            if(P.Vhkgebort != null && P.Vhkgebort.Length > 20) {
                 P.Vhkgebort = P.Vhkgebort.Substring(0, 20);
             }
         }
