@@ -230,6 +230,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0 {
             Sec.Add(new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.FixedTextFrame(17, 0.0, 2, 24, "Grund der Maßnahme", gruendeMassnahmeString));
 
             gruendeMassnahmeString = string.Empty;
+            if (!string.IsNullOrWhiteSpace(this.gutachtenMassnahmeFahrerlaubnisText)) gruendeMassnahmeString = gruendeMassnahmeString + this.gutachtenMassnahmeFahrerlaubnisText + "; ";
             if (!string.IsNullOrWhiteSpace(this.fehlendeBefaehigungText)) gruendeMassnahmeString = gruendeMassnahmeString + this.fehlendeBefaehigungText + "; ";
             if (!string.IsNullOrWhiteSpace(this.mangelndeEignungText)) gruendeMassnahmeString = gruendeMassnahmeString + this.mangelndeEignungText + "; ";
             if (!string.IsNullOrWhiteSpace(this.koerperlicherGeistigerMangelText)) gruendeMassnahmeString = gruendeMassnahmeString + this.koerperlicherGeistigerMangelText + "; ";
