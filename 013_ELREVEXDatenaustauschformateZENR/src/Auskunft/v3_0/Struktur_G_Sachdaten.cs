@@ -65,7 +65,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
             string f = Struktur_ABDEFG_Mitteilung.Zeitraum(null, fahrverbotMonate, fahrverbotWochen, fahrverbotTage);
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(17, 8, 1, 8, "Fahrverbot", f, 1));
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(17, 16, 1, 8, "Fahrverbot bis", datumAblaufFahrverbotsfristSpecified ? datumAblaufFahrverbotsfrist.ToString("dd.MM.yyyy") : null, 1));
-            Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(17, 0, 1, 24, "Wirksamkeit des Fahrverbots", wirksamkeitFahrverbotText, 1));
+            Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(17, 0, 1, 8, "Wirksamkeit des Fahrverbots", wirksamkeitFahrverbotText, 1));
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(18, 0, 1, 24, "Ausnahme", ausnahmenFahrverbotText, 1));
 
             if (Item is Struktur_gTaten) {

@@ -87,7 +87,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Unterrichtung.v3_0
             Sec.Add(new FixedTextFrame(17d, 8d, 1d, 8d, "Fahrverbot", fahrverbot, 1d));
 
             Sec.Add(new FixedTextFrame(17d, 16d, 1d, 8d, "Fahrverbot bis", this.datumAblaufFahrverbotsfristSpecified ? this.datumAblaufFahrverbotsfrist.ToString("dd.MM.yyyy") : null, 1d));
-            Sec.Add(new FixedTextFrame(17d, 0d, 1d, 24d, "Wirksamkeit des Fahrverbots", this.wirksamkeitFahrverbotText, 1d));
+            Sec.Add(new FixedTextFrame(19d, 0d, 1d, 24d, "Wirksamkeit des Fahrverbots", this.wirksamkeitFahrverbotText, 1d));
             Sec.Add(new FixedTextFrame(18d, 0d, 1d, 24d, "Ausnahme", this.ausnahmenFahrverbotText, 1d));
 
             if (this.Item is Struktur_gTaten)
