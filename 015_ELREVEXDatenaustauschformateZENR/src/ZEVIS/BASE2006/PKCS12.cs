@@ -408,7 +408,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006
                 var certs = new System.Security.Cryptography.X509Certificates.X509CertificateCollection();
                 certs.Add(this._certificate);
                 ssl = new System.Net.Security.SslStream(tcp.GetStream(), true);
-                ssl.AuthenticateAsClient(this._hostHeader, certs, ELREVEX.Security.SslProtocol.FromKonfString(SSLVersion, System.Security.Authentication.SslProtocols.Default), false);
+                ssl.AuthenticateAsClient(this._hostHeader, certs, ELREVEX.Security.SslProtocol.FromKonfString(SSLVersion, System.Security.Authentication.SslProtocols.Tls12 | System.Security.Authentication.SslProtocols.Tls11 | System.Security.Authentication.SslProtocols.Tls), false);
                 str = ssl;
             }
             else
