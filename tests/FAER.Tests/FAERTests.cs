@@ -239,5 +239,84 @@ namespace FAER.Tests
             Assert.Contains("Meldepflicht des Kraftfahrt-Bundesamtes", text);
             Assert.Contains("Mustermann", text);
         }
+
+        [Fact]
+        public void Personenabgleich_OhneGeburtsortVornamenUndGeburtsdatum()
+        {
+            var d = Dbe();
+            var f = Fall(d);
+            string geb = f.p.Geburtsdatum.Substring(6, 2) + f.p.Geburtsdatum.Substring(4, 2) + f.p.Geburtsdatum.Substring(0, 4);
+            long n; string hinweis;
+            var u = new U3.Struktur_PersonNatuerlichBestand { familienname = "Mustermann", geburtsname = "Gabler", geburtDatum = geb };
+            var p = u.FindDB(d, out n, out hinweis);
+            Assert.Equal(f.p.Personennummer, p.Personennummer);
+            u.ToDB(p);
+            Assert.Equal("Mustermann", p.Vhkname1);
+            var a = new A3.Struktur_PersonNatuerlichBestand { familienname = "Mustermann", geburtsname = "Gabler", geburtDatum = geb };
+            p = a.FindDB(d, out n);
+            Assert.Equal(f.p.Personennummer, p.Personennummer);
+            a.ToDB(p);
+            Assert.Equal("Mustermann", p.Vhkname1);
+
+            Assert.Null(new U3.Struktur_PersonNatuerlichBestand { familienname = "Mustermann" }.FindDB(d, out n, out hinweis));
+            Assert.Equal("Kein Datensatz anhand der Suchkriterien gefunden", hinweis);
+            Assert.Null(new A3.Struktur_PersonNatuerlichBestand { familienname = "Mustermann" }.FindDB(d, out n));
+            d.rollback();
+            d.DBEDisconnect();
+        }
+
+        [Fact]
+        public void SachdatenA_PdfZeigtEntscheidungsgrundGutachten()
+        {
+            ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.SchriftAufloesungFAER.Einrichten();
+            var doc = new MigraDocCore.DocumentObjectModel.Document();
+            new A3.Struktur_A_Sachdaten { textMassnahme = "Entziehung", gutachtenMassnahmeFahrerlaubnisText = "Gutachten nicht beigebracht" }.ToPdf(doc.AddSection());
+            new U3.Struktur_A_Sachdaten { textMassnahme = "Entziehung", gutachtenMassnahmeFahrerlaubnisText = "Gutachten nicht beigebracht" }.ToPdf(doc.AddSection());
+            string text = Rendern(doc);
+            Assert.Equal(2, text.Split(new[] { "Gutachten nicht beigebracht" }, StringSplitOptions.None).Length - 1);
+        }
+
+        // kein Rahmen der Seite darf einen anderen überdecken
+        static void OhneUeberdeckung(MigraDocCore.DocumentObjectModel.Section sec)
+        {
+            var r = new System.Collections.Generic.List<MigraDocCore.DocumentObjectModel.Shapes.TextFrame>();
+            foreach (var e in sec.Elements) r.Add((MigraDocCore.DocumentObjectModel.Shapes.TextFrame)e);
+            for (int i = 0; i < r.Count; i++)
+                for (int j = i + 1; j < r.Count; j++)
+                {
+                    double t1 = r[i].Top.Position.Centimeter, l1 = r[i].Left.Position.Centimeter, t2 = r[j].Top.Position.Centimeter, l2 = r[j].Left.Position.Centimeter;
+                    bool ueber = t1 < t2 + r[j].Height.Centimeter - 0.01 && t2 < t1 + r[i].Height.Centimeter - 0.01
+                        && l1 < l2 + r[j].Width.Centimeter - 0.01 && l2 < l1 + r[i].Width.Centimeter - 0.01;
+                    Assert.False(ueber, "Rahmen " + i + " und " + j + " überdecken sich");
+                }
+        }
+
+        [Fact]
+        public void Pdf_RahmenUeberdeckenSichNicht()
+        {
+            var sec = new MigraDocCore.DocumentObjectModel.Document().AddSection();
+            new A3.Struktur_PersonNatuerlichMitteilung { familienname = "Mustermann", geburtsname = "Gabler" }.ToPdf(sec);
+            OhneUeberdeckung(sec);
+
+            var a = new A3.Struktur_fTatenFTat { tatbestaende = new[] { new A3.Struktur_TatbestaendeTatbestand { tatbestandsnummer = "103606", textZuwiderhandlung = "zu schnell" } } };
+            sec = new MigraDocCore.DocumentObjectModel.Document().AddSection();
+            new A3.Struktur_F_Sachdaten { wirksamkeitFahrverbotText = "mit Rechtskraft", Item = new A3.Struktur_fTaten { fTat = new[] { a, a } } }.ToPdf(sec);
+            OhneUeberdeckung(sec);
+
+            var u = new U3.Struktur_fTatenFTat { tatbestaende = new[] { new U3.Struktur_TatbestaendeTatbestand { tatbestandsnummer = "103606", textZuwiderhandlung = "zu schnell" } } };
+            sec = new MigraDocCore.DocumentObjectModel.Document().AddSection();
+            new U3.Struktur_F_Sachdaten { wirksamkeitFahrverbotText = "mit Rechtskraft", Item = new U3.Struktur_fTaten { fTat = new[] { u, u } } }.ToPdf(sec);
+            OhneUeberdeckung(sec);
+
+            sec = new MigraDocCore.DocumentObjectModel.Document().AddSection();
+            new A3.Struktur_eTatenETat().ToPdf(sec, 20, 0);
+            new A3.Struktur_eTatenETat().ToPdf(sec, 20, 1);
+            OhneUeberdeckung(sec);
+
+            sec = new MigraDocCore.DocumentObjectModel.Document().AddSection();
+            new U3.Struktur_eTatenETat().ToPdf(sec, 20, 0);
+            new U3.Struktur_eTatenETat().ToPdf(sec, 20, 1);
+            OhneUeberdeckung(sec);
+        }
     }
 }
