@@ -241,5 +241,36 @@ namespace ZENRAVIA.Tests
             Assert.True(plain.HasPrivateKey);
             Assert.Equal(plain.GetRSAPrivateKey().ExportParameters(true).D, des3.GetRSAPrivateKey().ExportParameters(true).D);
         }
+
+        [Fact]
+        public void AntwortEndetVorContentLength()
+        {
+            var d = new DBEInterface("127.0.0.1", Environment.GetEnvironmentVariable("DBE_PORT") ?? "4711", "elrevex", "elrevex", "FS", "elrevex", "elrevex", "DBE");
+            Assert.Equal(0, d.DBEConnect());
+            var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            l.Start();
+            var server = System.Threading.Tasks.Task.Run(() =>
+            {
+                using (var c = l.AcceptTcpClient())
+                {
+                    var s = c.GetStream();
+                    var b = new byte[4096];
+                    string anfrage = "";
+                    int n;
+                    while (!anfrage.EndsWith("Envelope>") && (n = s.Read(b, 0, b.Length)) > 0)
+                        anfrage += System.Text.Encoding.UTF8.GetString(b, 0, n);
+                    byte[] antwort = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 500\r\n\r\n<soap:Envelope");
+                    s.Write(antwort, 0, antwort.Length);
+                }
+                l.Stop();
+            });
+            var http = new ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.ZEVISHttp(d, "127.0.0.1", ((System.Net.IPEndPoint)l.LocalEndpoint).Port.ToString(),
+                "", "", ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.Gateways.none, null, "/pass", null, null, null);
+            var aufruf = System.Threading.Tasks.Task.Run(() => http.Response(new ELREVEX.Datenaustauschformate.ZENRAVIA.PASS.v2_5.info(), "TEST", "", "", "", false));
+            Assert.True(((IAsyncResult)aufruf).AsyncWaitHandle.WaitOne(20000), "Response liest nach dem Ende der Verbindung weiter");
+            Assert.IsType<System.IO.EndOfStreamException>(aufruf.Exception.InnerException);
+            d.rollback();
+            d.DBEDisconnect();
+        }
     }
 }
