@@ -2527,7 +2527,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20240501 {
     }
 }
 
-// aus ELREVEX.Datenaustauschformate.XInneres.v20241101.3.cs
+// aus ELREVEX.Datenaustauschformate.XInneres.v20241101.Personensuche.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20240501 {
 
     
@@ -3399,7 +3399,7 @@ public partial class typeMelderegisterauskunftErgebnisErgebnis
 }
 }
 
-// aus ELREVEX.Datenaustauschformate.XInneres.v20241101.2.cs
+// aus ELREVEX.Datenaustauschformate.XInneres.v20241101.Nachrichtenkoepfe.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20240501 {
     using System.Xml.Serialization;
 

@@ -1937,7 +1937,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     }
 }
 
-// aus ELREVEX.Datenaustauschformate.XInneres.v20241101.2.cs
+// aus ELREVEX.Datenaustauschformate.XInneres.v20241101.Nachrichtenkoepfe.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     using System.Xml.Serialization;
 
