@@ -1139,7 +1139,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     }
 }
 
-// aus statistikkorrekturdatenlieferung_0820_m12.generated.cs
+// aus statistikkorrektur0820Beendigungsgrund.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     using System.Xml.Serialization;
 
@@ -1275,7 +1275,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     }
 }
 
-// aus statistikkorrekturdatenlieferung_0820_m13.generated.cs
+// aus statistikkorrektur0820DatumBeendigungEheOderLp.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     using System.Xml.Serialization;
 
@@ -1465,7 +1465,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     }
 }
 
-// aus statistikkorrekturdatenlieferung_0820_m11.generated.cs
+// aus statistikkorrektur0820DatumErwerbVerlustDeutscheStaatsangehoerigkeit.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     using System.Xml.Serialization;
 
@@ -1506,7 +1506,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     }
 }
 
-// aus statistikkorrekturdatenlieferung_0820_m9.generated.cs
+// aus statistikkorrektur0820DatumLetzterWegzugAusland.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     using System.Xml.Serialization;
 
@@ -1545,7 +1545,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     }
 }
 
-// aus statistikkorrekturdatenlieferung_0820_m10.generated.cs
+// aus statistikkorrektur0820DatumLetzterZuzugAusland.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     using System.Xml.Serialization;
 
@@ -1586,7 +1586,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     }
 }
 
-// aus statistikkorrekturdatenlieferung_0820_m3.generated.cs
+// aus statistikkorrektur0820Familienstand.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     using System.Xml.Serialization;
 
@@ -1625,7 +1625,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     }
 }
 
-// aus statistikkorrekturdatenlieferung_0820_m2.generated.cs
+// aus statistikkorrektur0820Geburtsdatum.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     using System.Xml.Serialization;
 
@@ -1664,7 +1664,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     }
 }
 
-// aus statistikkorrekturdatenlieferung_0820_m5.generated.cs
+// aus statistikkorrektur0820Geburtsort.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     using System.Xml.Serialization;
 
@@ -1703,7 +1703,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     }
 }
 
-// aus statistikkorrekturdatenlieferung_0820_m6.generated.cs
+// aus statistikkorrektur0820Geburtsortstaat.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     using System.Xml.Serialization;
 
@@ -1742,7 +1742,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     }
 }
 
-// aus statistikkorrekturdatenlieferung_0820_m1.generated.cs
+// aus statistikkorrektur0820Geschlecht.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     using System.Xml.Serialization;
 
@@ -1781,7 +1781,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     }
 }
 
-// aus statistikkorrekturdatenlieferung_0820_m14.generated.cs
+// aus statistikkorrektur0820Ordnungsmerkmalkorrektur.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     using System.Xml.Serialization;
 
@@ -1820,7 +1820,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     }
 }
 
-// aus statistikkorrekturdatenlieferung_0820_m8.generated.cs
+// aus statistikkorrektur0820Religionnichtsteuererhebend.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     using System.Xml.Serialization;
 
@@ -1859,7 +1859,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     }
 }
 
-// aus statistikkorrekturdatenlieferung_0820_m7.generated.cs
+// aus statistikkorrektur0820Religionsteuererhebend.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     using System.Xml.Serialization;
 
@@ -1898,7 +1898,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     }
 }
 
-// aus statistikkorrekturdatenlieferung_0820_m4.generated.cs
+// aus statistikkorrektur0820Staatsangehoerigkeit.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
     using System.Xml.Serialization;
 
