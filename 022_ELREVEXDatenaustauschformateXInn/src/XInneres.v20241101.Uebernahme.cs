@@ -3071,7 +3071,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20241101 {
     }
 }
 
-// aus ELREVEX.Datenaustauschformate.XInneres.v20250501.3.cs
+// aus ELREVEX.Datenaustauschformate.XInneres.v20250501.Fortschreibung.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20241101 {
     using System.Xml.Serialization;
 
