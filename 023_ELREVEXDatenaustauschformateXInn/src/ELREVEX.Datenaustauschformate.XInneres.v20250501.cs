@@ -1010,10 +1010,10 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501
 
             auswahldaten.name = new typePersonensucheAuswahldatenName();
             auswahldaten.name.name = new typePersonensucheAuswahldatenNameName();
-            typePersonensucheAuswahldatenNameNameNachnameUndVornamen nnuvn = new typePersonensucheAuswahldatenNameNameNachnameUndVornamen();
-            nnuvn.nachname = (AllgemeinerName)Familienname;
-            nnuvn.vornamen = (AllgemeinerName)Vornamekomplett; 
-            auswahldaten.name.name.Item = nnuvn;
+            typePersonensucheAuswahldatenNameNameNachnameUndVornamen nachnameUndVornamen = new typePersonensucheAuswahldatenNameNameNachnameUndVornamen();
+            nachnameUndVornamen.nachname = (AllgemeinerName)Familienname;
+            nachnameUndVornamen.vornamen = (AllgemeinerName)Vornamekomplett; 
+            auswahldaten.name.name.Item = nachnameUndVornamen;
 
             auswahldaten.geburtsdatum = new typeGeburtsdatum();
             auswahldaten.geburtsdatum.geburtsdatum = TeilbekanntesDatumMitUnbekannt.FromBaseOrWritten(SuchprofilGeburtsdatum, null);
