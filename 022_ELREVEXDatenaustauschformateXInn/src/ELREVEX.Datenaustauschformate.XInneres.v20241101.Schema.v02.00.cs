@@ -65,8 +65,8 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20241101 {
                 return string.Empty;
             }
 
-            string league;
-            string base2006 = geburtsdatum.ToBase(out league);
+            string art;
+            string base2006 = geburtsdatum.ToBase(out art);
 
             if ((base2006 == null) || (base2006.Length != 8) || (base2006.CompareTo("00000000") <= 0))
             {

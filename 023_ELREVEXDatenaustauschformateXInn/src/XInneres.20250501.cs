@@ -493,8 +493,8 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20250501 {
             for (int i = 0; i < wohnung.Length; i++)
             {
                 hauptWohnung = wohnung[i];
-                string datumDesAuszugs;
-                if (hauptWohnung.datumDesAuszugs!=null && hauptWohnung.datumDesAuszugs.ToBase(out datumDesAuszugs).CompareTo("00000000")>0)
+                string art;
+                if (hauptWohnung.datumDesAuszugs!=null && hauptWohnung.datumDesAuszugs.ToBase(out art).CompareTo("00000000")>0)
                 {
                     hauptWohnung = null;
                     continue;
