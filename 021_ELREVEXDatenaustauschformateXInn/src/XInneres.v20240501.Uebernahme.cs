@@ -7252,46 +7252,46 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20240501 {
             string Geburtsort,
             string AnschriftAGS, string geburtsortStaat = null):this()
         {
-            typePersonensucheAuswahldaten ls_select_datum = new typePersonensucheAuswahldaten();
+            typePersonensucheAuswahldaten auswahldaten = new typePersonensucheAuswahldaten();
 
             // Meldeanschrift Amtlicher Gemeindeschlüssel
-            ls_select_datum.anschrift = new typePersonensucheAuswahldatenMeldeanschrift();
-            ls_select_datum.anschrift.gemeindeschluessel = AnschriftAGS;
+            auswahldaten.anschrift = new typePersonensucheAuswahldatenMeldeanschrift();
+            auswahldaten.anschrift.gemeindeschluessel = AnschriftAGS;
 
             // Namen dem Suchprofil zur Verfügung stellen
-            ls_select_datum.name = new typePersonensucheAuswahldatenName();
-            ls_select_datum.name.name = new typePersonensucheAuswahldatenNameName();
-            typePersonensucheAuswahldatenNameNameNachnameUndVornamen familenname_unter_auswahldaten_namen_name_nachnameundvornamen = new typePersonensucheAuswahldatenNameNameNachnameUndVornamen();
-            familenname_unter_auswahldaten_namen_name_nachnameundvornamen.nachname = Familienname;
-            familenname_unter_auswahldaten_namen_name_nachnameundvornamen.vornamen = Vornamekomplett;
-            ls_select_datum.name.name.Item = familenname_unter_auswahldaten_namen_name_nachnameundvornamen;
+            auswahldaten.name = new typePersonensucheAuswahldatenName();
+            auswahldaten.name.name = new typePersonensucheAuswahldatenNameName();
+            typePersonensucheAuswahldatenNameNameNachnameUndVornamen nachnameUndVornamen = new typePersonensucheAuswahldatenNameNameNachnameUndVornamen();
+            nachnameUndVornamen.nachname = Familienname;
+            nachnameUndVornamen.vornamen = Vornamekomplett;
+            auswahldaten.name.name.Item = nachnameUndVornamen;
 
             // Geburtsdatum dem Suchprofil zur Verfügung stellen
-            ls_select_datum.geburtsdatum = new typeGeburtsdatum();
-            ls_select_datum.geburtsdatum.geburtsdatum = TeilbekanntesDatumMitUnbekannt.FromBaseOrWritten(SuchprofilGeburtsdatum);
+            auswahldaten.geburtsdatum = new typeGeburtsdatum();
+            auswahldaten.geburtsdatum.geburtsdatum = TeilbekanntesDatumMitUnbekannt.FromBaseOrWritten(SuchprofilGeburtsdatum);
 
             // Geburtsort nur falls erforderlich, dem Suchprofil zur Verfügung stellen
             if (Geburtsort != null && Geburtsort.ToUpper() != "UNBEKANNT" && Geburtsort != "*" && Geburtsort != "+")
             {
-                ls_select_datum.geburtsort = new typePersonensucheAuswahldatenGeburtsort();
+                auswahldaten.geburtsort = new typePersonensucheAuswahldatenGeburtsort();
                 if (!string.IsNullOrEmpty(geburtsortStaat) && geburtsortStaat != "000" && geburtsortStaat != "D")
                 {
                     typePersonensucheAuswahldatenGeburtsortGeburtsortausland geburtsortausland = new typePersonensucheAuswahldatenGeburtsortGeburtsortausland();
                     geburtsortausland.geburtsort = Geburtsort;
                     geburtsortausland.geburtsortStaat = geburtsortStaat;
-                    ls_select_datum.geburtsort.Item = geburtsortausland;
+                    auswahldaten.geburtsort.Item = geburtsortausland;
                 }
                 else
                 {
-                    ls_select_datum.geburtsort.Item = Geburtsort;
+                    auswahldaten.geburtsort.Item = Geburtsort;
                 }
             }
             else
             {
-                ls_select_datum.geburtsort = null;
+                auswahldaten.geburtsort = null;
             }
 
-            Item = ls_select_datum;
+            Item = auswahldaten;
         }
 
         public typePersonensucheSuchprofil()
