@@ -102,7 +102,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Mitteilung.v1_2
 
         /// <summary>
         /// Returns the message flag. Nachtr "L" comes first, then the 02/02 case. After that Nachtr
-        /// "B" or "N", and marks 21 and 22, give "N"; everything else gives "E".
+        /// "B" gives "B", Nachtr "N" and marks 21 and 22 give "N"; everything else gives "E".
         /// </summary>
         public static string MerkmalMitteilung(
             MASSNAHMEN Massnahme)
