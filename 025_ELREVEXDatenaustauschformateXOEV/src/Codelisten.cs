@@ -97,13 +97,11 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten {
 		/// assignment such as x = "17002" fails at run time, not at compile time.
 		/// </summary>
 		public static implicit operator urn_de_xauslaender_codelist_bamfabh_int_dublettenmeldung_3(string Value) {
-			urn_de_xauslaender_codelist_bamfabh_int_dublettenmeldung_3 c = new urn_de_xauslaender_codelist_bamfabh_int_dublettenmeldung_3(Value);
-			return c;
+			return new urn_de_xauslaender_codelist_bamfabh_int_dublettenmeldung_3(Value);
 		}
 		
 		public static implicit operator urn_de_xauslaender_codelist_bamfabh_int_dublettenmeldung_3(Values Value) {
-			urn_de_xauslaender_codelist_bamfabh_int_dublettenmeldung_3 c = new urn_de_xauslaender_codelist_bamfabh_int_dublettenmeldung_3(Value);
-			return c;
+			return new urn_de_xauslaender_codelist_bamfabh_int_dublettenmeldung_3(Value);
 		}
 		
 	}
@@ -193,13 +191,11 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten {
 		/// Converting an unknown string throws instead of yielding a default entry.
 		/// </summary>
 		public static implicit operator urn_de_xauslaender_codelist_bamfabh_int_informationberechtigungsschein_1(string Value) {
-			urn_de_xauslaender_codelist_bamfabh_int_informationberechtigungsschein_1 c = new urn_de_xauslaender_codelist_bamfabh_int_informationberechtigungsschein_1(Value);
-			return c;
+			return new urn_de_xauslaender_codelist_bamfabh_int_informationberechtigungsschein_1(Value);
 		}
 		
 		public static implicit operator urn_de_xauslaender_codelist_bamfabh_int_informationberechtigungsschein_1(Values Value) {
-			urn_de_xauslaender_codelist_bamfabh_int_informationberechtigungsschein_1 c = new urn_de_xauslaender_codelist_bamfabh_int_informationberechtigungsschein_1(Value);
-			return c;
+			return new urn_de_xauslaender_codelist_bamfabh_int_informationberechtigungsschein_1(Value);
 		}
 		
 	}
@@ -412,13 +408,11 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten {
 		/// Converting an unknown string throws ArgumentException.
 		/// </summary>
 		public static implicit operator urn_de_xauslaender_codelist_bamfabh_int_kursabschnitt_4(string Value) {
-			urn_de_xauslaender_codelist_bamfabh_int_kursabschnitt_4 c = new urn_de_xauslaender_codelist_bamfabh_int_kursabschnitt_4(Value);
-			return c;
+			return new urn_de_xauslaender_codelist_bamfabh_int_kursabschnitt_4(Value);
 		}
 		
 		public static implicit operator urn_de_xauslaender_codelist_bamfabh_int_kursabschnitt_4(Values Value) {
-			urn_de_xauslaender_codelist_bamfabh_int_kursabschnitt_4 c = new urn_de_xauslaender_codelist_bamfabh_int_kursabschnitt_4(Value);
-			return c;
+			return new urn_de_xauslaender_codelist_bamfabh_int_kursabschnitt_4(Value);
 		}
 		
 	}
@@ -634,13 +628,11 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten {
 		/// Implicit conversion from string can throw for unknown codes.
 		/// </summary>
 		public static implicit operator urn_de_xauslaender_codelist_bamfabh_int_kursart_3(string Value) {
-			urn_de_xauslaender_codelist_bamfabh_int_kursart_3 c = new urn_de_xauslaender_codelist_bamfabh_int_kursart_3(Value);
-			return c;
+			return new urn_de_xauslaender_codelist_bamfabh_int_kursart_3(Value);
 		}
 		
 		public static implicit operator urn_de_xauslaender_codelist_bamfabh_int_kursart_3(Values Value) {
-			urn_de_xauslaender_codelist_bamfabh_int_kursart_3 c = new urn_de_xauslaender_codelist_bamfabh_int_kursart_3(Value);
-			return c;
+			return new urn_de_xauslaender_codelist_bamfabh_int_kursart_3(Value);
 		}
 		
 	}

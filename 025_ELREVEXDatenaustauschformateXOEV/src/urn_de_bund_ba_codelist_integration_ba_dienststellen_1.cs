@@ -3748,16 +3748,14 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten {
         /// value.
         /// </summary>
         public static implicit operator urn_de_bund_ba_codelist_integration_ba_dienststellen_1(string Value) {
-            urn_de_bund_ba_codelist_integration_ba_dienststellen_1 tmp = new urn_de_bund_ba_codelist_integration_ba_dienststellen_1(Value);
-            return tmp;
+            return new urn_de_bund_ba_codelist_integration_ba_dienststellen_1(Value);
         }
         
         /// <summary>
         /// Implicit conversion from Values performs no range check; see the enum constructor.
         /// </summary>
         public static implicit operator urn_de_bund_ba_codelist_integration_ba_dienststellen_1(Values Value) {
-            urn_de_bund_ba_codelist_integration_ba_dienststellen_1 tmp = new urn_de_bund_ba_codelist_integration_ba_dienststellen_1(Value);
-            return tmp;
+            return new urn_de_bund_ba_codelist_integration_ba_dienststellen_1(Value);
         }
     }
 }

@@ -63,14 +63,12 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 
         public static implicit operator urn_de_bund_bamf_codelist_berd_dublettenverdacht_1(string Value)
         {
-            urn_de_bund_bamf_codelist_berd_dublettenverdacht_1 u = new urn_de_bund_bamf_codelist_berd_dublettenverdacht_1(Value);
-            return u;
+            return new urn_de_bund_bamf_codelist_berd_dublettenverdacht_1(Value);
         }
 
         public static implicit operator urn_de_bund_bamf_codelist_berd_dublettenverdacht_1(urn_de_bund_bamf_codelist_berd_dublettenverdacht_1.Values Value)
         {
-            urn_de_bund_bamf_codelist_berd_dublettenverdacht_1 u = new urn_de_bund_bamf_codelist_berd_dublettenverdacht_1(Value);
-            return u;
+            return new urn_de_bund_bamf_codelist_berd_dublettenverdacht_1(Value);
         }
     }
 }

@@ -164,14 +164,12 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_bund_bamf_codelist_integration_ablehnungsgrund_5(string Value)
         {
-            urn_de_bund_bamf_codelist_integration_ablehnungsgrund_5 u = new urn_de_bund_bamf_codelist_integration_ablehnungsgrund_5(Value);
-            return u;
+            return new urn_de_bund_bamf_codelist_integration_ablehnungsgrund_5(Value);
         }
 
         public static implicit operator urn_de_bund_bamf_codelist_integration_ablehnungsgrund_5(urn_de_bund_bamf_codelist_integration_ablehnungsgrund_5.Values Value)
         {
-            urn_de_bund_bamf_codelist_integration_ablehnungsgrund_5 u = new urn_de_bund_bamf_codelist_integration_ablehnungsgrund_5(Value);
-            return u;
+            return new urn_de_bund_bamf_codelist_integration_ablehnungsgrund_5(Value);
         }
     }
 }

@@ -87,14 +87,12 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_bund_bamf_codelist_integration_nachfragegrund_3(string Value)
         {
-            urn_de_bund_bamf_codelist_integration_nachfragegrund_3 u = new urn_de_bund_bamf_codelist_integration_nachfragegrund_3(Value);
-            return u;
+            return new urn_de_bund_bamf_codelist_integration_nachfragegrund_3(Value);
         }
 
         public static implicit operator urn_de_bund_bamf_codelist_integration_nachfragegrund_3(urn_de_bund_bamf_codelist_integration_nachfragegrund_3.Values Value)
         {
-            urn_de_bund_bamf_codelist_integration_nachfragegrund_3 u = new urn_de_bund_bamf_codelist_integration_nachfragegrund_3(Value);
-            return u;
+            return new urn_de_bund_bamf_codelist_integration_nachfragegrund_3(Value);
         }
     }
 }

@@ -168,14 +168,12 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_fim_codeliste_dokumenttyp_2018_03_01(string Value)
         {
-            urn_de_fim_codeliste_dokumenttyp_2018_03_01 ret = new urn_de_fim_codeliste_dokumenttyp_2018_03_01(Value);
-            return ret;
+            return new urn_de_fim_codeliste_dokumenttyp_2018_03_01(Value);
         }
 
         public static implicit operator urn_de_fim_codeliste_dokumenttyp_2018_03_01(Values Value)
         {
-            urn_de_fim_codeliste_dokumenttyp_2018_03_01 ret = new urn_de_fim_codeliste_dokumenttyp_2018_03_01(Value);
-            return ret;
+            return new urn_de_fim_codeliste_dokumenttyp_2018_03_01(Value);
         }
     }
 }

@@ -85,14 +85,12 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_abhabh_aktenanforderung_antwort_2(string Value)
         {
-            urn_de_xauslaender_codelist_abhabh_aktenanforderung_antwort_2 ret = new urn_de_xauslaender_codelist_abhabh_aktenanforderung_antwort_2(Value);
-            return ret;
+            return new urn_de_xauslaender_codelist_abhabh_aktenanforderung_antwort_2(Value);
         }
 
         public static implicit operator urn_de_xauslaender_codelist_abhabh_aktenanforderung_antwort_2(Values Value)
         {
-            urn_de_xauslaender_codelist_abhabh_aktenanforderung_antwort_2 ret = new urn_de_xauslaender_codelist_abhabh_aktenanforderung_antwort_2(Value);
-            return ret;
+            return new urn_de_xauslaender_codelist_abhabh_aktenanforderung_antwort_2(Value);
         }
     }
 }

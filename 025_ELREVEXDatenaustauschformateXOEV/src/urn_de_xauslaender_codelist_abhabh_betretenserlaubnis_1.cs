@@ -65,14 +65,12 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_abhabh_betretenserlaubnis_1(string Value)
         {
-            urn_de_xauslaender_codelist_abhabh_betretenserlaubnis_1 ret = new urn_de_xauslaender_codelist_abhabh_betretenserlaubnis_1(Value);
-            return ret;
+            return new urn_de_xauslaender_codelist_abhabh_betretenserlaubnis_1(Value);
         }
 
         public static implicit operator urn_de_xauslaender_codelist_abhabh_betretenserlaubnis_1(Values Value)
         {
-            urn_de_xauslaender_codelist_abhabh_betretenserlaubnis_1 ret = new urn_de_xauslaender_codelist_abhabh_betretenserlaubnis_1(Value);
-            return ret;
+            return new urn_de_xauslaender_codelist_abhabh_betretenserlaubnis_1(Value);
         }
     }
 }

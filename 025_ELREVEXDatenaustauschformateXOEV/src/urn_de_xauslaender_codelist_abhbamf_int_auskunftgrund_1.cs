@@ -61,12 +61,10 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten {
 		/// An implicit conversion from an unknown string throws at the assignment.
 		/// </summary>
 		public static implicit operator urn_de_xauslaender_codelist_abhbamf_int_auskunftgrund_1( string Value ) {
-			urn_de_xauslaender_codelist_abhbamf_int_auskunftgrund_1 code = new urn_de_xauslaender_codelist_abhbamf_int_auskunftgrund_1(Value);
-			return code;
+			return new urn_de_xauslaender_codelist_abhbamf_int_auskunftgrund_1(Value);
 		}
 		public static implicit operator urn_de_xauslaender_codelist_abhbamf_int_auskunftgrund_1(Values Value){
-			urn_de_xauslaender_codelist_abhbamf_int_auskunftgrund_1 code = new urn_de_xauslaender_codelist_abhbamf_int_auskunftgrund_1(Value);
-			return code;
+			return new urn_de_xauslaender_codelist_abhbamf_int_auskunftgrund_1(Value);
 		}
 
 		/// <summary>

@@ -130,12 +130,10 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten {
 		/// assignment.
 		/// </summary>
 		public static implicit operator urn_de_xauslaender_codelist_abhbamf_integration_ereignisse_1( string Value ) {
-			urn_de_xauslaender_codelist_abhbamf_integration_ereignisse_1 code = new urn_de_xauslaender_codelist_abhbamf_integration_ereignisse_1(Value);
-			return code;
+			return new urn_de_xauslaender_codelist_abhbamf_integration_ereignisse_1(Value);
 		}
 		public static implicit operator urn_de_xauslaender_codelist_abhbamf_integration_ereignisse_1(Values Value){
-			urn_de_xauslaender_codelist_abhbamf_integration_ereignisse_1 code = new urn_de_xauslaender_codelist_abhbamf_integration_ereignisse_1(Value);
-			return code;
+			return new urn_de_xauslaender_codelist_abhbamf_integration_ereignisse_1(Value);
 		}
 
 		/// <summary>

@@ -111,12 +111,10 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten {
 		/// Implicit conversion, so an assignment from an unknown string throws.
 		/// </summary>
 		public static implicit operator urn_de_xauslaender_codelist_abhbamf_integration_kurseigenschaften_1( string Value ) {
-			urn_de_xauslaender_codelist_abhbamf_integration_kurseigenschaften_1 code = new urn_de_xauslaender_codelist_abhbamf_integration_kurseigenschaften_1(Value);
-			return code;
+			return new urn_de_xauslaender_codelist_abhbamf_integration_kurseigenschaften_1(Value);
 		}
 		public static implicit operator urn_de_xauslaender_codelist_abhbamf_integration_kurseigenschaften_1(Values Value){
-			urn_de_xauslaender_codelist_abhbamf_integration_kurseigenschaften_1 code = new urn_de_xauslaender_codelist_abhbamf_integration_kurseigenschaften_1(Value);
-			return code;
+			return new urn_de_xauslaender_codelist_abhbamf_integration_kurseigenschaften_1(Value);
 		}
 
 		/// <summary>

@@ -8,8 +8,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_abhkennung_12(string Value)
         {
-            urn_de_xauslaender_codelist_abhkennung_12 nc = new urn_de_xauslaender_codelist_abhkennung_12(Value);
-            return nc;
+            return new urn_de_xauslaender_codelist_abhkennung_12(Value);
         }
 
         /// <summary>
@@ -18,8 +17,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_abhkennung_12(urn_de_xauslaender_codelist_abhkennung_12.Values Value)
         {
-            urn_de_xauslaender_codelist_abhkennung_12 nc = new urn_de_xauslaender_codelist_abhkennung_12(Value);
-            return nc;
+            return new urn_de_xauslaender_codelist_abhkennung_12(Value);
         }
 
         /// <summary>

@@ -83,14 +83,12 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 
         public static implicit operator urn_de_xauslaender_codelist_abhmb_grundderabmeldung_2(String Value)
         {
-            urn_de_xauslaender_codelist_abhmb_grundderabmeldung_2 nc = new urn_de_xauslaender_codelist_abhmb_grundderabmeldung_2(Value);
-            return nc;
+            return new urn_de_xauslaender_codelist_abhmb_grundderabmeldung_2(Value);
         }
 
         public static implicit operator urn_de_xauslaender_codelist_abhmb_grundderabmeldung_2(urn_de_xauslaender_codelist_abhmb_grundderabmeldung_2.Values Value)
         {
-            urn_de_xauslaender_codelist_abhmb_grundderabmeldung_2 nc = new urn_de_xauslaender_codelist_abhmb_grundderabmeldung_2(Value);
-            return nc;
+            return new urn_de_xauslaender_codelist_abhmb_grundderabmeldung_2(Value);
         }
 
         /// <summary>

@@ -75,14 +75,12 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 
         public static implicit operator urn_de_xauslaender_codelist_aenderungsart_1(String Value)
         {
-            urn_de_xauslaender_codelist_aenderungsart_1 nc = new urn_de_xauslaender_codelist_aenderungsart_1(Value);
-            return nc;
+            return new urn_de_xauslaender_codelist_aenderungsart_1(Value);
         }
 
         public static implicit operator urn_de_xauslaender_codelist_aenderungsart_1(urn_de_xauslaender_codelist_aenderungsart_1.Values Value)
         {
-            urn_de_xauslaender_codelist_aenderungsart_1 nc = new urn_de_xauslaender_codelist_aenderungsart_1(Value);
-            return nc;
+            return new urn_de_xauslaender_codelist_aenderungsart_1(Value);
         }
 
         /// <summary>

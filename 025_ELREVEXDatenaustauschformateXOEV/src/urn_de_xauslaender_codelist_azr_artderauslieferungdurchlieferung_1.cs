@@ -97,14 +97,12 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_azr_artderauslieferungdurchlieferung_1(string Value)
         {
-            var result = new urn_de_xauslaender_codelist_azr_artderauslieferungdurchlieferung_1(Value);
-            return result;
+            return new urn_de_xauslaender_codelist_azr_artderauslieferungdurchlieferung_1(Value);
         }
 
         public static implicit operator urn_de_xauslaender_codelist_azr_artderauslieferungdurchlieferung_1(Values Value)
         {
-            var result = new urn_de_xauslaender_codelist_azr_artderauslieferungdurchlieferung_1(Value);
-            return result;
+            return new urn_de_xauslaender_codelist_azr_artderauslieferungdurchlieferung_1(Value);
         }
     }
 }

@@ -177,14 +177,12 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_azr_artderausschreibung_2(string Value)
         {
-            var result = new urn_de_xauslaender_codelist_azr_artderausschreibung_2(Value);
-            return result;
+            return new urn_de_xauslaender_codelist_azr_artderausschreibung_2(Value);
         }
 
         public static implicit operator urn_de_xauslaender_codelist_azr_artderausschreibung_2(Values Value)
         {
-            var result = new urn_de_xauslaender_codelist_azr_artderausschreibung_2(Value);
-            return result;
+            return new urn_de_xauslaender_codelist_azr_artderausschreibung_2(Value);
         }
     }
 }

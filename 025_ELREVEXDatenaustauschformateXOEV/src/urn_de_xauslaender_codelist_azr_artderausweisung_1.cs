@@ -503,8 +503,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
             // The implicit conversion from string hides a constructor that can throw. An
             // assignment such as x = "99" therefore raises ArgumentException at the point of
             // assignment, and a null string throws as well, instead of producing a null reference.
-            var value = new urn_de_xauslaender_codelist_azr_artderausweisung_1(Value);
-            return value;
+            return new urn_de_xauslaender_codelist_azr_artderausweisung_1(Value);
         }
 
         // Converts the enum to a Codeliste.
@@ -512,8 +511,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         {
             // The conversion from the enum never throws here. An invalid numeric value only fails
             // later, when Code() or Name() is called.
-            var value = new urn_de_xauslaender_codelist_azr_artderausweisung_1(Value);
-            return value;
+            return new urn_de_xauslaender_codelist_azr_artderausweisung_1(Value);
         }
 
         #endregion Operators

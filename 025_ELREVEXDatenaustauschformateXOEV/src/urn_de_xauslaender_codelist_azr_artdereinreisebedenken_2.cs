@@ -87,9 +87,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         //implicite casts
         public static implicit operator urn_de_xauslaender_codelist_azr_artdereinreisebedenken_2(string Value) 
         {
-	        urn_de_xauslaender_codelist_azr_artdereinreisebedenken_2 result = new urn_de_xauslaender_codelist_azr_artdereinreisebedenken_2(Value);
-	        
-	        return result;
+	        return new urn_de_xauslaender_codelist_azr_artdereinreisebedenken_2(Value);
 	    }
 
 		/// <summary>
@@ -97,9 +95,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 		/// </summary>
 		public static implicit operator urn_de_xauslaender_codelist_azr_artdereinreisebedenken_2(Values Value) 
 		{
-	        urn_de_xauslaender_codelist_azr_artdereinreisebedenken_2 result = new urn_de_xauslaender_codelist_azr_artdereinreisebedenken_2(Value);
-	        
-	        return result;
+	        return new urn_de_xauslaender_codelist_azr_artdereinreisebedenken_2(Value);
 	    }		
 		
 	}

@@ -1244,8 +1244,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_azr_artdersprache_2(string Value)
         {
-            urn_de_xauslaender_codelist_azr_artdersprache_2 result = new urn_de_xauslaender_codelist_azr_artdersprache_2(Value);
-            return result;
+            return new urn_de_xauslaender_codelist_azr_artdersprache_2(Value);
         }
 
         /// <summary>
@@ -1254,8 +1253,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_azr_artdersprache_2(Values Value)
         {
-            urn_de_xauslaender_codelist_azr_artdersprache_2 result = new urn_de_xauslaender_codelist_azr_artdersprache_2(Value);
-            return result;
+            return new urn_de_xauslaender_codelist_azr_artdersprache_2(Value);
         }
     }
 }

@@ -106,14 +106,12 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_azr_artderverurteilung_1(string Value)
         {
-            urn_de_xauslaender_codelist_azr_artderverurteilung_1 value = new urn_de_xauslaender_codelist_azr_artderverurteilung_1(Value);
-            return value;
+            return new urn_de_xauslaender_codelist_azr_artderverurteilung_1(Value);
         }
 
         public static implicit operator urn_de_xauslaender_codelist_azr_artderverurteilung_1(Values Value)
         {
-            urn_de_xauslaender_codelist_azr_artderverurteilung_1 value = new urn_de_xauslaender_codelist_azr_artderverurteilung_1(Value);
-            return value;
+            return new urn_de_xauslaender_codelist_azr_artderverurteilung_1(Value);
         }
     }
 }

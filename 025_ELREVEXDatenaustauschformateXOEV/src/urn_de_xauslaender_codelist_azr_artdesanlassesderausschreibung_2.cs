@@ -259,8 +259,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_azr_artdesanlassesderausschreibung_2(string Value)
         {
-            urn_de_xauslaender_codelist_azr_artdesanlassesderausschreibung_2 value = new urn_de_xauslaender_codelist_azr_artdesanlassesderausschreibung_2(Value);
-            return value;
+            return new urn_de_xauslaender_codelist_azr_artdesanlassesderausschreibung_2(Value);
         }
 
         /// <summary>
@@ -269,8 +268,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_azr_artdesanlassesderausschreibung_2(Values Value)
         {
-            urn_de_xauslaender_codelist_azr_artdesanlassesderausschreibung_2 value = new urn_de_xauslaender_codelist_azr_artdesanlassesderausschreibung_2(Value);
-            return value;
+            return new urn_de_xauslaender_codelist_azr_artdesanlassesderausschreibung_2(Value);
         }
     }
 }

@@ -12,8 +12,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten {
 		    /// </summary>
 		    public static implicit operator urn_de_xauslaender_codelist_azr_artdesberufs_1( string Value )
     {
-        urn_de_xauslaender_codelist_azr_artdesberufs_1 result = new urn_de_xauslaender_codelist_azr_artdesberufs_1( Value );
-        return result;
+        return new urn_de_xauslaender_codelist_azr_artdesberufs_1( Value );
     }
     
     /// <summary>
@@ -21,8 +20,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten {
     /// </summary>
     public static implicit operator urn_de_xauslaender_codelist_azr_artdesberufs_1( urn_de_xauslaender_codelist_azr_artdesberufs_1.Values Value )
     {
-        urn_de_xauslaender_codelist_azr_artdesberufs_1 result = new urn_de_xauslaender_codelist_azr_artdesberufs_1( Value );
-        return result;
+        return new urn_de_xauslaender_codelist_azr_artdesberufs_1( Value );
     }
 	}
 }

@@ -146,8 +146,7 @@ public class urn_de_xauslaender_codelist_azr_artdeseinreiseaufenthaltsverbots_2 
     /// ArgumentException at the assignment site.
     /// </summary>
     public static implicit operator urn_de_xauslaender_codelist_azr_artdeseinreiseaufenthaltsverbots_2(string Value) {
-        var Instance = new urn_de_xauslaender_codelist_azr_artdeseinreiseaufenthaltsverbots_2(Value);
-        return Instance;
+        return new urn_de_xauslaender_codelist_azr_artdeseinreiseaufenthaltsverbots_2(Value);
     }
 
 
@@ -156,8 +155,7 @@ public class urn_de_xauslaender_codelist_azr_artdeseinreiseaufenthaltsverbots_2 
     /// deferred to Code() or Name().
     /// </summary>
     public static implicit operator urn_de_xauslaender_codelist_azr_artdeseinreiseaufenthaltsverbots_2(Values Value) {
-        var Instance = new urn_de_xauslaender_codelist_azr_artdeseinreiseaufenthaltsverbots_2(Value);
-        return Instance;
+        return new urn_de_xauslaender_codelist_azr_artdeseinreiseaufenthaltsverbots_2(Value);
     }
 }
 

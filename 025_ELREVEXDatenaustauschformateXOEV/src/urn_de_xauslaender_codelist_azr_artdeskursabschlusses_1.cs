@@ -114,14 +114,12 @@ public class urn_de_xauslaender_codelist_azr_artdeskursabschlusses_1 : Codeliste
     /// ArgumentException.
     /// </summary>
     public static implicit operator urn_de_xauslaender_codelist_azr_artdeskursabschlusses_1(string Value) {
-        var Instance = new urn_de_xauslaender_codelist_azr_artdeskursabschlusses_1(Value);
-        return Instance;
+        return new urn_de_xauslaender_codelist_azr_artdeskursabschlusses_1(Value);
     }
 
 
     public static implicit operator urn_de_xauslaender_codelist_azr_artdeskursabschlusses_1(Values Value) {
-        var Instance = new urn_de_xauslaender_codelist_azr_artdeskursabschlusses_1(Value);
-        return Instance;
+        return new urn_de_xauslaender_codelist_azr_artdeskursabschlusses_1(Value);
     }
 }
 

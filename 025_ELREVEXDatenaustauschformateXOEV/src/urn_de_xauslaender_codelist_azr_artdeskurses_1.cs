@@ -290,14 +290,12 @@ public class urn_de_xauslaender_codelist_azr_artdeskurses_1 : Codeliste
     /// right at the assignment.
     /// </summary>
     public static implicit operator urn_de_xauslaender_codelist_azr_artdeskurses_1(string Value) {
-        var Instance = new urn_de_xauslaender_codelist_azr_artdeskurses_1(Value);
-        return Instance;
+        return new urn_de_xauslaender_codelist_azr_artdeskurses_1(Value);
     }
 
 
     public static implicit operator urn_de_xauslaender_codelist_azr_artdeskurses_1(Values Value) {
-        var Instance = new urn_de_xauslaender_codelist_azr_artdeskurses_1(Value);
-        return Instance;
+        return new urn_de_xauslaender_codelist_azr_artdeskurses_1(Value);
     }
 }
 

@@ -164,14 +164,12 @@ public class urn_de_xauslaender_codelist_azr_artdesschulabschlusses_1 : Codelist
     /// constructor.
     /// </summary>
     public static implicit operator urn_de_xauslaender_codelist_azr_artdesschulabschlusses_1(string Value) {
-        var Instance = new urn_de_xauslaender_codelist_azr_artdesschulabschlusses_1(Value);
-        return Instance;
+        return new urn_de_xauslaender_codelist_azr_artdesschulabschlusses_1(Value);
     }
 
 
     public static implicit operator urn_de_xauslaender_codelist_azr_artdesschulabschlusses_1(Values Value) {
-        var Instance = new urn_de_xauslaender_codelist_azr_artdesschulabschlusses_1(Value);
-        return Instance;
+        return new urn_de_xauslaender_codelist_azr_artdesschulabschlusses_1(Value);
     }
 }
 

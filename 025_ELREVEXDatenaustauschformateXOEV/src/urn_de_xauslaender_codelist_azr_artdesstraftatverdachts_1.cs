@@ -206,13 +206,11 @@ public override String Name() {
 /// Converting from a string can throw ArgumentException, even in a plain assignment.
 /// </summary>
 public static implicit operator urn_de_xauslaender_codelist_azr_artdesstraftatverdachts_1(String Value) {
-	urn_de_xauslaender_codelist_azr_artdesstraftatverdachts_1 _res = new urn_de_xauslaender_codelist_azr_artdesstraftatverdachts_1(Value);
-	return _res;
+	return new urn_de_xauslaender_codelist_azr_artdesstraftatverdachts_1(Value);
 }
 
 public static implicit operator urn_de_xauslaender_codelist_azr_artdesstraftatverdachts_1(Values Value) {
-	urn_de_xauslaender_codelist_azr_artdesstraftatverdachts_1 _res = new urn_de_xauslaender_codelist_azr_artdesstraftatverdachts_1(Value);
-	return _res;
+	return new urn_de_xauslaender_codelist_azr_artdesstraftatverdachts_1(Value);
 }
 
 }

@@ -136,13 +136,11 @@ public override String Name() {
 /// the assignment.
 /// </summary>
 public static implicit operator urn_de_xauslaender_codelist_azr_arteinschraenkungpolitischebetaetigung_1(String Value) {
-	urn_de_xauslaender_codelist_azr_arteinschraenkungpolitischebetaetigung_1 _res = new urn_de_xauslaender_codelist_azr_arteinschraenkungpolitischebetaetigung_1(Value);
-	return _res;
+	return new urn_de_xauslaender_codelist_azr_arteinschraenkungpolitischebetaetigung_1(Value);
 }
 
 public static implicit operator urn_de_xauslaender_codelist_azr_arteinschraenkungpolitischebetaetigung_1(Values Value) {
-	urn_de_xauslaender_codelist_azr_arteinschraenkungpolitischebetaetigung_1 _res = new urn_de_xauslaender_codelist_azr_arteinschraenkungpolitischebetaetigung_1(Value);
-	return _res;
+	return new urn_de_xauslaender_codelist_azr_arteinschraenkungpolitischebetaetigung_1(Value);
 }
 
 }

@@ -171,13 +171,11 @@ public override String Name() {
 /// Implicit conversion from a string throws ArgumentException for codes outside the list.
 /// </summary>
 public static implicit operator urn_de_xauslaender_codelist_azr_artpassrechtlichemassnahmen_1(String Value) {
-	urn_de_xauslaender_codelist_azr_artpassrechtlichemassnahmen_1 _res = new urn_de_xauslaender_codelist_azr_artpassrechtlichemassnahmen_1(Value);
-	return _res;
+	return new urn_de_xauslaender_codelist_azr_artpassrechtlichemassnahmen_1(Value);
 }
 
 public static implicit operator urn_de_xauslaender_codelist_azr_artpassrechtlichemassnahmen_1(Values Value) {
-	urn_de_xauslaender_codelist_azr_artpassrechtlichemassnahmen_1 _res = new urn_de_xauslaender_codelist_azr_artpassrechtlichemassnahmen_1(Value);
-	return _res;
+	return new urn_de_xauslaender_codelist_azr_artpassrechtlichemassnahmen_1(Value);
 }
 
 }

@@ -145,13 +145,11 @@ public override String Name() {
 /// A string that is not a defined code makes this conversion throw.
 /// </summary>
 public static implicit operator urn_de_xauslaender_codelist_azr_artpersonalie_1(String Value) {
-	urn_de_xauslaender_codelist_azr_artpersonalie_1 _res = new urn_de_xauslaender_codelist_azr_artpersonalie_1(Value);
-	return _res;
+	return new urn_de_xauslaender_codelist_azr_artpersonalie_1(Value);
 }
 
 public static implicit operator urn_de_xauslaender_codelist_azr_artpersonalie_1(Values Value) {
-	urn_de_xauslaender_codelist_azr_artpersonalie_1 _res = new urn_de_xauslaender_codelist_azr_artpersonalie_1(Value);
-	return _res;
+	return new urn_de_xauslaender_codelist_azr_artpersonalie_1(Value);
 }
 
 }

@@ -131,13 +131,11 @@ public override String Name() {
 /// Converting from a string validates the code and throws for unknown values.
 /// </summary>
 public static implicit operator urn_de_xauslaender_codelist_azr_artueberwachungsmassnahme_1(String Value) {
-	urn_de_xauslaender_codelist_azr_artueberwachungsmassnahme_1 _res = new urn_de_xauslaender_codelist_azr_artueberwachungsmassnahme_1(Value);
-	return _res;
+	return new urn_de_xauslaender_codelist_azr_artueberwachungsmassnahme_1(Value);
 }
 
 public static implicit operator urn_de_xauslaender_codelist_azr_artueberwachungsmassnahme_1(Values Value) {
-	urn_de_xauslaender_codelist_azr_artueberwachungsmassnahme_1 _res = new urn_de_xauslaender_codelist_azr_artueberwachungsmassnahme_1(Value);
-	return _res;
+	return new urn_de_xauslaender_codelist_azr_artueberwachungsmassnahme_1(Value);
 }
 
 }

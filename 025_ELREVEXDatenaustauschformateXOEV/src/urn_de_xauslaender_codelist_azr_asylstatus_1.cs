@@ -174,14 +174,12 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 		 /// </summary>
 		 public static implicit operator urn_de_xauslaender_codelist_azr_asylstatus_1(string Value)
 		{
-			urn_de_xauslaender_codelist_azr_asylstatus_1 result = new urn_de_xauslaender_codelist_azr_asylstatus_1(Value);
-			return result;
+			return new urn_de_xauslaender_codelist_azr_asylstatus_1(Value);
 		}
 
 		public static implicit operator urn_de_xauslaender_codelist_azr_asylstatus_1(Values Value)
 		{
-			urn_de_xauslaender_codelist_azr_asylstatus_1 result = new urn_de_xauslaender_codelist_azr_asylstatus_1(Value);
-			return result;
+			return new urn_de_xauslaender_codelist_azr_asylstatus_1(Value);
 		}
 
 		/// <summary>

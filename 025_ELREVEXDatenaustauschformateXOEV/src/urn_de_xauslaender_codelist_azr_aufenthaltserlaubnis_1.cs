@@ -1544,8 +1544,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
     {
       // Because this conversion is implicit, a plain assignment of an unknown or null string
       // throws an ArgumentException at the point of assignment.
-      urn_de_xauslaender_codelist_azr_aufenthaltserlaubnis_1 obj = new urn_de_xauslaender_codelist_azr_aufenthaltserlaubnis_1(Value);
-      return obj;
+      return new urn_de_xauslaender_codelist_azr_aufenthaltserlaubnis_1(Value);
     }
 
 
@@ -1556,8 +1555,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
     {
       // This conversion does no check of its own. An undefined cast value passes through and fails
       // only when Code() or Name() is called.
-      urn_de_xauslaender_codelist_azr_aufenthaltserlaubnis_1 obj = new urn_de_xauslaender_codelist_azr_aufenthaltserlaubnis_1(Value);
-      return obj;
+      return new urn_de_xauslaender_codelist_azr_aufenthaltserlaubnis_1(Value);
     }
   }
 }

@@ -347,8 +347,7 @@ Item_32,
 		/// </summary>
 		public static implicit operator urn_de_xauslaender_codelist_azr_aufenthaltsstatus_1(string Value)
 		{
-			var result = new urn_de_xauslaender_codelist_azr_aufenthaltsstatus_1(Value);
-			return result;
+			return new urn_de_xauslaender_codelist_azr_aufenthaltsstatus_1(Value);
 		}
 
 		/// <summary>
@@ -357,8 +356,7 @@ Item_32,
 		/// </summary>
 		public static implicit operator urn_de_xauslaender_codelist_azr_aufenthaltsstatus_1 (urn_de_xauslaender_codelist_azr_aufenthaltsstatus_1 .Values Value)
 		{
-			var result = new urn_de_xauslaender_codelist_azr_aufenthaltsstatus_1(Value);
-			return result;
+			return new urn_de_xauslaender_codelist_azr_aufenthaltsstatus_1(Value);
 		}
 	}
 }

@@ -99,14 +99,12 @@ Item_03,
 		/// </summary>
 		public static implicit operator urn_de_xauslaender_codelist_azr_ausweisart_1(string Value)
 		{
-			var result = new urn_de_xauslaender_codelist_azr_ausweisart_1(Value);
-			return result;
+			return new urn_de_xauslaender_codelist_azr_ausweisart_1(Value);
 		}
 
 		public static implicit operator urn_de_xauslaender_codelist_azr_ausweisart_1 (urn_de_xauslaender_codelist_azr_ausweisart_1 .Values Value)
 		{
-			var result = new urn_de_xauslaender_codelist_azr_ausweisart_1(Value);
-			return result;
+			return new urn_de_xauslaender_codelist_azr_ausweisart_1(Value);
 		}
 	}
 }

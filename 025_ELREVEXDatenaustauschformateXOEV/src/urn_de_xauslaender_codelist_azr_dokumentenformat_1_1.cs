@@ -84,14 +84,12 @@ Item_application_pdf,
 		/// </summary>
 		public static implicit operator urn_de_xauslaender_codelist_azr_dokumentenformat_1_1(string Value)
 		{
-			var result = new urn_de_xauslaender_codelist_azr_dokumentenformat_1_1(Value);
-			return result;
+			return new urn_de_xauslaender_codelist_azr_dokumentenformat_1_1(Value);
 		}
 
 		public static implicit operator urn_de_xauslaender_codelist_azr_dokumentenformat_1_1 (urn_de_xauslaender_codelist_azr_dokumentenformat_1_1 .Values Value)
 		{
-			var result = new urn_de_xauslaender_codelist_azr_dokumentenformat_1_1(Value);
-			return result;
+			return new urn_de_xauslaender_codelist_azr_dokumentenformat_1_1(Value);
 		}
 	}
 }

@@ -103,14 +103,12 @@ Item_03,
 		/// </summary>
 		public static implicit operator urn_de_xauslaender_codelist_azr_dokumentherkunft_1(string Value)
 		{
-			var result = new urn_de_xauslaender_codelist_azr_dokumentherkunft_1(Value);
-			return result;
+			return new urn_de_xauslaender_codelist_azr_dokumentherkunft_1(Value);
 		}
 
 		public static implicit operator urn_de_xauslaender_codelist_azr_dokumentherkunft_1 (urn_de_xauslaender_codelist_azr_dokumentherkunft_1 .Values Value)
 		{
-			var result = new urn_de_xauslaender_codelist_azr_dokumentherkunft_1(Value);
-			return result;
+			return new urn_de_xauslaender_codelist_azr_dokumentherkunft_1(Value);
 		}
 	}
 }

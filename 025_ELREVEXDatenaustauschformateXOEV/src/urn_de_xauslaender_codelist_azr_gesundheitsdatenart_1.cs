@@ -473,8 +473,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 		{
 			// Because the conversion is implicit, assigning a string to this type runs the code
 			// switch and can throw an ArgumentException at the assignment.
-			urn_de_xauslaender_codelist_azr_gesundheitsdatenart_1 code = new urn_de_xauslaender_codelist_azr_gesundheitsdatenart_1(Value);
-			return code;
+			return new urn_de_xauslaender_codelist_azr_gesundheitsdatenart_1(Value);
 		}
 
 		// Hilfsklasse zum Erstellen der Codeliste aus dem Wert
@@ -482,8 +481,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 		{
 			// Never throws while the value is built; an undeclared value surfaces later, when
 			// Code() or Name() is called.
-			urn_de_xauslaender_codelist_azr_gesundheitsdatenart_1 code = new urn_de_xauslaender_codelist_azr_gesundheitsdatenart_1(Value);
-			return code;
+			return new urn_de_xauslaender_codelist_azr_gesundheitsdatenart_1(Value);
 		}
 
 	}

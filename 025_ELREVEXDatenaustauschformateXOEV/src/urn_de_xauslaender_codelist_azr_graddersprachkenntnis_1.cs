@@ -134,15 +134,13 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 		// Hilfsklasse zum Erstellen der Codeliste aus dem Code
 		public static implicit operator urn_de_xauslaender_codelist_azr_graddersprachkenntnis_1(string Value)
 		{
-			urn_de_xauslaender_codelist_azr_graddersprachkenntnis_1 code = new urn_de_xauslaender_codelist_azr_graddersprachkenntnis_1(Value);
-			return code;
+			return new urn_de_xauslaender_codelist_azr_graddersprachkenntnis_1(Value);
 		}
 
 		// Hilfsklasse zum Erstellen der Codeliste aus dem Wert
 		public static implicit operator urn_de_xauslaender_codelist_azr_graddersprachkenntnis_1(Values Value)
 		{
-			urn_de_xauslaender_codelist_azr_graddersprachkenntnis_1 code = new urn_de_xauslaender_codelist_azr_graddersprachkenntnis_1(Value);
-			return code;
+			return new urn_de_xauslaender_codelist_azr_graddersprachkenntnis_1(Value);
 		}
 
 	}

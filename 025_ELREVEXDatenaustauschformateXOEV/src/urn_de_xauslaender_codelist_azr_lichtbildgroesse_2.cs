@@ -114,15 +114,13 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 		{
 			// Implicit conversion from a string, so assigning an unknown code throws at the
 			// assignment.
-			urn_de_xauslaender_codelist_azr_lichtbildgroesse_2 code = new urn_de_xauslaender_codelist_azr_lichtbildgroesse_2(Value);
-			return code;
+			return new urn_de_xauslaender_codelist_azr_lichtbildgroesse_2(Value);
 		}
 
 		// Hilfsklasse zum Erstellen der Codeliste aus dem Wert
 		public static implicit operator urn_de_xauslaender_codelist_azr_lichtbildgroesse_2(Values Value)
 		{
-			urn_de_xauslaender_codelist_azr_lichtbildgroesse_2 code = new urn_de_xauslaender_codelist_azr_lichtbildgroesse_2(Value);
-			return code;
+			return new urn_de_xauslaender_codelist_azr_lichtbildgroesse_2(Value);
 		}
 
 	}

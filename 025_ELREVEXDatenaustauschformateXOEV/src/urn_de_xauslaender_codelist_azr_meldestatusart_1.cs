@@ -185,16 +185,14 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 		{
 			// Implicit conversion runs the code switch, so an unknown code throws
 			// ArgumentException wherever a string is assigned to this type.
-			urn_de_xauslaender_codelist_azr_meldestatusart_1 code = new urn_de_xauslaender_codelist_azr_meldestatusart_1(Value);
-			return code;
+			return new urn_de_xauslaender_codelist_azr_meldestatusart_1(Value);
 		}
 
 		// Hilfsklasse zum Erstellen der Codeliste aus dem Wert
 		public static implicit operator urn_de_xauslaender_codelist_azr_meldestatusart_1(Values Value)
 		{
 			// Never throws here; an undeclared value only throws once Code() or Name() is called.
-			urn_de_xauslaender_codelist_azr_meldestatusart_1 code = new urn_de_xauslaender_codelist_azr_meldestatusart_1(Value);
-			return code;
+			return new urn_de_xauslaender_codelist_azr_meldestatusart_1(Value);
 		}
 
 	}

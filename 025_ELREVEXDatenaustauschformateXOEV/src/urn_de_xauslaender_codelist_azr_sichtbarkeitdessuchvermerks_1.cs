@@ -91,12 +91,10 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 		/// </summary>
 		public static implicit operator urn_de_xauslaender_codelist_azr_sichtbarkeitdessuchvermerks_1(string Value)
 		{
-			var retVal = new urn_de_xauslaender_codelist_azr_sichtbarkeitdessuchvermerks_1(Value);
-			return retVal;
+			return new urn_de_xauslaender_codelist_azr_sichtbarkeitdessuchvermerks_1(Value);
 		}
 		public static implicit operator urn_de_xauslaender_codelist_azr_sichtbarkeitdessuchvermerks_1(Values Value){
-			var retVal = new urn_de_xauslaender_codelist_azr_sichtbarkeitdessuchvermerks_1(Value);
-			return retVal;
+			return new urn_de_xauslaender_codelist_azr_sichtbarkeitdessuchvermerks_1(Value);
 		}
 	}
 }

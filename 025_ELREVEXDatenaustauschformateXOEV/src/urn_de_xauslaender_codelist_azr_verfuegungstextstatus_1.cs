@@ -96,12 +96,10 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 		/// </summary>
 		public static implicit operator urn_de_xauslaender_codelist_azr_verfuegungstextstatus_1(string Value)
 		{
-			var retVal = new urn_de_xauslaender_codelist_azr_verfuegungstextstatus_1(Value);
-			return retVal;
+			return new urn_de_xauslaender_codelist_azr_verfuegungstextstatus_1(Value);
 		}
 		public static implicit operator urn_de_xauslaender_codelist_azr_verfuegungstextstatus_1(Values Value){
-			var retVal = new urn_de_xauslaender_codelist_azr_verfuegungstextstatus_1(Value);
-			return retVal;
+			return new urn_de_xauslaender_codelist_azr_verfuegungstextstatus_1(Value);
 		}
 	}
 }

@@ -207,13 +207,11 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 /// </summary>
 public static implicit operator urn_de_xauslaender_codelist_bamfabh_asyl_asylantrag_1(string Value)
 {
-	urn_de_xauslaender_codelist_bamfabh_asyl_asylantrag_1 urn_de_xauslaender_codelist_bamfabh_asyl_asylantrag_1Value = new urn_de_xauslaender_codelist_bamfabh_asyl_asylantrag_1(Value);
-	return urn_de_xauslaender_codelist_bamfabh_asyl_asylantrag_1Value;
+	return new urn_de_xauslaender_codelist_bamfabh_asyl_asylantrag_1(Value);
 }
 public static implicit operator urn_de_xauslaender_codelist_bamfabh_asyl_asylantrag_1(Values Value)
 {
-	urn_de_xauslaender_codelist_bamfabh_asyl_asylantrag_1 urn_de_xauslaender_codelist_bamfabh_asyl_asylantrag_1Value = new urn_de_xauslaender_codelist_bamfabh_asyl_asylantrag_1(Value);
-	return urn_de_xauslaender_codelist_bamfabh_asyl_asylantrag_1Value;
+	return new urn_de_xauslaender_codelist_bamfabh_asyl_asylantrag_1(Value);
 }
 	}
 }

@@ -562,8 +562,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
             // Because this conversion is implicit, a plain assignment such as x = "999" throws
             // ArgumentException, and x = null throws as well. Callers that take unchecked input
             // need to catch it.
-            urn_de_xauslaender_codelist_bamfabh_asyl_gerichtsinstanz_1 V = new urn_de_xauslaender_codelist_bamfabh_asyl_gerichtsinstanz_1(Value);
-            return V;
+            return new urn_de_xauslaender_codelist_bamfabh_asyl_gerichtsinstanz_1(Value);
         }
 
         /// <summary>
@@ -575,8 +574,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         {
             // Never throws at this point, even for undefined enum values. Any error is deferred to
             // Code or Name.
-            urn_de_xauslaender_codelist_bamfabh_asyl_gerichtsinstanz_1 V = new urn_de_xauslaender_codelist_bamfabh_asyl_gerichtsinstanz_1(Value);
-            return V;
+            return new urn_de_xauslaender_codelist_bamfabh_asyl_gerichtsinstanz_1(Value);
         }
 
         /// <summary>

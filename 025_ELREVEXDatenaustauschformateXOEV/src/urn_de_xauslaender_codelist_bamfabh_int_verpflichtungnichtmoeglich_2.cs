@@ -128,8 +128,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_bamfabh_int_verpflichtungnichtmoeglich_2(System.String Value)
         {
-            urn_de_xauslaender_codelist_bamfabh_int_verpflichtungnichtmoeglich_2 _Value = new urn_de_xauslaender_codelist_bamfabh_int_verpflichtungnichtmoeglich_2(Value);
-            return _Value;
+            return new urn_de_xauslaender_codelist_bamfabh_int_verpflichtungnichtmoeglich_2(Value);
         }
 
         /// <summary>
@@ -137,8 +136,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_bamfabh_int_verpflichtungnichtmoeglich_2(Values Value)
         {
-            urn_de_xauslaender_codelist_bamfabh_int_verpflichtungnichtmoeglich_2 _Value = new urn_de_xauslaender_codelist_bamfabh_int_verpflichtungnichtmoeglich_2(Value);
-            return _Value;
+            return new urn_de_xauslaender_codelist_bamfabh_int_verpflichtungnichtmoeglich_2(Value);
         }
     }
 }

@@ -134,14 +134,12 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_bamftgs_int_verkuerzennichtmoeglich_1(System.String Value)
         {
-            urn_de_xauslaender_codelist_bamftgs_int_verkuerzennichtmoeglich_1 _Value = new urn_de_xauslaender_codelist_bamftgs_int_verkuerzennichtmoeglich_1(Value);
-            return _Value;
+            return new urn_de_xauslaender_codelist_bamftgs_int_verkuerzennichtmoeglich_1(Value);
         }
 
         public static implicit operator urn_de_xauslaender_codelist_bamftgs_int_verkuerzennichtmoeglich_1(Values Value)
         {
-            urn_de_xauslaender_codelist_bamftgs_int_verkuerzennichtmoeglich_1 _Value = new urn_de_xauslaender_codelist_bamftgs_int_verkuerzennichtmoeglich_1(Value);
-            return _Value;
+            return new urn_de_xauslaender_codelist_bamftgs_int_verkuerzennichtmoeglich_1(Value);
         }
     }
 }

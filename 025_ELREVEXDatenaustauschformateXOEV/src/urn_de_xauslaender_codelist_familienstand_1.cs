@@ -214,8 +214,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_familienstand_1(System.String Value)
         {
-            urn_de_xauslaender_codelist_familienstand_1 _Value = new urn_de_xauslaender_codelist_familienstand_1(Value);
-            return _Value;
+            return new urn_de_xauslaender_codelist_familienstand_1(Value);
         }
 
         /// <summary>
@@ -223,8 +222,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_familienstand_1(Values Value)
         {
-            urn_de_xauslaender_codelist_familienstand_1 _Value = new urn_de_xauslaender_codelist_familienstand_1(Value);
-            return _Value;
+            return new urn_de_xauslaender_codelist_familienstand_1(Value);
         }
     }
 }

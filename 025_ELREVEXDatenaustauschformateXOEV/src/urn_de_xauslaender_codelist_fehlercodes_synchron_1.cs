@@ -332,8 +332,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_fehlercodes_synchron_1(System.String Value)
         {
-            urn_de_xauslaender_codelist_fehlercodes_synchron_1 _Value = new urn_de_xauslaender_codelist_fehlercodes_synchron_1(Value);
-            return _Value;
+            return new urn_de_xauslaender_codelist_fehlercodes_synchron_1(Value);
         }
 
         /// <summary>
@@ -341,8 +340,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_fehlercodes_synchron_1(Values Value)
         {
-            urn_de_xauslaender_codelist_fehlercodes_synchron_1 _Value = new urn_de_xauslaender_codelist_fehlercodes_synchron_1(Value);
-            return _Value;
+            return new urn_de_xauslaender_codelist_fehlercodes_synchron_1(Value);
         }
     }
 }

@@ -55,12 +55,10 @@ default: throw new ArgumentException("Der Wert \"" + _value + "\" ist gemäß Sp
 /// assignment.
 /// </summary>
 public static implicit operator urn_de_xauslaender_codelist_int_behoerdentyp_1(string Value){
-var oVal = new urn_de_xauslaender_codelist_int_behoerdentyp_1(Value);
-return oVal;
+return new urn_de_xauslaender_codelist_int_behoerdentyp_1(Value);
 }
 public static implicit operator urn_de_xauslaender_codelist_int_behoerdentyp_1(Values Value){
-var oVal = new urn_de_xauslaender_codelist_int_behoerdentyp_1(Value);
-return oVal;
+return new urn_de_xauslaender_codelist_int_behoerdentyp_1(Value);
 }
 }
 }

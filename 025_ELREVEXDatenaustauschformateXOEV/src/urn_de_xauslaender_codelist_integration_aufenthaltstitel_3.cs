@@ -1249,8 +1249,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten {
         /// throws ArgumentException for an unknown code, so it is not a harmless conversion.
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_integration_aufenthaltstitel_3(string Value) {
-            urn_de_xauslaender_codelist_integration_aufenthaltstitel_3 ret = new urn_de_xauslaender_codelist_integration_aufenthaltstitel_3(Value);
-            return ret;
+            return new urn_de_xauslaender_codelist_integration_aufenthaltstitel_3(Value);
         }
         
         /// <summary>
@@ -1258,8 +1257,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten {
         /// later, when Code() or Name() is called.
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_integration_aufenthaltstitel_3(Values Value) {
-            urn_de_xauslaender_codelist_integration_aufenthaltstitel_3 ret = new urn_de_xauslaender_codelist_integration_aufenthaltstitel_3(Value);
-            return ret;
+            return new urn_de_xauslaender_codelist_integration_aufenthaltstitel_3(Value);
         }
     }
 }

@@ -57,12 +57,10 @@ default: throw new ArgumentException("Der Wert \"" + _value + "\" ist gemäß Sp
 }
 }
 public static implicit operator urn_de_xauslaender_codelist_mbabh_abmeldung_1(string Value){
-var oVal = new urn_de_xauslaender_codelist_mbabh_abmeldung_1(Value);
-return oVal;
+return new urn_de_xauslaender_codelist_mbabh_abmeldung_1(Value);
 }
 public static implicit operator urn_de_xauslaender_codelist_mbabh_abmeldung_1(Values Value){
-var oVal = new urn_de_xauslaender_codelist_mbabh_abmeldung_1(Value);
-return oVal;
+return new urn_de_xauslaender_codelist_mbabh_abmeldung_1(Value);
 }
 }
 }

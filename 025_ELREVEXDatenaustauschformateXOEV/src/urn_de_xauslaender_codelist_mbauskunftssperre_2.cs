@@ -65,12 +65,10 @@ default: throw new ArgumentException("Der Wert \"" + _value + "\" ist gemäß Sp
 }
 }
 public static implicit operator urn_de_xauslaender_codelist_mbauskunftssperre_2(string Value){
-var oVal = new urn_de_xauslaender_codelist_mbauskunftssperre_2(Value);
-return oVal;
+return new urn_de_xauslaender_codelist_mbauskunftssperre_2(Value);
 }
 public static implicit operator urn_de_xauslaender_codelist_mbauskunftssperre_2(Values Value){
-var oVal = new urn_de_xauslaender_codelist_mbauskunftssperre_2(Value);
-return oVal;
+return new urn_de_xauslaender_codelist_mbauskunftssperre_2(Value);
 }
 }
 }

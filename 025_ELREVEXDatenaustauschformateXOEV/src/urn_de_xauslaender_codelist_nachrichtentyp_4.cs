@@ -838,8 +838,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
             // to this type can therefore throw ArgumentException at run time, even though the
             // compiler accepts it. A null string converts through the same path and is rejected
             // the same way.
-            urn_de_xauslaender_codelist_nachrichtentyp_4 Result = new urn_de_xauslaender_codelist_nachrichtentyp_4(Value);
-            return Result;
+            return new urn_de_xauslaender_codelist_nachrichtentyp_4(Value);
         }
 
         /// <summary>
@@ -852,8 +851,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
             // This conversion runs the enum constructor, which does not validate its argument. An
             // undeclared integer cast to Values converts here without error and only fails later,
             // in Code() or Name().
-            urn_de_xauslaender_codelist_nachrichtentyp_4 Result = new urn_de_xauslaender_codelist_nachrichtentyp_4(Value);
-            return Result;
+            return new urn_de_xauslaender_codelist_nachrichtentyp_4(Value);
         }
     }
 

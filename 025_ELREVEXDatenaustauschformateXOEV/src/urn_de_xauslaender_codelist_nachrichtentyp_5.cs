@@ -1056,8 +1056,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// <returns>A `urn_de_xauslaender_codelist_nachrichtentyp_5` with the given value.</returns>
         public static implicit operator urn_de_xauslaender_codelist_nachrichtentyp_5(string Value)
         {
-            urn_de_xauslaender_codelist_nachrichtentyp_5 result = new urn_de_xauslaender_codelist_nachrichtentyp_5(Value);
-            return result;
+            return new urn_de_xauslaender_codelist_nachrichtentyp_5(Value);
         }
 
         /// <summary>
@@ -1066,8 +1065,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// <returns>A `urn_de_xauslaender_codelist_nachrichtentyp_5` with the given value.</returns>
         public static implicit operator urn_de_xauslaender_codelist_nachrichtentyp_5(urn_de_xauslaender_codelist_nachrichtentyp_5.Values Value)
         {
-            urn_de_xauslaender_codelist_nachrichtentyp_5 result = new urn_de_xauslaender_codelist_nachrichtentyp_5(Value);
-            return result;
+            return new urn_de_xauslaender_codelist_nachrichtentyp_5(Value);
         }
 
         /// <summary>

@@ -89,14 +89,12 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_nebenbestimmungen_erloeschen_1(string Value)
         {
-            urn_de_xauslaender_codelist_nebenbestimmungen_erloeschen_1 CLValue = new urn_de_xauslaender_codelist_nebenbestimmungen_erloeschen_1(Value);
-            return CLValue;
+            return new urn_de_xauslaender_codelist_nebenbestimmungen_erloeschen_1(Value);
         }
 
         public static implicit operator urn_de_xauslaender_codelist_nebenbestimmungen_erloeschen_1(Values Value)
         {
-            urn_de_xauslaender_codelist_nebenbestimmungen_erloeschen_1 CLValue = new urn_de_xauslaender_codelist_nebenbestimmungen_erloeschen_1(Value);
-            return CLValue;
+            return new urn_de_xauslaender_codelist_nebenbestimmungen_erloeschen_1(Value);
         }
     }
 }

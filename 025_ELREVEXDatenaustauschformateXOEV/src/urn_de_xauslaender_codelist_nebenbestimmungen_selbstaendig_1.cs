@@ -88,8 +88,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 
         public static implicit operator urn_de_xauslaender_codelist_nebenbestimmungen_selbstaendig_1(string Value)
         {
-            urn_de_xauslaender_codelist_nebenbestimmungen_selbstaendig_1 CLValue = new urn_de_xauslaender_codelist_nebenbestimmungen_selbstaendig_1(Value);
-            return CLValue;
+            return new urn_de_xauslaender_codelist_nebenbestimmungen_selbstaendig_1(Value);
         }
 
         /// <summary>
@@ -97,8 +96,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_nebenbestimmungen_selbstaendig_1(Values Value)
         {
-            urn_de_xauslaender_codelist_nebenbestimmungen_selbstaendig_1 CLValue = new urn_de_xauslaender_codelist_nebenbestimmungen_selbstaendig_1(Value);
-            return CLValue;
+            return new urn_de_xauslaender_codelist_nebenbestimmungen_selbstaendig_1(Value);
         }
     }
 }

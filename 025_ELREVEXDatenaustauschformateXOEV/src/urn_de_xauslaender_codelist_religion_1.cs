@@ -793,8 +793,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
             /// </summary>
             public static implicit operator urn_de_xauslaender_codelist_religion_1(string Value)
             {
-                urn_de_xauslaender_codelist_religion_1 retValue = new urn_de_xauslaender_codelist_religion_1(Value);
-                return retValue;
+                return new urn_de_xauslaender_codelist_religion_1(Value);
             }
             /// <summary>
             /// Lets an enum member be assigned directly. As with the matching constructor, no range
@@ -802,8 +801,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
             /// </summary>
             public static implicit operator urn_de_xauslaender_codelist_religion_1(Values Value)
             {
-                urn_de_xauslaender_codelist_religion_1 retValue = new urn_de_xauslaender_codelist_religion_1(Value);
-                return retValue;
+                return new urn_de_xauslaender_codelist_religion_1(Value);
             }
 	}
 }

@@ -1024,8 +1024,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_religion_2(string Value)
         {
-            urn_de_xauslaender_codelist_religion_2 convertedValue = new urn_de_xauslaender_codelist_religion_2(Value);
-            return convertedValue;
+            return new urn_de_xauslaender_codelist_religion_2(Value);
         }
 
         /// <summary>
@@ -1035,8 +1034,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_religion_2(Values Value)
         {
-            urn_de_xauslaender_codelist_religion_2 convertedValue = new urn_de_xauslaender_codelist_religion_2(Value);
-            return convertedValue;
+            return new urn_de_xauslaender_codelist_religion_2(Value);
         }
     }
 }

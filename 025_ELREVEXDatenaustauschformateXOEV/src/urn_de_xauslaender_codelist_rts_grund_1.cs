@@ -128,14 +128,12 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xauslaender_codelist_rts_grund_1(String Value)
         {
-            var instance = new urn_de_xauslaender_codelist_rts_grund_1(Value);
-            return instance;
+            return new urn_de_xauslaender_codelist_rts_grund_1(Value);
         }
 
         public static implicit operator urn_de_xauslaender_codelist_rts_grund_1(Values Value)
         {
-            var instance = new urn_de_xauslaender_codelist_rts_grund_1(Value);
-            return instance;
+            return new urn_de_xauslaender_codelist_rts_grund_1(Value);
         }
 
 

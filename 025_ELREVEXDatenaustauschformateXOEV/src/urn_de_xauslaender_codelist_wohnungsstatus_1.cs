@@ -89,14 +89,12 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 
       public static implicit operator urn_de_xauslaender_codelist_wohnungsstatus_1(String Value)
       {
-         urn_de_xauslaender_codelist_wohnungsstatus_1 objekt = new urn_de_xauslaender_codelist_wohnungsstatus_1(Value);
-         return objekt;
+         return new urn_de_xauslaender_codelist_wohnungsstatus_1(Value);
       }
 
       public static implicit operator urn_de_xauslaender_codelist_wohnungsstatus_1(Values Value)
       {
-         urn_de_xauslaender_codelist_wohnungsstatus_1 objekt = new urn_de_xauslaender_codelist_wohnungsstatus_1(Value);
-         return objekt;
+         return new urn_de_xauslaender_codelist_wohnungsstatus_1(Value);
       }
 
       /// <summary>

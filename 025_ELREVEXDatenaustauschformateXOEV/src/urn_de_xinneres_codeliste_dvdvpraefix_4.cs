@@ -123,14 +123,12 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
       /// </summary>
       public static implicit operator urn_de_xinneres_codeliste_dvdvpraefix_4(String Value)
       {
-         urn_de_xinneres_codeliste_dvdvpraefix_4 objekt = new urn_de_xinneres_codeliste_dvdvpraefix_4(Value);
-         return objekt;
+         return new urn_de_xinneres_codeliste_dvdvpraefix_4(Value);
       }
 
       public static implicit operator urn_de_xinneres_codeliste_dvdvpraefix_4(Values Value)
       {
-         urn_de_xinneres_codeliste_dvdvpraefix_4 objekt = new urn_de_xinneres_codeliste_dvdvpraefix_4(Value);
-         return objekt;
+         return new urn_de_xinneres_codeliste_dvdvpraefix_4(Value);
       }
 
       /// <summary>

@@ -221,14 +221,12 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
       /// </summary>
       public static implicit operator urn_de_xinneres_codeliste_fehlercodes_1(String Value)
       {
-         urn_de_xinneres_codeliste_fehlercodes_1 objekt = new urn_de_xinneres_codeliste_fehlercodes_1(Value);
-         return objekt;
+         return new urn_de_xinneres_codeliste_fehlercodes_1(Value);
       }
 
       public static implicit operator urn_de_xinneres_codeliste_fehlercodes_1(Values Value)
       {
-         urn_de_xinneres_codeliste_fehlercodes_1 objekt = new urn_de_xinneres_codeliste_fehlercodes_1(Value);
-         return objekt;
+         return new urn_de_xinneres_codeliste_fehlercodes_1(Value);
       }
 
       /// <summary>

@@ -152,8 +152,7 @@ public class urn_de_xinneres_codeliste_nachrichtentyp_3 : Codeliste
         {
             // Because this conversion is implicit, assigning a string literal can throw an
             // ArgumentException with no visible call at the assignment.
-            urn_de_xinneres_codeliste_nachrichtentyp_3 instance = new urn_de_xinneres_codeliste_nachrichtentyp_3(Value);
-            return instance;
+            return new urn_de_xinneres_codeliste_nachrichtentyp_3(Value);
         }
 		
 		
@@ -163,8 +162,7 @@ public class urn_de_xinneres_codeliste_nachrichtentyp_3 : Codeliste
         ///<param name="Value">Wert des Code als Aufzählungstyp</param>
         public static implicit operator urn_de_xinneres_codeliste_nachrichtentyp_3(Values Value)
         {
-            urn_de_xinneres_codeliste_nachrichtentyp_3 instance = new urn_de_xinneres_codeliste_nachrichtentyp_3(Value);
-            return instance;
+            return new urn_de_xinneres_codeliste_nachrichtentyp_3(Value);
         }
 }
 }

@@ -125,8 +125,7 @@ public class urn_de_xmeld_schluesseltabelle_stornierung_1 : Codeliste
         {
             // This implicit conversion throws for unknown codes, so a plain assignment of a string
             // can fail at runtime.
-            urn_de_xmeld_schluesseltabelle_stornierung_1 instance = new urn_de_xmeld_schluesseltabelle_stornierung_1(Value);
-            return instance;
+            return new urn_de_xmeld_schluesseltabelle_stornierung_1(Value);
         }
 		
 		
@@ -136,8 +135,7 @@ public class urn_de_xmeld_schluesseltabelle_stornierung_1 : Codeliste
         ///<param name="Value">Wert des Code als Aufzählungstyp</param>
         public static implicit operator urn_de_xmeld_schluesseltabelle_stornierung_1(Values Value)
         {
-            urn_de_xmeld_schluesseltabelle_stornierung_1 instance = new urn_de_xmeld_schluesseltabelle_stornierung_1(Value);
-            return instance;
+            return new urn_de_xmeld_schluesseltabelle_stornierung_1(Value);
         }
 }
 }

@@ -180,8 +180,7 @@ public class urn_de_xoev_codeliste_erreichbarkeit_1 : Codeliste
         public static implicit operator urn_de_xoev_codeliste_erreichbarkeit_1(string Value)
         {
             // Implicit conversion, so an invalid string throws where it is assigned.
-            urn_de_xoev_codeliste_erreichbarkeit_1 instance = new urn_de_xoev_codeliste_erreichbarkeit_1(Value);
-            return instance;
+            return new urn_de_xoev_codeliste_erreichbarkeit_1(Value);
         }
 		
 		
@@ -191,8 +190,7 @@ public class urn_de_xoev_codeliste_erreichbarkeit_1 : Codeliste
         ///<param name="Value">Wert des Code als Aufzählungstyp</param>
         public static implicit operator urn_de_xoev_codeliste_erreichbarkeit_1(Values Value)
         {
-            urn_de_xoev_codeliste_erreichbarkeit_1 instance = new urn_de_xoev_codeliste_erreichbarkeit_1(Value);
-            return instance;
+            return new urn_de_xoev_codeliste_erreichbarkeit_1(Value);
         }
 }
 }

@@ -146,8 +146,7 @@ public class urn_de_xta_codeliste_business_scenario_1 : Codeliste
         public static implicit operator urn_de_xta_codeliste_business_scenario_1(string Value)
         {
             // Implicit conversion, so invalid input throws during assignment.
-            urn_de_xta_codeliste_business_scenario_1 instance = new urn_de_xta_codeliste_business_scenario_1(Value);
-            return instance;
+            return new urn_de_xta_codeliste_business_scenario_1(Value);
         }
 		
 		
@@ -157,8 +156,7 @@ public class urn_de_xta_codeliste_business_scenario_1 : Codeliste
         ///<param name="Value">Wert des Code als Aufzählungstyp</param>
         public static implicit operator urn_de_xta_codeliste_business_scenario_1(Values Value)
         {
-            urn_de_xta_codeliste_business_scenario_1 instance = new urn_de_xta_codeliste_business_scenario_1(Value);
-            return instance;
+            return new urn_de_xta_codeliste_business_scenario_1(Value);
         }
 }
 }

@@ -234,8 +234,7 @@ public class urn_de_xta_codeliste_category_of_party_2015_02_11 : Codeliste
         public static implicit operator urn_de_xta_codeliste_category_of_party_2015_02_11(string Value)
         {
             // Implicit conversion, so an invalid string throws on assignment.
-            urn_de_xta_codeliste_category_of_party_2015_02_11 instance = new urn_de_xta_codeliste_category_of_party_2015_02_11(Value);
-            return instance;
+            return new urn_de_xta_codeliste_category_of_party_2015_02_11(Value);
         }
 		
 		
@@ -245,8 +244,7 @@ public class urn_de_xta_codeliste_category_of_party_2015_02_11 : Codeliste
         ///<param name="Value">Wert des Code als Aufzählungstyp</param>
         public static implicit operator urn_de_xta_codeliste_category_of_party_2015_02_11(Values Value)
         {
-            urn_de_xta_codeliste_category_of_party_2015_02_11 instance = new urn_de_xta_codeliste_category_of_party_2015_02_11(Value);
-            return instance;
+            return new urn_de_xta_codeliste_category_of_party_2015_02_11(Value);
         }
 }
 }

@@ -172,8 +172,7 @@ public class urn_de_xta_codeliste_report_type_2_1 : Codeliste
         public static implicit operator urn_de_xta_codeliste_report_type_2_1(string Value)
         {
             // Implicit conversion, so invalid input throws during assignment.
-            urn_de_xta_codeliste_report_type_2_1 instance = new urn_de_xta_codeliste_report_type_2_1(Value);
-            return instance;
+            return new urn_de_xta_codeliste_report_type_2_1(Value);
         }
 		
 		
@@ -183,8 +182,7 @@ public class urn_de_xta_codeliste_report_type_2_1 : Codeliste
         ///<param name="Value">Wert des Code als Aufzählungstyp</param>
         public static implicit operator urn_de_xta_codeliste_report_type_2_1(Values Value)
         {
-            urn_de_xta_codeliste_report_type_2_1 instance = new urn_de_xta_codeliste_report_type_2_1(Value);
-            return instance;
+            return new urn_de_xta_codeliste_report_type_2_1(Value);
         }
 }
 }

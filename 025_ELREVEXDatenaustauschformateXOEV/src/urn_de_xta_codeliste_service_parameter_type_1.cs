@@ -112,8 +112,7 @@ public class urn_de_xta_codeliste_service_parameter_type_1 : Codeliste
         public static implicit operator urn_de_xta_codeliste_service_parameter_type_1(string Value)
         {
             // Implicit conversion, so any string other than the single code throws on assignment.
-            urn_de_xta_codeliste_service_parameter_type_1 instance = new urn_de_xta_codeliste_service_parameter_type_1(Value);
-            return instance;
+            return new urn_de_xta_codeliste_service_parameter_type_1(Value);
         }
 		
 		
@@ -123,8 +122,7 @@ public class urn_de_xta_codeliste_service_parameter_type_1 : Codeliste
         ///<param name="Value">Wert des Code als Aufzählungstyp</param>
         public static implicit operator urn_de_xta_codeliste_service_parameter_type_1(Values Value)
         {
-            urn_de_xta_codeliste_service_parameter_type_1 instance = new urn_de_xta_codeliste_service_parameter_type_1(Value);
-            return instance;
+            return new urn_de_xta_codeliste_service_parameter_type_1(Value);
         }
 }
 }

@@ -69,13 +69,11 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_de_xta_codeliste_type_of_party_identifier_1(String Value)
         {   
-            urn_de_xta_codeliste_type_of_party_identifier_1 list = new urn_de_xta_codeliste_type_of_party_identifier_1(Value);
-            return list;
+            return new urn_de_xta_codeliste_type_of_party_identifier_1(Value);
         }
         public static implicit operator urn_de_xta_codeliste_type_of_party_identifier_1(Values Value)
         {   
-            urn_de_xta_codeliste_type_of_party_identifier_1 list = new urn_de_xta_codeliste_type_of_party_identifier_1(Value);
-            return list;
+            return new urn_de_xta_codeliste_type_of_party_identifier_1(Value);
         }
     }
 }

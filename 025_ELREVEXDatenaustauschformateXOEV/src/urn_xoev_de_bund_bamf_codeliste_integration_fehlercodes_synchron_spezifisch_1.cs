@@ -191,8 +191,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_xoev_de_bund_bamf_codeliste_integration_fehlercodes_synchron_spezifisch_1(String Value)
         {   
-            urn_xoev_de_bund_bamf_codeliste_integration_fehlercodes_synchron_spezifisch_1 list = new urn_xoev_de_bund_bamf_codeliste_integration_fehlercodes_synchron_spezifisch_1(Value);
-            return list;
+            return new urn_xoev_de_bund_bamf_codeliste_integration_fehlercodes_synchron_spezifisch_1(Value);
         }
         /// <summary>
         /// Goes through the unchecked enum constructor. An out-of-range cast only fails on a later
@@ -200,8 +199,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_xoev_de_bund_bamf_codeliste_integration_fehlercodes_synchron_spezifisch_1(Values Value)
         {   
-            urn_xoev_de_bund_bamf_codeliste_integration_fehlercodes_synchron_spezifisch_1 list = new urn_xoev_de_bund_bamf_codeliste_integration_fehlercodes_synchron_spezifisch_1(Value);
-            return list;
+            return new urn_xoev_de_bund_bamf_codeliste_integration_fehlercodes_synchron_spezifisch_1(Value);
         }
     }
 }

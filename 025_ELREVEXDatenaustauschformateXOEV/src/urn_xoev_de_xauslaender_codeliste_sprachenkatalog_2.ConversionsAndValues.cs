@@ -10,8 +10,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         {
             // A new instance is made on every conversion, so two conversions of the same text give
             // two separate objects.
-            var urn_xoev_de_xauslaender_codeliste_sprachenkatalog_2 = new urn_xoev_de_xauslaender_codeliste_sprachenkatalog_2(Value);
-            return urn_xoev_de_xauslaender_codeliste_sprachenkatalog_2;
+            return new urn_xoev_de_xauslaender_codeliste_sprachenkatalog_2(Value);
         }
 
         /// <summary>
@@ -22,8 +21,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         {
             // As with the string conversion, every call builds a fresh instance from the given
             // entry.
-            var urn_xoev_de_xauslaender_codeliste_sprachenkatalog_2 = new urn_xoev_de_xauslaender_codeliste_sprachenkatalog_2(Value);
-            return urn_xoev_de_xauslaender_codeliste_sprachenkatalog_2;
+            return new urn_xoev_de_xauslaender_codeliste_sprachenkatalog_2(Value);
         }
 
         /// <summary>

@@ -9,8 +9,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_xoev_de_xauslaender_codeliste_sprachenkatalog_5(string Value)
         {
-            urn_xoev_de_xauslaender_codeliste_sprachenkatalog_5 R = new urn_xoev_de_xauslaender_codeliste_sprachenkatalog_5(Value);
-            return R;
+            return new urn_xoev_de_xauslaender_codeliste_sprachenkatalog_5(Value);
         }
         /// <summary>
         /// This is the typed counterpart to the string conversion. A member of Values is handed to
@@ -18,8 +17,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// </summary>
         public static implicit operator urn_xoev_de_xauslaender_codeliste_sprachenkatalog_5(Values Value)
         {
-            urn_xoev_de_xauslaender_codeliste_sprachenkatalog_5 R = new urn_xoev_de_xauslaender_codeliste_sprachenkatalog_5(Value);
-            return R;
+            return new urn_xoev_de_xauslaender_codeliste_sprachenkatalog_5(Value);
         }
 
         /// <summary>
