@@ -11,7 +11,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 		/// Accepts any enum value, including one cast from an integer outside the list; such a
 		/// value only fails later, when Code or Name throws.
 		/// </summary>
-		public urn_de_xauslaender_codelist_gericht_1(Values Value):base((object)Value)
+		public urn_de_xauslaender_codelist_gericht_1(Values Value):base(Value)
 		{
 			_value = Value;
 		}

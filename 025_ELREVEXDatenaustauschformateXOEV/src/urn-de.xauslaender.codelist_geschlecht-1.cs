@@ -7,7 +7,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 	///</summary>
 	public class urn_de_xauslaender_codelist_geschlecht_1: Codeliste
 	{
-		public urn_de_xauslaender_codelist_geschlecht_1(Values Value):base((object)Value)
+		public urn_de_xauslaender_codelist_geschlecht_1(Values Value):base(Value)
 		{
 			_value = Value;
 		}

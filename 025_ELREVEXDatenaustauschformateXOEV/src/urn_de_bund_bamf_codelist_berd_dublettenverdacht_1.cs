@@ -32,7 +32,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// this file.
         /// </summary>
         public urn_de_bund_bamf_codelist_berd_dublettenverdacht_1(Values Value)
-            : base((object)Value)
+            : base(Value)
         {
 
             this._value = Value;

@@ -55,7 +55,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// it fails only later when Code or Name is called.
         /// </summary>
         public urn_de_bund_bamf_codelist_integration_ablehnungsgrund_5(Values Value)
-            : base((object)Value)
+            : base(Value)
         {
 
             this._value = Value;

@@ -37,7 +37,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         private Values _value;
 
         public urn_de_bund_bamf_codelist_integration_nachfragegrund_3(Values Value)
-            : base((object)Value)
+            : base(Value)
         {
 
             this._value = Value;

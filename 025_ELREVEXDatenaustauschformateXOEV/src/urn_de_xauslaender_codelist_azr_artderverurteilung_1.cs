@@ -35,7 +35,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 
         private Values _value;
 
-        public urn_de_xauslaender_codelist_azr_artderverurteilung_1(Values Value) : base((object)Value)
+        public urn_de_xauslaender_codelist_azr_artderverurteilung_1(Values Value) : base(Value)
         {
             _value = Value;
         }
@@ -83,7 +83,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
                 case Values.Item_02:
                     return "02";
                 default:
-                    throw new ArgumentException("Der Wert \"" + (object)_value + "\" ist gemäß Spezifikation unbekannt");
+                    throw new ArgumentException("Der Wert \"" + _value + "\" ist gemäß Spezifikation unbekannt");
             }
         }
 
@@ -96,7 +96,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
                 case Values.Item_02:
                     return "Verurteilung nach § 95 Abs. 2 Nr. 1 AufenthG";
                 default:
-                    throw new ArgumentException("Der Wert \"" + (object)_value + "\" ist gemäß Spezifikation unbekannt");
+                    throw new ArgumentException("Der Wert \"" + _value + "\" ist gemäß Spezifikation unbekannt");
             }
         }
 

@@ -88,7 +88,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 
         private Values _value;
 
-        public urn_de_xauslaender_codelist_azr_artdesanlassesderausschreibung_2(Values Value) : base((object)Value)
+        public urn_de_xauslaender_codelist_azr_artdesanlassesderausschreibung_2(Values Value) : base(Value)
         {
             _value = Value;
         }
@@ -203,7 +203,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
                 case Values.Item_99:
                     return "99";
                 default:
-                    throw new ArgumentException("Der Wert \"" + (object)_value + "\" ist gemäß Spezifikation unbekannt");
+                    throw new ArgumentException("Der Wert \"" + _value + "\" ist gemäß Spezifikation unbekannt");
             }
         }
 
@@ -249,7 +249,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
                 case Values.Item_99:
                     return "nicht konkretisiert";
                 default:
-                    throw new ArgumentException("Der Wert \"" + (object)_value + "\" ist gemäß Spezifikation unbekannt");
+                    throw new ArgumentException("Der Wert \"" + _value + "\" ist gemäß Spezifikation unbekannt");
             }
         }
 

@@ -43,7 +43,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 
         private Values _value;
 
-        public urn_de_xauslaender_codelist_azr_artdesausreiseverbots_1(Values Value) : base((object)Value)
+        public urn_de_xauslaender_codelist_azr_artdesausreiseverbots_1(Values Value) : base(Value)
         {
             _value = Value;
         }
@@ -100,7 +100,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
                 case Values.Item_09:
                     return "09";
                 default:
-                    throw new ArgumentException("Der Wert \"" + (object)_value + "\" ist gemäß Spezifikation unbekannt");
+                    throw new ArgumentException("Der Wert \"" + _value + "\" ist gemäß Spezifikation unbekannt");
             }
         }
 
@@ -117,7 +117,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
                 case Values.Item_09:
                     return "gespeichertes Ausreiseverbot unzutreffend";
                 default:
-                    throw new ArgumentException("Der Wert \"" + (object)_value + "\" ist gemäß Spezifikation unbekannt");
+                    throw new ArgumentException("Der Wert \"" + _value + "\" ist gemäß Spezifikation unbekannt");
             }
         }
 

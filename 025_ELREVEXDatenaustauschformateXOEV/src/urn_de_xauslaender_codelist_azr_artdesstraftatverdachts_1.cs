@@ -39,7 +39,7 @@ private Values _value;
 /// No validation happens here. A value cast from an undefined integer, such as (Values)99, is
 /// accepted, and Code() and Name() throw for it later.
 /// </summary>
-public urn_de_xauslaender_codelist_azr_artdesstraftatverdachts_1(Values Value) : base((object)Value)
+public urn_de_xauslaender_codelist_azr_artdesstraftatverdachts_1(Values Value) : base(Value)
 {
 	_value=Value;
 }

@@ -31,7 +31,7 @@ private Values _value;
 /// An undefined enum value cast into Values is accepted here, and it throws only when Code() or
 /// Name() is called.
 /// </summary>
-public urn_de_xauslaender_codelist_azr_arteinschraenkungpolitischebetaetigung_1(Values Value) : base((object)Value)
+public urn_de_xauslaender_codelist_azr_arteinschraenkungpolitischebetaetigung_1(Values Value) : base(Value)
 {
 	_value=Value;
 }

@@ -36,7 +36,7 @@ private Values _value;
 /// This accepts any Values, including undefined casts. The check happens only later, in Code() or
 /// Name().
 /// </summary>
-public urn_de_xauslaender_codelist_azr_artpassrechtlichemassnahmen_1(Values Value) : base((object)Value)
+public urn_de_xauslaender_codelist_azr_artpassrechtlichemassnahmen_1(Values Value) : base(Value)
 {
 	_value=Value;
 }

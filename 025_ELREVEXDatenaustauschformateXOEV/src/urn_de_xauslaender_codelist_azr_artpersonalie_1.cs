@@ -33,7 +33,7 @@ private Values _value;
 /// <summary>
 /// No range check is made here. An undefined cast value fails only in Code() or Name().
 /// </summary>
-public urn_de_xauslaender_codelist_azr_artpersonalie_1(Values Value) : base((object)Value)
+public urn_de_xauslaender_codelist_azr_artpersonalie_1(Values Value) : base(Value)
 {
 	_value=Value;
 }

@@ -27,7 +27,7 @@ private Values _value;
 /// <summary>
 /// Undefined values cast into Values are accepted here and throw later in Code() or Name().
 /// </summary>
-public urn_de_xauslaender_codelist_azr_artueberwachungsmassnahme_1(Values Value) : base((object)Value)
+public urn_de_xauslaender_codelist_azr_artueberwachungsmassnahme_1(Values Value) : base(Value)
 {
 	_value=Value;
 }

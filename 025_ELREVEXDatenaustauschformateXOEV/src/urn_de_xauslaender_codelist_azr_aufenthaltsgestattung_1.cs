@@ -20,7 +20,7 @@ Item_02,
 
 		private Values _value; 
 
-		public urn_de_xauslaender_codelist_azr_aufenthaltsgestattung_1( Values Value) : base((object)Value)
+		public urn_de_xauslaender_codelist_azr_aufenthaltsgestattung_1( Values Value) : base(Value)
 		{
 			_value = Value;
 		}

@@ -57,7 +57,7 @@ Item_32,
 		/// The enum constructor performs no range check. An out-of-range cast value is stored as
 		/// given and only fails later, in Code() or Name().
 		/// </summary>
-		public urn_de_xauslaender_codelist_azr_aufenthaltsstatus_1( Values Value) : base((object)Value)
+		public urn_de_xauslaender_codelist_azr_aufenthaltsstatus_1( Values Value) : base(Value)
 		{
 			_value = Value;
 		}

@@ -20,7 +20,7 @@ Item_03,
 
 		private Values _value; 
 
-		public urn_de_xauslaender_codelist_azr_ausweisart_1( Values Value) : base((object)Value)
+		public urn_de_xauslaender_codelist_azr_ausweisart_1( Values Value) : base(Value)
 		{
 			_value = Value;
 		}

@@ -19,7 +19,7 @@ Item_application_pdf,
 
 		private Values _value; 
 
-		public urn_de_xauslaender_codelist_azr_dokumentenformat_1_1( Values Value) : base((object)Value)
+		public urn_de_xauslaender_codelist_azr_dokumentenformat_1_1( Values Value) : base(Value)
 		{
 			_value = Value;
 		}

@@ -40,7 +40,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 		}
 
 		// Beispielerzeugung
-		public urn_de_xauslaender_codelist_azr_graddersprachkenntnis_1 (Values Value):base((object) Value)
+		public urn_de_xauslaender_codelist_azr_graddersprachkenntnis_1 (Values Value):base(Value)
 		{
 			_value = Value;
 		}

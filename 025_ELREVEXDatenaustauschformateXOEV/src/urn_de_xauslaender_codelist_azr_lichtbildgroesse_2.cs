@@ -31,7 +31,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
 		}
 
 		// Beispielerzeugung
-		public urn_de_xauslaender_codelist_azr_lichtbildgroesse_2 (Values Value):base((object) Value)
+		public urn_de_xauslaender_codelist_azr_lichtbildgroesse_2 (Values Value):base(Value)
 		{
 			_value = Value;
 		}

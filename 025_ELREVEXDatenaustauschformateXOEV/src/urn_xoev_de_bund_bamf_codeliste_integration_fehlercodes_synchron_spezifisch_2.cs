@@ -41,7 +41,7 @@ namespace ELREVEX.Datenaustauschformate.XOEV.Codelisten
         /// Skips validation, so a value cast from an out-of-range integer is stored as is and only
         /// fails later, when Code() or Name() reaches its default branch.
         /// </summary>
-        public urn_xoev_de_bund_bamf_codeliste_integration_fehlercodes_synchron_spezifisch_2(urn_xoev_de_bund_bamf_codeliste_integration_fehlercodes_synchron_spezifisch_2.Values Value) : base((object)Value)
+        public urn_xoev_de_bund_bamf_codeliste_integration_fehlercodes_synchron_spezifisch_2(urn_xoev_de_bund_bamf_codeliste_integration_fehlercodes_synchron_spezifisch_2.Values Value) : base(Value)
         {
             _value = Value;
         }
