@@ -364,14 +364,14 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Mitteilung.v1_2 {
             A_Nachtraegliche_Mitteilung.textBehoerdeErkennendeStelle = Behoerdenname;
             System.DateTime date;
             //Informationen zum Grund
-            System.Collections.Generic.List<string> oshneBemerkungen = new System.Collections.Generic.List<string>();
-            oshneBemerkungen.Add("030900");//BGA
-            oshneBemerkungen.Add("031000");//BGA
-            oshneBemerkungen.Add("031100");//BGA
-            oshneBemerkungen.Add("033900");//BGA
-            oshneBemerkungen.Add("034900");//BGA
-            oshneBemerkungen.Add("035900");//BGA
-            if (!oshneBemerkungen.Contains(A_Nachtraegliche_Mitteilung.schluesselMassnahme)) {
+            System.Collections.Generic.List<string> olistOhneBemerkungen = new System.Collections.Generic.List<string>();
+            olistOhneBemerkungen.Add("030900");//BGA
+            olistOhneBemerkungen.Add("031000");//BGA
+            olistOhneBemerkungen.Add("031100");//BGA
+            olistOhneBemerkungen.Add("033900");//BGA
+            olistOhneBemerkungen.Add("034900");//BGA
+            olistOhneBemerkungen.Add("035900");//BGA
+            if (!olistOhneBemerkungen.Contains(A_Nachtraegliche_Mitteilung.schluesselMassnahme)) {
                 A_Nachtraegliche_Mitteilung.bemerkungen = ELREVEX.Tools.ELREVEXString.TrimToNull(Massnahme.Bemfe);
             }
             A_Nachtraegliche_Mitteilung.datumEntscheidungAusstellung = Struktur_ABDEFG_Mitteilung.DatumEntscheidungAusstellung(Massnahme);
@@ -830,14 +830,14 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Mitteilung.v1_2 {
             B_Erstmitteilung.textBehoerdeErkennendeStelle = Behoerdenname;
             System.DateTime date;
             //Informationen zum Grund
-            System.Collections.Generic.List<string> oshneBemerkungen = new System.Collections.Generic.List<string>();
-            oshneBemerkungen.Add("030900");//BGA
-            oshneBemerkungen.Add("031000");//BGA
-            oshneBemerkungen.Add("031100");//BGA
-            oshneBemerkungen.Add("033900");//BGA
-            oshneBemerkungen.Add("034900");//BGA
-            oshneBemerkungen.Add("035900");//BGA
-            if (!oshneBemerkungen.Contains(B_Erstmitteilung.schluesselMassnahme)) {
+            System.Collections.Generic.List<string> olistOhneBemerkungen = new System.Collections.Generic.List<string>();
+            olistOhneBemerkungen.Add("030900");//BGA
+            olistOhneBemerkungen.Add("031000");//BGA
+            olistOhneBemerkungen.Add("031100");//BGA
+            olistOhneBemerkungen.Add("033900");//BGA
+            olistOhneBemerkungen.Add("034900");//BGA
+            olistOhneBemerkungen.Add("035900");//BGA
+            if (!olistOhneBemerkungen.Contains(B_Erstmitteilung.schluesselMassnahme)) {
                 B_Erstmitteilung.bemerkungen = ELREVEX.Tools.ELREVEXString.TrimToNull(Massnahme.Bemfe);
             }
             B_Erstmitteilung.datumEntscheidungAusstellung = Struktur_ABDEFG_Mitteilung.DatumEntscheidungAusstellung(Massnahme);

@@ -14,7 +14,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Mitteilung.v1_2
         /// </summary>
         public static string FAERSchluessel(MASSNAHMEN Massnahme)
         {
-            string lv_fledek = string.Empty;
+            string lv_kennzeichen = string.Empty;
 
             switch (Massnahme.Kennzeichen)
             {
@@ -42,20 +42,20 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Mitteilung.v1_2
                 // EF and E2 are stored under other marks and are rewritten to "27" and "10" before
                 // the key is built.
                 case "EF":
-                    lv_fledek = "27";
+                    lv_kennzeichen = "27";
                     break;
                 case "E2":
-                    lv_fledek = "10";
+                    lv_kennzeichen = "10";
                     break;
                 default:
-                    lv_fledek = Massnahme.Kennzeichen;
+                    lv_kennzeichen = Massnahme.Kennzeichen;
                     break;
             }
 
             string lv_artmass = Massnahme.Artmass;
 
             // Mark "99" forces the measure type to "99", whatever Artmass holds.
-            if (lv_fledek == "99")
+            if (lv_kennzeichen == "99")
             {
                 lv_artmass = "99";
             }
@@ -64,7 +64,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Mitteilung.v1_2
             if (lv_artmass.Trim() == string.Empty)
             { lv_artmass = "03"; }
 
-            return lv_artmass + lv_fledek + "00";
+            return lv_artmass + lv_kennzeichen + "00";
         }
 
         /// <summary>
@@ -247,7 +247,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Mitteilung.v1_2
 
             // Unmapped entries pass through unchanged and are kept only if they are already five
             // characters long.
-            List<string> lv_fledeks = new List<string>();
+            List<string> lv_klassenschluessel = new List<string>();
             string lv_bfsklasse;
 
             foreach (string lv_s in Klassen.Split(','))
@@ -350,16 +350,16 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Mitteilung.v1_2
                 // Drops anything not five characters, such as an unknown class "X".
                 if (lv_bfsklasse.Length == 5)
                 {
-                    lv_fledeks.Add(lv_bfsklasse);
+                    lv_klassenschluessel.Add(lv_bfsklasse);
                 }
             }
 
-            if (lv_fledeks.Count <= 0)
+            if (lv_klassenschluessel.Count <= 0)
             {
                 return null;
             }
 
-            return lv_fledeks.ToArray();
+            return lv_klassenschluessel.ToArray();
         }
 
         /// <summary>

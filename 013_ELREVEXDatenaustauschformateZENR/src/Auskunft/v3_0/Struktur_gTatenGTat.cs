@@ -148,9 +148,9 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
             if ((tatbestaende != null) && (tatbestaende.Length >0)) 
             {
                 HTML.addTableRow( (ELREVEX.Logging.HTML.HTMLLog.ClassType.TD_GRAY), new System.Collections.Generic.List<string> { "Tatbestände", "" });
-                foreach (Struktur_TatbestaendeTatbestand TataB in tatbestaende)
+                foreach (Struktur_TatbestaendeTatbestand Tatbestand in tatbestaende)
                 {
-                    HTML.addTableRow((ELREVEX.Logging.HTML.HTMLLog.ClassType.TD_GRAY), new System.Collections.Generic.List<string> { TataB.tatbestandsnummer, TataB.textZuwiderhandlung + "(" + TataB.rechtsgrundlagenBET + ")" });
+                    HTML.addTableRow((ELREVEX.Logging.HTML.HTMLLog.ClassType.TD_GRAY), new System.Collections.Generic.List<string> { Tatbestand.tatbestandsnummer, Tatbestand.textZuwiderhandlung + "(" + Tatbestand.rechtsgrundlagenBET + ")" });
                 }
             }
             if (!string.IsNullOrEmpty(artVerkehrsbeteiligung))
@@ -210,13 +210,13 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
             System.Text.StringBuilder SB = new System.Text.StringBuilder();
             if ((tatbestaende != null) && (tatbestaende.Length > 0)) 
             {
-                foreach (Struktur_TatbestaendeTatbestand TataB in tatbestaende)
+                foreach (Struktur_TatbestaendeTatbestand Tatbestand in tatbestaende)
                 {
-                    SB.Append(TataB.tatbestandsnummer);
+                    SB.Append(Tatbestand.tatbestandsnummer);
                     SB.Append(" ");
-                    SB.Append(TataB.textZuwiderhandlung);
+                    SB.Append(Tatbestand.textZuwiderhandlung);
                     SB.Append(" (");
-                    SB.Append(TataB.rechtsgrundlagenBET);
+                    SB.Append(Tatbestand.rechtsgrundlagenBET);
                     SB.Append("); ");
                 }
                 if (!string.IsNullOrWhiteSpace(bemerkungenTat))
