@@ -627,8 +627,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006
                     PEM Certificate = new PEM(PEMCert);
                     _certificate = Certificate.toX509();
                     Org.BouncyCastle.OpenSsl.PemReader reader = new Org.BouncyCastle.OpenSsl.PemReader(System.IO.File.OpenText(PEMPkey), new pwdFind(Pass));
-                    object identitiy = reader.ReadObject();
-                    Org.BouncyCastle.Crypto.AsymmetricCipherKeyPair iden = (Org.BouncyCastle.Crypto.AsymmetricCipherKeyPair)identitiy;
+                    Org.BouncyCastle.Crypto.AsymmetricCipherKeyPair iden = (Org.BouncyCastle.Crypto.AsymmetricCipherKeyPair)reader.ReadObject();
                     Org.BouncyCastle.Crypto.Parameters.RsaPrivateCrtKeyParameters k = (Org.BouncyCastle.Crypto.Parameters.RsaPrivateCrtKeyParameters)iden.Private;
                     _certificate = PEM.MitSchluessel(_certificate, k);
                 }
