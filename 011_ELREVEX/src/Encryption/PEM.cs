@@ -269,36 +269,34 @@ namespace ELREVEX.Encryption
 
             int len;
 
-            // The eight integers are read in PKCS#1 order, modulus through coefficient. The
-            // variable names do not match their contents, but the assignments below follow that
-            // order.
+            // The eight integers are read in PKCS#1 order, modulus through coefficient.
             len = _len(binr);
-            byte[] OIDEXP = binr.ReadBytes(len);
+            byte[] modulus = binr.ReadBytes(len);
 
             len = _len(binr);
-            byte[] OIDData = binr.ReadBytes(len);
+            byte[] publicExponent = binr.ReadBytes(len);
 
             len = _len(binr);
-            byte[] OIDN = binr.ReadBytes(len);
+            byte[] privateExponent = binr.ReadBytes(len);
 
             len = _len(binr);
-            byte[] OIDP = binr.ReadBytes(len);
+            byte[] prime1 = binr.ReadBytes(len);
 
             len = _len(binr);
-            byte[] OIDQ = binr.ReadBytes(len);
+            byte[] prime2 = binr.ReadBytes(len);
 
             len = _len(binr);
-            byte[] OIQB = binr.ReadBytes(len);
+            byte[] exponent1 = binr.ReadBytes(len);
 
             len = _len(binr);
-            byte[] OIQ = binr.ReadBytes(len);
+            byte[] exponent2 = binr.ReadBytes(len);
 
             len = _len(binr);
-            byte[] OI = binr.ReadBytes(len);
+            byte[] coefficient = binr.ReadBytes(len);
 
             var BI = (Func<byte[], Org.BouncyCastle.Math.BigInteger>)(a => new Org.BouncyCastle.Math.BigInteger(1, a));
             x509 = MitSchluessel(x509, new Org.BouncyCastle.Crypto.Parameters.RsaPrivateCrtKeyParameters(
-                BI(OIDEXP), BI(OIDData), BI(OIDN), BI(OIDP), BI(OIDQ), BI(OIQB), BI(OIQ), BI(OI)));
+                BI(modulus), BI(publicExponent), BI(privateExponent), BI(prime1), BI(prime2), BI(exponent1), BI(exponent2), BI(coefficient)));
 
             return x509;
         }

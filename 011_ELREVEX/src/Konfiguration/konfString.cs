@@ -524,9 +524,9 @@ namespace ELREVEX.Konfiguration
                 byte[] key = new byte[8] { 0x45, 0x4C, 0x52, 0x45, 0x56, 0x45, 0x58, 0x31 };
                 byte[] iv = new byte[8] { 0x45, 0x4C, 0x52, 0x45, 0x56, 0x45, 0x58, 0x31 };
                 System.Security.Cryptography.DES des = System.Security.Cryptography.DES.Create();
-                System.Security.Cryptography.ICryptoTransform desEncrypt = des.CreateDecryptor(iv, key);
+                System.Security.Cryptography.ICryptoTransform desDecrypt = des.CreateDecryptor(iv, key);
                 byte[] toDecryptArray = Convert.FromBase64String(toDecryptBase64);
-                byte[] resultArray = desEncrypt.TransformFinalBlock(toDecryptArray, 0, toDecryptArray.Length);
+                byte[] resultArray = desDecrypt.TransformFinalBlock(toDecryptArray, 0, toDecryptArray.Length);
                 r = System.Text.Encoding.Default.GetString(resultArray);
             }
             catch

@@ -27,7 +27,7 @@ namespace ELREVEX.Tools
                 return;
             }
 
-            var ELREVEX = String.Empty;
+            var STR = String.Empty;
             var BUN = String.Empty;
             var BUB = String.Empty;
             // Pos is the scanning state while reading from the end: 2 is the suffix or number
@@ -36,7 +36,7 @@ namespace ELREVEX.Tools
 
             // Es wird von hinten nach vorn durchgegangen, die Teile werden dabei rückwärts gesammelt.
             // Endet der Text nicht mit einer Ziffer, gibt es einen Buchstaben-/Zusatzteil hinter der Hausnummer.
-            bool HaPreset = StrasseHausnummerBuchstabe[StrasseHausnummerBuchstabe.Length - 1] < '0' || StrasseHausnummerBuchstabe[StrasseHausnummerBuchstabe.Length - 1] > '9';
+            bool MitZusatz = StrasseHausnummerBuchstabe[StrasseHausnummerBuchstabe.Length - 1] < '0' || StrasseHausnummerBuchstabe[StrasseHausnummerBuchstabe.Length - 1] > '9';
             // The text is scanned from the end backwards, so the trailing house number is found
             // before the street.
             for (int p = StrasseHausnummerBuchstabe.Length - 1; p >= 0; p--)
@@ -45,7 +45,7 @@ namespace ELREVEX.Tools
                 {
                     case 2:
                         // Leerzeichen gefunden und Hausnummer ohne Zusatz?
-                        if (StrasseHausnummerBuchstabe[p] == ' ' && !HaPreset)
+                        if (StrasseHausnummerBuchstabe[p] == ' ' && !MitZusatz)
                         {
                             // With no letter suffix, the digits collected so far are the house
                             // number, and the rest of the text is the street.
@@ -55,14 +55,14 @@ namespace ELREVEX.Tools
                             continue;
                         }
                         // Punkt gefunden und Hausnummer ohne Zusatz?
-                        if (StrasseHausnummerBuchstabe[p] == '.' && !HaPreset)
+                        if (StrasseHausnummerBuchstabe[p] == '.' && !MitZusatz)
                         {
                             BUN = BUB;
                             BUB = string.Empty;
                             // The dot ends the street abbreviation and becomes part of the street
                             // itself. It is stored first because the collected text gets reversed
                             // later.
-                            ELREVEX = ".";
+                            STR = ".";
                             Pos = 0;
                             continue;
 
@@ -86,7 +86,7 @@ namespace ELREVEX.Tools
                         // Ziffer vor dem Zusatz: Beginn der Hausnummer
                         if (StrasseHausnummerBuchstabe[p] >= '0' && StrasseHausnummerBuchstabe[p] <= '9')
                         {
-                            if (HaPreset)
+                            if (MitZusatz)
                             {
                                 // With a letter suffix, the first digit from the end starts the
                                 // house number, so "12a" becomes number 12 and suffix a.
@@ -114,7 +114,7 @@ namespace ELREVEX.Tools
                         if (StrasseHausnummerBuchstabe[p] == '.')
                         {
                             Pos--;
-                            ELREVEX = ".";
+                            STR = ".";
                             continue;
                         }
                         BUN = BUN + StrasseHausnummerBuchstabe[p];
@@ -127,10 +127,10 @@ namespace ELREVEX.Tools
                         continue;
                 }
                 // Den Straßennamen aufaddieren (ganz am Schluss auftauschen)
-                ELREVEX = ELREVEX + StrasseHausnummerBuchstabe[p];
+                STR = STR + StrasseHausnummerBuchstabe[p];
             }
             // Leerzeichen abschneiden
-            ELREVEX = ELREVEX.Trim();
+            STR = STR.Trim();
             BUN = BUN.Trim();
             BUB = BUB.Trim();
 
@@ -143,16 +143,16 @@ namespace ELREVEX.Tools
 
             // Wenn kein Strassenname, aber Hausnummer/Zusatzziffer belegt, dann die Strasse auf Hausnummer/Zusatzziffer legen
             // und die Hausnummer/Zusatzziffer leermachen.
-            if (BUN != string.Empty && ELREVEX == string.Empty)
+            if (BUN != string.Empty && STR == string.Empty)
             {
-                ELREVEX = BUN;
+                STR = BUN;
                 BUN = string.Empty;
             }
 
             // Umgekehrte Reihenfolge bearbeiten (von hinten nach vorn schreiben)
-            for (int p = ELREVEX.Length - 1; p >= 0; p--)
+            for (int p = STR.Length - 1; p >= 0; p--)
             {
-                Strasse += ELREVEX[p];
+                Strasse += STR[p];
             }
             for (int p = BUN.Length - 1; p >= 0; p--)
             {

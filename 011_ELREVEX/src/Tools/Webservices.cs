@@ -51,25 +51,25 @@ namespace ELREVEX.Tools
             {
                 wp.UseDefaultCredentials = false;
 
-                string user = null;
-                string domain = ProxyUser;
+                string domain = null;
+                string user = ProxyUser;
                 if (ProxyUser.Contains("\\"))
                 {
-                    // With a backslash, the part before it goes to "user" and the part after it
-                    // goes to "domain". With '@', the part after it goes to "user". These values
-                    // are then passed to NetworkCredential as domain and user respectively.
-                    user = ProxyUser.Split('\\')[0];
-                    domain = ProxyUser.Split('\\')[1];
+                    // With a backslash, the part before it is the domain and the part after it
+                    // the user name. With '@', the part before it is the user name and the part
+                    // after it the domain.
+                    domain = ProxyUser.Split('\\')[0];
+                    user = ProxyUser.Split('\\')[1];
                 }
                 else if (ProxyUser.Contains("@"))
                 {
-                    user = ProxyUser.Split('@')[1];
-                    domain = ProxyUser.Split('@')[0];
+                    domain = ProxyUser.Split('@')[1];
+                    user = ProxyUser.Split('@')[0];
                 }
-                if (!string.IsNullOrEmpty(user))
-                    netCred = new NetworkCredential(domain, ProxyPass, user);
+                if (!string.IsNullOrEmpty(domain))
+                    netCred = new NetworkCredential(user, ProxyPass, domain);
                 else
-                    netCred = new NetworkCredential(domain, ProxyPass);
+                    netCred = new NetworkCredential(user, ProxyPass);
 
                     wp.Credentials = netCred;
             }
