@@ -436,12 +436,8 @@ namespace ELREVEX.DBE
             if (KeyValue == null) { KeyValue = string.Empty; }
             if (IdentType == null) { IdentType = string.Empty; }
 
-            Int16 hst_data1 = 0;
             Int16 UGR_LOCK = 120;
-            Int16 one = 1;
-            UInt16 zero = 0;
-            Int16 Zero = 0;
-            doSendReceive(hst_data1, UGR_LOCK, one, zero, Zero, Table.ToUpperInvariant() + "|" + User + "|" + Usergroup + "|" + KeyValue + "|" + IdentType + "|");
+            doSendReceive(0, UGR_LOCK, 1, 0, 0, Table.ToUpperInvariant() + "|" + User + "|" + Usergroup + "|" + KeyValue + "|" + IdentType + "|");
             Console.WriteLine(rcvdata);
 
             Ident retValue = new Ident();

@@ -191,7 +191,7 @@ namespace ELREVEX.Encryption
 
             string pemkey = m.Groups[2].ToString();
 
-            byte[] keyarray = (byte[])null;
+            byte[] keyarray = null;
 
             // An encrypted key carries a Proc-Type header with DES-EDE3-CBC followed by the salt
             // in hex. Group 1 is that hex string and group 2 is the Base64 body after the headers.

@@ -181,7 +181,7 @@ namespace ELREVEX.Konfiguration
             String statement = "delete from bini where programmid='" + sqlText(_programmid) + "' and sektion='" + sqlText(_sektion) + "' and schluessel='" + sqlText(_schluessel) + "'";
             _dbe.DBEExecute(ref statement);
             _dbe.commit();
-			if (_source <= ((int)SOURCE_DATABASE))
+			if (_source <= SOURCE_DATABASE)
 				reread();
        }
         public void setDatenbank(string Value)
@@ -206,7 +206,7 @@ namespace ELREVEX.Konfiguration
             }
             _dbe.DBEExecute(ref statement);
 			_dbe.commit();
-			if (_source <= ((int)SOURCE_DATABASE))
+			if (_source <= SOURCE_DATABASE)
 				reread();
 		}
         public void deleteDatei()
@@ -216,7 +216,7 @@ namespace ELREVEX.Konfiguration
 				throw new System.Exception("Keine Konfigurationsdatei angegeben.");
 			}
 			_datei.set(_sektion, _schluessel, "");
-			if (_source <= ((int)SOURCE_FILE))
+			if (_source <= SOURCE_FILE)
 				reread();
 		}
         public void setDatei(string Value)
@@ -228,7 +228,7 @@ namespace ELREVEX.Konfiguration
 			if (_encrypted)
 				Value = encrypt(Value);
 			_datei.set(_sektion, _schluessel, Value);
-			if (_source <= ((int)SOURCE_FILE))
+			if (_source <= SOURCE_FILE)
 				reread();
 		}
         public void deleteHKLM()
@@ -246,7 +246,7 @@ namespace ELREVEX.Konfiguration
 			catch
 			{
 			}
-			if (_source <= ((int)SOURCE_HKLM))
+			if (_source <= SOURCE_HKLM)
 				reread();
 		}
         public void setHKLM(string Value)
@@ -266,7 +266,7 @@ namespace ELREVEX.Konfiguration
 			catch
 			{
 			}
-			if (_source <= ((int)SOURCE_HKLM))
+			if (_source <= SOURCE_HKLM)
 				reread();
 		}
         public void deleteHKCU()
@@ -284,7 +284,7 @@ namespace ELREVEX.Konfiguration
 			catch
 			{
 			}
-			if (_source <= ((int)SOURCE_HKCU))
+			if (_source <= SOURCE_HKCU)
 				reread();
 		}
 		public void setHKCU(string Value)
@@ -304,7 +304,7 @@ namespace ELREVEX.Konfiguration
 			catch
 			{
 			}
-			if (_source <= ((int)SOURCE_HKCU))
+			if (_source <= SOURCE_HKCU)
 				reread();
 		}
         public String Datenbank
@@ -460,7 +460,7 @@ namespace ELREVEX.Konfiguration
         }
 		public void nextIdent()
 		{
-			short Cursor = (short) 0;
+			short Cursor = 0;
 			switch (_source)
 			{
 				case SOURCE_DATABASE:
