@@ -46,7 +46,7 @@ namespace ELREVEX.Tools
             get
             {
                 // "HH" is the 24-hour clock, so times at 01:00 and 13:00 give different text
-                // and read back as the same time.
+                // and each reads back as the time it was written.
                 return dt.ToString("yyyyMMddHHmmssfff");
             }
             set
