@@ -468,10 +468,10 @@ namespace ZenraNex {
 
       XmlTextReader XmlTextReader = null;
       XmlDocument   XmlDocument   = new XmlDocument();
-      String        LocalPath     = string.Empty;
+      String        ErrorText     = string.Empty;
 
-      if (!Checks.FileExists(p_FileName, ref LocalPath)) {
-        throw new RendaLixFileNameException(p_FileName, "File not found: " + LocalPath, Resources.LANG_CHK_FILE_NOT_FOUND + ": " + LocalPath);
+      if (!Checks.FileExists(p_FileName, ref ErrorText)) {
+        throw new RendaLixFileNameException(p_FileName, "File not found: " + ErrorText, Resources.LANG_CHK_FILE_NOT_FOUND + ": " + ErrorText);
       }
 
       try {
@@ -623,10 +623,10 @@ namespace ZenraNex {
       XmlTextReader   XmlTextReader   = null;
       XmlDocument     XmlDocument     = new XmlDocument();
 
-      string LocalPath = string.Empty;
+      string ErrorText = string.Empty;
 
-      if (!Checks.FileExists(p_FileName, ref LocalPath)) {
-        throw new RendaLixFileNameException(p_FileName, "File not found: " + LocalPath, Resources.LANG_CHK_FILE_NOT_FOUND + ": " + LocalPath);
+      if (!Checks.FileExists(p_FileName, ref ErrorText)) {
+        throw new RendaLixFileNameException(p_FileName, "File not found: " + ErrorText, Resources.LANG_CHK_FILE_NOT_FOUND + ": " + ErrorText);
       }
 
       try {
@@ -688,10 +688,10 @@ namespace ZenraNex {
       XmlTextReader   XmlTextReader   = null;
       string          LocalPath       = GetRootedPath(p_FileName);
       XmlDocument     XmlDocument     = new XmlDocument();
-      String          LocalPathfile = string.Empty;
+      String          ErrorText = string.Empty;
 
-      if (!Checks.FileExists(LocalPath, ref LocalPathfile)) {
-        throw new RendaLixFileNameException(p_FileName, "File not found: " + LocalPathfile, Resources.LANG_CHK_FILE_NOT_FOUND + ": " + LocalPathfile);
+      if (!Checks.FileExists(LocalPath, ref ErrorText)) {
+        throw new RendaLixFileNameException(p_FileName, "File not found: " + ErrorText, Resources.LANG_CHK_FILE_NOT_FOUND + ": " + ErrorText);
       }
 
       try {
@@ -746,10 +746,10 @@ namespace ZenraNex {
       XmlTextReader   XmlTextReader   = null;
       string          LocalPath       = GetRootedPath(p_FileName);
       XmlDocument     XmlDocument     = new XmlDocument();
-      String          LocalPathfile = string.Empty;
+      String          ErrorText = string.Empty;
 
-      if (!Checks.FileExists(LocalPath, ref LocalPathfile)) {
-        throw new RendaLixFileNameException(p_FileName, "File not found: " + LocalPathfile, Resources.LANG_CHK_FILE_NOT_FOUND + ": " + LocalPathfile);
+      if (!Checks.FileExists(LocalPath, ref ErrorText)) {
+        throw new RendaLixFileNameException(p_FileName, "File not found: " + ErrorText, Resources.LANG_CHK_FILE_NOT_FOUND + ": " + ErrorText);
       }
 
       try {

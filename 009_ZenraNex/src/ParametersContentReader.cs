@@ -85,14 +85,14 @@ namespace ZenraNex
             if (string.IsNullOrEmpty(p_Value))
                 throw new ArgumentNullException("p_Value");
 
-            string tmp_InternalFileName;
+            string tmp_ErrorText;
             System.Text.Encoding tmp_Encoding;
             StreamReader tmp_Reader;
 
-            tmp_InternalFileName = string.Empty;
+            tmp_ErrorText = string.Empty;
 
-            if (!ParameterChecks.Checks.FileExists(p_Value, ref tmp_InternalFileName))
-                throw new RendaLixFileNameException(p_Value, "File not found", tmp_InternalFileName);
+            if (!ParameterChecks.Checks.FileExists(p_Value, ref tmp_ErrorText))
+                throw new RendaLixFileNameException(p_Value, "File not found", tmp_ErrorText);
 
             // Without a detected encoding the reader falls back to StreamReader's default
             // detection.

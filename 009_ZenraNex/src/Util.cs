@@ -133,9 +133,9 @@ namespace ZenraNex
                                 p_ErrText = Properties.Resources.LANG_ERROR_LOAD_DLLS;
                                 string errs = string.Empty;
                                 errs = "Failed to load assembly:";
-                                foreach (Exception exLaoder in rtlEx.LoaderExceptions)
+                                foreach (Exception exLoader in rtlEx.LoaderExceptions)
                                 {
-                                        errs = errs + " " + exLaoder.Message;
+                                        errs = errs + " " + exLoader.Message;
                                 }
                                 RendaLixLogger.LogInfo(ASSEMBLY_NAME, CLASS_NAME, MethodInfo.GetCurrentMethod().Name,
                                         errs);

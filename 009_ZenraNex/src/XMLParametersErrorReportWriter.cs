@@ -31,8 +31,8 @@ namespace ZenraNex {
     public override String Write(Parameters p_Parameters, String p_StartTag, String p_StartTagType) {
       StringBuilder stringBuilder = new StringBuilder();
       String LastTag = String.Empty;
-      String LastIndent = String.Empty;
-      String CurrTag = String.Empty;
+      String LastType = String.Empty;
+      String LastListIDs = String.Empty;
       String ClosingTag = String.Empty;
 
       if(p_Parameters == null) {
@@ -52,7 +52,7 @@ namespace ZenraNex {
                                                      "=\"" + TagTypes.Component + "\">");
 
       for(int x = 0; x < p_Parameters.Count; x++) {
-        stringBuilder.AppendLine(WriteParameter(p_Parameters[x], ref LastTag, ref LastIndent, ref CurrTag));
+        stringBuilder.AppendLine(WriteParameter(p_Parameters[x], ref LastTag, ref LastType, ref LastListIDs));
       }  // for
 
       // WriteParameter leaves the still-open tag path in LastTag; the tags are closed innermost

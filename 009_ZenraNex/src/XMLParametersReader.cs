@@ -94,14 +94,14 @@ namespace ZenraNex {
 
             XmlTextReader xmlReader = null;
             string strNextFile = string.Empty;
-            string strHelpFile = string.Empty;
+            string strErrorText = string.Empty;
             // The name is resolved against the parameter file directory before the existence
             // check. Exceptions still report the name as it was passed in.
             string strFileName = m_ParameterFiles.GetRootedPath (p_FileName);
             
-            if (! Checks.FileExists(strFileName, ref strHelpFile)) {
-                throw new RendaLixFileNameException(p_FileName, "File not found: " + strHelpFile, 
-                                               re.LANG_CHK_FILE_NOT_FOUND + ": " + strHelpFile);
+            if (! Checks.FileExists(strFileName, ref strErrorText)) {
+                throw new RendaLixFileNameException(p_FileName, "File not found: " + strErrorText, 
+                                               re.LANG_CHK_FILE_NOT_FOUND + ": " + strErrorText);
             }
             // A missing file or directory surfaces as RendaLixFileNameException. Other
             // RendaLixExceptions pass through unchanged. Any other exception is wrapped with the
@@ -185,7 +185,7 @@ namespace ZenraNex {
             string strListPath = string.Empty;
             string strListIDs = string.Empty;
             string strReplacedPath = string.Empty;
-            string strNewParametersDirectory = string.Empty;
+            string strReplaceError = string.Empty;
             // eContent, strName and strValue belong to the most recent element. A leaf is only
             // recognised when the closing tag equals the last opened name, i.e. an element with no
             // child elements.
@@ -294,10 +294,10 @@ namespace ZenraNex {
                                     // A FILE entry with an empty value yields no parameter at all.
                                     if (!String.IsNullOrEmpty(strValue)) {
                                         replaced = Util.ReplaceEnvironmentVariables(strValue, ref strReplacedPath,
-                                                                                   ref strNewParametersDirectory);
+                                                                                   ref strReplaceError);
                                         // If environment variables resolve, the referenced file's
                                         // content becomes the value. Otherwise the raw value is
-                                        // kept and the new parameters directory is stored with it.
+                                        // kept and the replacement error is stored with it.
                                         if (replaced) {
                                             parameter = new
                                                 t_Parameters(strName,
@@ -313,7 +313,7 @@ namespace ZenraNex {
                                                 t_Parameters(strName, strValue, strTagPath,
                                                              strTagType, m_CurrentFile, NumFiles, isVisible,
                                                              t_Parameters.t_Permission.FULL, string.Empty, string.Empty,
-                                                             false, strNewParametersDirectory, string.Empty);
+                                                             false, strReplaceError, string.Empty);
                                         }
                                         parameter.Content = eContent;
                                         // The raw reference is kept alongside the resolved value.
@@ -353,10 +353,10 @@ namespace ZenraNex {
                                                     isVisible,
                                                     t_Parameters.t_Permission.FULL);
                                     if (Util.ReplaceEnvironmentVariables(strValue, ref strValue,
-                                                                        ref strNewParametersDirectory)) {
+                                                                        ref strReplaceError)) {
                                         parameter.AddInfoContent = strValue;
                                     } else {
-                                        parameter.AddInfoContent = strNewParametersDirectory;
+                                        parameter.AddInfoContent = strReplaceError;
                                     }
                                 } else {
                                     parameter = new
@@ -372,7 +372,7 @@ namespace ZenraNex {
                             // the last value.
                             strName = string.Empty;
                             strValue = string.Empty;
-                            strNewParametersDirectory = string.Empty;
+                            strReplaceError = string.Empty;
                         } else { 
                             // A container element closed: only the stacks are popped, and no
                             // parameter is created.
@@ -399,11 +399,11 @@ namespace ZenraNex {
             string strFileName = m_ParameterFiles.GetRootedPath (p_FileName);
             XmlDocument document = new XmlDocument();
             // Check param
-            String strPath = string.Empty;
+            String strErrorText = string.Empty;
 
-            if (! Checks.FileExists(strFileName, ref strPath)) {
-                throw new RendaLixFileNameException(p_FileName, "File not found: " + strPath, 
-                                               re.LANG_CHK_FILE_NOT_FOUND + ": " + strPath);
+            if (! Checks.FileExists(strFileName, ref strErrorText)) {
+                throw new RendaLixFileNameException(p_FileName, "File not found: " + strErrorText, 
+                                               re.LANG_CHK_FILE_NOT_FOUND + ": " + strErrorText);
             } 
             try {
                 // Unlike Read, this uses the reader's own encoding detection.
@@ -638,11 +638,11 @@ namespace ZenraNex {
             XmlTextReader xmlReader = null;
             string strFileName = m_ParameterFiles.GetRootedPath (p_FileName);
             XmlDocument document = new XmlDocument();
-            string strPath = string.Empty;
+            string strErrorText = string.Empty;
 
-            if (! Checks.FileExists(strFileName, ref strPath)) {
-                throw new RendaLixFileNameException(p_FileName, "File not found: " + strPath, 
-                                               re.LANG_CHK_FILE_NOT_FOUND + ": " + strPath);
+            if (! Checks.FileExists(strFileName, ref strErrorText)) {
+                throw new RendaLixFileNameException(p_FileName, "File not found: " + strErrorText, 
+                                               re.LANG_CHK_FILE_NOT_FOUND + ": " + strErrorText);
             } 
             try {
                 xmlReader = new XmlTextReader(strFileName);

@@ -35,8 +35,8 @@ namespace ZenraNex
 
 			StringBuilder msgText = new StringBuilder();
 			string lastPath = string.Empty;
-			string lastName = String.Empty;
 			string lastType = String.Empty;
+			string lastListIDs = String.Empty;
 			string closingTag = String.Empty;
 			string tmp = String.Empty;
 
@@ -65,9 +65,9 @@ namespace ZenraNex
 			//Create all the others
 			for (int i = 0; i < p_Parameters.Count; ++i)
 			{
-				// lastPath, lastName and lastType carry the open-tag state from one parameter to
+				// lastPath, lastType and lastListIDs carry the open-tag state from one parameter to
 				// the next.
-				msgText.AppendLine(WriteParameter(p_Parameters[i], ref lastPath, ref lastName, ref lastType));
+				msgText.AppendLine(WriteParameter(p_Parameters[i], ref lastPath, ref lastType, ref lastListIDs));
 			}//for
 
 			// Still something to do, since the last entries are still open...

@@ -13,10 +13,10 @@ namespace ZenraNex.LegacyApi
 
         public override IntPtr Alloc(int length, GlobalMemoryFlags flags)
         {
-            IntPtr zero = IntPtr.Zero;
-            IntPtr ptr2 = NativeGlobalMemoryFunctions.GlobalAlloc(flags, length);
-            zero = NativeGlobalMemoryFunctions.GlobalLock(ptr2);
-            return zero;
+            IntPtr pointer = IntPtr.Zero;
+            IntPtr handle = NativeGlobalMemoryFunctions.GlobalAlloc(flags, length);
+            pointer = NativeGlobalMemoryFunctions.GlobalLock(handle);
+            return pointer;
         }
 
         public override void Free(IntPtr handle)

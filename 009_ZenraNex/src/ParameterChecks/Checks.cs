@@ -333,7 +333,7 @@ namespace ZenraNex.ParameterChecks
             string currentListPath=string.Empty;
             string currentListName=string.Empty;
             string currentParamPath=string.Empty;
-            bool checkSection=false;
+            bool isValueList=false;
             bool isError=false;
             int posOfList=-1;
 
@@ -372,16 +372,16 @@ namespace ZenraNex.ParameterChecks
                 // sections, and each must lie under the first entry's path.
                 if (currentParamPath==currentListPath)
                 {
-                    checkSection=true; // Sectionkonsistenz nicht prüfen
+                    isValueList=true; // Sectionkonsistenz nicht prüfen
                 }
                 else
                 {
-                    checkSection=false; // Sectionkonsistenz prüfen
+                    isValueList=false; // Sectionkonsistenz prüfen
                 }
 
                 for (int k=1;k<currentList.Count;k++)
                 {
-                    if (checkSection && (currentList[k].Name!=currentListName || currentList[k].TagPath!=currentListPath))
+                    if (isValueList && (currentList[k].Name!=currentListName || currentList[k].TagPath!=currentListPath))
                     {
                         if (currentList[k].TagPath!=currentListPath)
                         {
@@ -395,7 +395,7 @@ namespace ZenraNex.ParameterChecks
                         isError=true;
                         break;
                     }
-                    else if (!checkSection && !Util.StartsWith(currentList[k].TagPath, currentList[0].TagPath))
+                    else if (!isValueList && !Util.StartsWith(currentList[k].TagPath, currentList[0].TagPath))
                     {
                         if (!currentList[k].IsOK.HasValue || currentList[k].IsOK.Value)
                         {
@@ -944,10 +944,10 @@ namespace ZenraNex.ParameterChecks
         public static bool CheckConnectionData(ref Parameters p_Parameters, int p_Timeout)
         {
             t_Parameters? mode, local, remote;
-            string source, port, ipAddress;
+            string serverName, port, ipAddress;
             string dataPath, dataType;
             string errorText=string.Empty;
-            int remotePos=0, portPos=0;
+            int serverNamePos=0, portPos=0;
             bool isOK=true;
 
             // Sorting by TAGPATH is done before the scan, and it changes the order of p_Parameters
@@ -1033,8 +1033,8 @@ namespace ZenraNex.ParameterChecks
                         continue;
                     }
 
-                    source=remote.Value.Value;
-                    remotePos=remote.Value.ID;
+                    serverName=remote.Value.Value;
+                    serverNamePos=remote.Value.ID;
 
                     remote=p_Parameters.GetAll(dataPath+Util.TAG_PATH_SEPARATOR+CommonTypes.CONFIG_SERVER_REMOTE_TAG,
                         CommonTypes.CONFIG_SERVER_PORT_NUMBER_TAG);
@@ -1056,19 +1056,19 @@ namespace ZenraNex.ParameterChecks
                     }
                     ipAddress=remote.Value.Value;
 
-                    if (!CheckRemoteConnection(ipAddress, port, source, p_Timeout, ref errorText))
+                    if (!CheckRemoteConnection(ipAddress, port, serverName, p_Timeout, ref errorText))
                     {
                         // On failure the same error is put on the server name, the port and the IP
                         // address, because the test cannot tell which one is wrong.
                         p_Parameters.SetCheckResult(remote.Value.ID, false, errorText);
-                        p_Parameters.SetCheckResult(remotePos, false, errorText);
+                        p_Parameters.SetCheckResult(serverNamePos, false, errorText);
                         p_Parameters.SetCheckResult(portPos, false, errorText);
                         isOK=false;
                     }
                     else
                     {
                         p_Parameters.SetCheckResult(remote.Value.ID, true, string.Empty);
-                        p_Parameters.SetCheckResult(remotePos, true, string.Empty);
+                        p_Parameters.SetCheckResult(serverNamePos, true, string.Empty);
                         p_Parameters.SetCheckResult(portPos, true, string.Empty);
                     }
 
