@@ -766,7 +766,7 @@ namespace ZenraNex
 			}
 			// Connection rules must be registered before DoCommonChecks, and environment variables
 			// in paths must be replaced before the common checks examine those paths.
-			Parameters parameters = (Parameters)p_Parameters;
+			Parameters parameters = p_Parameters;
 
 			// Managed connection data check
 			_result &= Checks.AddCheckRulesConnectionData<Parameters>(ref parameters);
@@ -882,8 +882,7 @@ namespace ZenraNex
 			// Always three entries, with missing parts left at 0. For example, "1.2" gives
 			// {1,2,0}. A fourth part overflows the array and a non-number fails the conversion;
 			// callers catch both and report a format error.
-			int[] dummy = new int[3];
-			ret = dummy;
+			ret = new int[3];
 
 			string[] split = source.Split(new char[] { '.' });
 			for (int i = 0; i < split.GetLength(0); i++)

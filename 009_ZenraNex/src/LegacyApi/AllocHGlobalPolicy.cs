@@ -8,8 +8,7 @@ namespace ZenraNex.LegacyApi
         // Methods
         public override IntPtr Alloc(int length)
         {
-            IntPtr handle = Marshal.AllocHGlobal(length);
-            return handle;
+            return Marshal.AllocHGlobal(length);
         }
 
         public override void Free(IntPtr handle)
