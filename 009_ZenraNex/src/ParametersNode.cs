@@ -259,7 +259,7 @@ namespace ZenraNex
 		public static string CreateNodeText(t_Parameters p_Parameter) {
 			
 			// An ID of -1 marks a grouping entry with no value of its own.
-			if( p_Parameter.ID != -1 ) // != -1: this is a parameter
+			if( p_Parameter.ID != Parameters.NO_PARAMETERS_ID ) // != -1: this is a parameter
 			{
 				return p_Parameter.Name + ": " + p_Parameter.Value;
 			} else {
