@@ -673,10 +673,10 @@ namespace ELREVEX.DBE
             BitConverter.GetBytes(this.ret_code).CopyTo(senddata, 8);
             BitConverter.GetBytes(data_len).CopyTo(senddata, 10);
 
-            bdata.CopyTo(senddata, 12);
+            bdata.CopyTo(senddata, HEADERSIZE);
 
             ELREVEX.Logging.Debug.write("send", 10);
-            s.Send(senddata, 12 + bdata.Length, SocketFlags.None);
+            s.Send(senddata, HEADERSIZE + bdata.Length, SocketFlags.None);
 
             byte[] readheader = new byte[TXTBUFSIZE];
             byte[] readarea = new byte[TXTBUFSIZE];
