@@ -143,7 +143,7 @@ namespace MeldaRel
 					// success
 					
 					// verify
-					l_RetVal = 0;
+					l_RetVal = S_C2J_OK;
 					if (l_RetVal == S_C2J_OK)
 					{
 						OnOrderFileSigned(this, new XCryptCommandExecutedEventArgs(m_OrderID, true, ""));
