@@ -6,5 +6,5 @@ namespace MeldaRel
     /// Delegate for reporting errors from this component; p_Sender is the object that raised the
     /// error.
     /// </summary>
-    public delegate void EventHandlerRendaLixErrorEvent(object p_Sender, Exception p_Exeption);
+    public delegate void EventHandlerRendaLixErrorEvent(object p_Sender, Exception p_Exception);
 }

@@ -1433,24 +1433,24 @@ namespace MeldaRel
             }
             else
             {
-                Type l_EventHanlerType = l_EventInfo.EventHandlerType;
+                Type l_EventHandlerType = l_EventInfo.EventHandlerType;
                 // The component method is looked up by its exact signature (object, <args type>),
                 // so the args type must match the delegate. Events not listed here are assumed to
                 // use plain EventArgs, and the RendaLix error event passes an Exception.
                 Type l_EventArgsType = null;
-                if (l_EventHanlerType.Equals(typeof(KeyEventHandler)))
+                if (l_EventHandlerType.Equals(typeof(KeyEventHandler)))
                 {
                     l_EventArgsType = typeof(KeyEventArgs);
                 }
-                else if (l_EventHanlerType.Equals(typeof(KeyPressEventHandler)))
+                else if (l_EventHandlerType.Equals(typeof(KeyPressEventHandler)))
                 {
                     l_EventArgsType = typeof(KeyPressEventArgs);
                 }
-                else if (l_EventHanlerType.Equals(typeof(MouseEventHandler)))
+                else if (l_EventHandlerType.Equals(typeof(MouseEventHandler)))
                 {
                     l_EventArgsType = typeof(MouseEventArgs);
                 }
-                else if (l_EventHanlerType.Equals(typeof(EventHandlerRendaLixErrorEvent)))
+                else if (l_EventHandlerType.Equals(typeof(EventHandlerRendaLixErrorEvent)))
                 {
                     l_EventArgsType = typeof(Exception);
                 }
@@ -1463,7 +1463,7 @@ namespace MeldaRel
                 string l_LogInfo = string.Format("Add Event: Name = {0}; Method = {1}; EventHandler-Type = {2}; EventArgs-Type = {3}"
                                                  , p_EventName
                                                  , p_MethodName
-                                                 , l_EventHanlerType.FullName
+                                                 , l_EventHandlerType.FullName
                                                  , l_EventArgsType.FullName);
                 LogDebug(System.Reflection.MethodBase.GetCurrentMethod().Name, l_LogInfo);
 
@@ -1483,7 +1483,7 @@ namespace MeldaRel
                 {
                     // The delegate is bound to the component instance, so the component stays
                     // referenced by the item until the handler is removed.
-                    System.Delegate l_Delegate = Delegate.CreateDelegate(l_EventHanlerType, p_Component, l_Event);
+                    System.Delegate l_Delegate = Delegate.CreateDelegate(l_EventHandlerType, p_Component, l_Event);
                     l_EventInfo.AddEventHandler(p_Item, l_Delegate);
                 }
             }

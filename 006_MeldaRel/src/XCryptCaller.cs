@@ -93,7 +93,7 @@ namespace MeldaRel
 		/// Initialised to empty so the parameterless-path constructor leaves them non-null; the
 		/// native calls then receive empty paths rather than null.
 		/// </summary>
-		private String m_RawOderFilePath = "";
+		private String m_RawOrderFilePath = "";
 		private String m_SignedFilePath = "";
 		private String m_EncryptedFilePath = "";
 
@@ -110,7 +110,7 @@ namespace MeldaRel
 
 			m_OrderID = p_OrderID;
 			
-			m_RawOderFilePath = p_SigningFileInputPath;
+			m_RawOrderFilePath = p_SigningFileInputPath;
 			m_SignedFilePath = p_SigningFileOutputPath;
 			m_EncryptedFilePath = p_EncryptionFileOutputPath;
 			
@@ -137,7 +137,7 @@ namespace MeldaRel
 					
 				// Sign reads the raw order file and writes the signed file, which encryptOrderFile
 				// later uses as its input, so signing must run first.
-				l_RetVal = XCRSignMsg(m_RawOderFilePath, m_SignedFilePath);
+				l_RetVal = XCRSignMsg(m_RawOrderFilePath, m_SignedFilePath);
 				if (l_RetVal == S_C2J_OK)
 				{
 					// success
@@ -313,9 +313,8 @@ namespace MeldaRel
 		/// <param name="p_Args"></param>
 		private void OnOrderFileSigned(object p_Sender, XCryptCommandExecutedEventArgs p_Args)
 		{
-			// Handlers run synchronously on this thread or the target control's thread, despite
-			// the helper's name.
-			fireAsynchronousEvent(p_Sender, p_Args, this.m_OrderFileSigned);
+			// Handlers run synchronously on this thread or the target control's thread.
+			fireEvent(p_Sender, p_Args, this.m_OrderFileSigned);
 		}
 
 		public event XCryptCommandExecutedEventHandler OrderFileEncrypted
@@ -341,10 +340,10 @@ namespace MeldaRel
 		/// <param name="p_Args"></param>
 		private void OnOrderFileEncrypted(object p_Sender, XCryptCommandExecutedEventArgs p_Args)
 		{
-			fireAsynchronousEvent(p_Sender, p_Args, this.m_OrderFileEncrypted);
+			fireEvent(p_Sender, p_Args, this.m_OrderFileEncrypted);
 		}
 
-		private void fireAsynchronousEvent(object p_Sender, XCryptCommandExecutedEventArgs p_Args, XCryptCommandExecutedEventHandler p_XCryptCommandExecutedEventHandler)
+		private void fireEvent(object p_Sender, XCryptCommandExecutedEventArgs p_Args, XCryptCommandExecutedEventHandler p_XCryptCommandExecutedEventHandler)
 		{
 			// The delegate is passed by value, so this copy and the parameter are the same
 			// snapshot; later subscribe or unsubscribe calls do not affect this raise.

@@ -109,11 +109,11 @@ namespace MeldaRel.DBMDataTransfer
             rendaLixDBMDataTransfer[0].addColumnInFilterQuery(tDokumente, 0, EColumnNames.DOK_BES_ID, besId.ToString());
 
             rendaLixDBMDataTransfer.Add(1, new RendaLixDBMDataTransfer(EXmlDocumentType.SelectInput));
-            ETableNames tBesttellungen = ETableNames.t_BESTELLUNGEN;
+            ETableNames tBestellungen = ETableNames.t_BESTELLUNGEN;
 
-            rendaLixDBMDataTransfer[1].addColumnInDataQuery(tBesttellungen, 0, EColumnNames.Id);
-            rendaLixDBMDataTransfer[1].addColumnInDataQuery(tBesttellungen, 0, EColumnNames.BES_LETZTER_STATUS);
-            rendaLixDBMDataTransfer[1].addColumnInFilterQuery(tBesttellungen, 0, EColumnNames.Id, besId.ToString());
+            rendaLixDBMDataTransfer[1].addColumnInDataQuery(tBestellungen, 0, EColumnNames.Id);
+            rendaLixDBMDataTransfer[1].addColumnInDataQuery(tBestellungen, 0, EColumnNames.BES_LETZTER_STATUS);
+            rendaLixDBMDataTransfer[1].addColumnInFilterQuery(tBestellungen, 0, EColumnNames.Id, besId.ToString());
 
             Dictionary<int, RendaLixDBMDataTransfer> dictReturnValues = gateWay.executeDBMAction(rendaLixDBMDataTransfer);
 
@@ -126,21 +126,21 @@ namespace MeldaRel.DBMDataTransfer
             {
                 for (int i = 0; i < numOfRows; i++)
                 {
-                    string statusVan = dictReturnValues[0].getAllColumnsInDataRow(tDokumente.ToString(), i)[EColumnNames.DOK_LETZTER_STATUS.ToString()];
+                    string documentStatus = dictReturnValues[0].getAllColumnsInDataRow(tDokumente.ToString(), i)[EColumnNames.DOK_LETZTER_STATUS.ToString()];
                     // A status equal to DocumentCanNotBeProduced counts as rejected, while the
                     // statuses in checkIfStatusIsOk count as delivered. Any other status is
                     // counted in neither.
-                    if (statusVan.Equals(EStatusDocument.DocumentCanNotBeProduced.GetHashCode().ToString()))
+                    if (documentStatus.Equals(EStatusDocument.DocumentCanNotBeProduced.GetHashCode().ToString()))
                     {
                         documentsKo++;
                     }
-                    if (checkIfStatusIsOk(statusVan))
+                    if (checkIfStatusIsOk(documentStatus))
                     {
                         documentsOk++;
                     }
                 }
             }
-            int numOfRows2 = dictReturnValues[1].getRowCount(tBesttellungen.ToString());
+            int numOfRows2 = dictReturnValues[1].getRowCount(tBestellungen.ToString());
             // If the order row is missing, the document counts are discarded and no update is
             // sent.
             if (numOfRows2 < 1)
@@ -149,25 +149,25 @@ namespace MeldaRel.DBMDataTransfer
             }
             // Only row 0 is used, since the filter is on the primary Id. Int32.Parse below throws
             // if this value is not numeric.
-            string orderStatus = dictReturnValues[1].getAllColumnsInDataRow(tBesttellungen.ToString(), 0)[EColumnNames.BES_LETZTER_STATUS.ToString()];
+            string orderStatus = dictReturnValues[1].getAllColumnsInDataRow(tBestellungen.ToString(), 0)[EColumnNames.BES_LETZTER_STATUS.ToString()];
             //update
             Dictionary<int, RendaLixDBMDataTransfer> rendaLixDBMDataTransfer2 = new Dictionary<int,RendaLixDBMDataTransfer>();
             rendaLixDBMDataTransfer2.Add(0, new RendaLixDBMDataTransfer(EXmlDocumentType.UpdateInput));
-            rendaLixDBMDataTransfer2[0].addColumnInFilterQuery(tBesttellungen, 0, EColumnNames.Id, besId.ToString());
+            rendaLixDBMDataTransfer2[0].addColumnInFilterQuery(tBestellungen, 0, EColumnNames.Id, besId.ToString());
             // The second filter limits the update to orders whose type value is below SNR's value,
             // so orders of other types are left unchanged.
-            rendaLixDBMDataTransfer2[0].addColumnInFilterQuery(tBesttellungen, 0, EColumnNames.BES_TYP_ENUM, EProductType.SNR.GetHashCode().ToString(), EFilterOperator.LowerThan);
-            rendaLixDBMDataTransfer2[0].addColumnInDataQuery(tBesttellungen, 0, EColumnNames.BES_ANZAHL_OK_GELIEFERT, documentsOk.ToString());
-            rendaLixDBMDataTransfer2[0].addColumnInDataQuery(tBesttellungen, 0, EColumnNames.BES_ANZAHL_KO_GELIEFERT, documentsKo.ToString());
+            rendaLixDBMDataTransfer2[0].addColumnInFilterQuery(tBestellungen, 0, EColumnNames.BES_TYP_ENUM, EProductType.SNR.GetHashCode().ToString(), EFilterOperator.LowerThan);
+            rendaLixDBMDataTransfer2[0].addColumnInDataQuery(tBestellungen, 0, EColumnNames.BES_ANZAHL_OK_GELIEFERT, documentsOk.ToString());
+            rendaLixDBMDataTransfer2[0].addColumnInDataQuery(tBestellungen, 0, EColumnNames.BES_ANZAHL_KO_GELIEFERT, documentsKo.ToString());
             // The ordered count is written only while the order status is below SentToRendaLix.
             // After that, only the active document count is updated. For example, an order with 3
             // documents and 1 of them rejected writes OK 2 only if both others are in OK statuses,
             // KO 1, and count 3.
             if (Int32.Parse(orderStatus) < EStatusOrder.SentToRendaLix.GetHashCode())
             {
-                rendaLixDBMDataTransfer2[0].addColumnInDataQuery(tBesttellungen, 0, EColumnNames.BES_ANZAHL_BESTELLT, numOfRows.ToString());
+                rendaLixDBMDataTransfer2[0].addColumnInDataQuery(tBestellungen, 0, EColumnNames.BES_ANZAHL_BESTELLT, numOfRows.ToString());
             }
-            rendaLixDBMDataTransfer2[0].addColumnInDataQuery(tBesttellungen, 0, EColumnNames.BES_AKT_DOK_COUNT, numOfRows.ToString());
+            rendaLixDBMDataTransfer2[0].addColumnInDataQuery(tBestellungen, 0, EColumnNames.BES_AKT_DOK_COUNT, numOfRows.ToString());
             dictReturnValues = gateWay.executeDBMAction(rendaLixDBMDataTransfer2);
         }
 
@@ -298,10 +298,10 @@ namespace MeldaRel.DBMDataTransfer
         {
             XmlDocument[] t = new XmlDocument[1];
             t[0] = inputDoc;
-            object[] inputXMLs = executeInnerDBAction(t);
+            object[] results = executeInnerDBAction(t);
 
             // One document goes in and the first result comes back as its string form.
-            return inputXMLs[0].ToString();
+            return results[0].ToString();
         }
 
         private object[] executeInnerDBAction(XmlDocument[] inputDocs)
