@@ -406,7 +406,7 @@ namespace MeldaRel
                                     case ECharSet.DateXXXXYYYY:
                                         m_Result = checkDate(p_Text, p_CharSet[0], out p_ErrorTextUser);
                                         break;
-                                    // DORVODOR-93: neweCharSet for signature M05V 
+                                    // New CharSet for signature M05V 
                                     case ECharSet.M05V:
                                         // ASCII-Zeichen A-Z als gültig markiert.
                                         m_ValidChars.AddRange(new string[] { "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N", "O", "P", "Q", "R", "S", "T", "U", "V", "W", "X", "Y", "Z" });
@@ -475,7 +475,7 @@ namespace MeldaRel
                                     case ECharSet.M15:
                                         m_ValidValues.AddRange(new string[] { "0", "1" });
                                         break;
-                                    // DORVODOR-139: Neuer Zeichensatz für Körpergröße (BODY_HEIGHT).
+                                    // Neuer Zeichensatz für Körpergröße (BODY_HEIGHT).
                                     case ECharSet.BODY_HEIGHT:
                                         m_Check = false;
                                         m_Check2 = false;
@@ -595,7 +595,7 @@ namespace MeldaRel
                                         m_Check = m_Csum.ToString().Equals(p_Text.Substring(p_Text.Length - 1));
                                         if (!m_Check)
                                         {
-                                            // B2B_89 Fehlertest SW / Beachtung Dublettenverhalten im Backend bei 10-stelligen ISBNs
+                                            // Beachtung Dublettenverhalten im Backend bei 10-stelligen ISBNs
                                             p_ErrorTextUser = "Der Wert '" + p_Text.ToString() + "' ist ungültig. Folgende Prüfziffer wird erwartet: '" + m_Csum.ToString() + "'";
                                             // The user gets the expected check digit in
                                             // p_ErrorTextUser, while the log entry reuses the
