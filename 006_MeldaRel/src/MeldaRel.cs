@@ -789,7 +789,7 @@ namespace MeldaRel
         /// </summary>
         public static object IntToEnum(Type p_EnumType, int p_IntValue)
         {
-            if (Enum.IsDefined(p_EnumType, (object)p_IntValue))
+            if (Enum.IsDefined(p_EnumType, p_IntValue))
             {
                 return Enum.ToObject(p_EnumType, p_IntValue);
             }
