@@ -6,7 +6,7 @@ namespace ELREVEX.NORDEREL {
 		public override int Update(DBEInterface Dbe, string WhereClause, bool pendingUpdates, string ProgId) {
 			
 			string sqlStmt;
-			string uatum;
+			string datum;
 			string uzeit;
 			string stmt;
 
@@ -231,9 +231,9 @@ namespace ELREVEX.NORDEREL {
 				// Speicherung in PENDINGUPDATES
 				sqlStmt = "insert into FS.PENDINGUPDATES (PERSONENNUMMER,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
 				sqlStmt = sqlStmt + "0,";
-				uatum = DateTime.Now.ToString("yyyyMMdd");
+				datum = DateTime.Now.ToString("yyyyMMdd");
 				uzeit = DateTime.Now.ToString("HHmmssfff");
-				sqlStmt = sqlStmt + "'" + uatum + "',";
+				sqlStmt = sqlStmt + "'" + datum + "',";
 				sqlStmt = sqlStmt + "'" + uzeit + "',";
 				sqlStmt = sqlStmt + "'" + DBEInterface.prepareData(ProgId) + "',";
 				sqlStmt = sqlStmt + "'" + DBEInterface.prepareData(stmt) + "',";
