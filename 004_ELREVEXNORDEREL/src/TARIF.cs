@@ -2041,9 +2041,9 @@ namespace ELREVEX.NORDEREL
 		}
 		public override int Update(ELREVEX.DBE.DBEInterface Dbe, string WhereClause, bool pendingUpdates, string ProgId)
 		{
-			string s1 = null;
-			string s2 = null;
-			string s3 = null;
+			string sPending = null;
+			string sDatum = null;
+			string sUhrzeit = null;
 			string sUpdate = "update FS.TARIF set ";
 			int Umsatzrelevant = 0;
 			int ret;
@@ -2337,17 +2337,17 @@ namespace ELREVEX.NORDEREL
 			}
 			else if (Umsatzrelevant == -1)
 			{
-				s1 = "insert into FS.PENDINGUPDATES (PERSONENNUMMER,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
-				s1 += "0,";
-				s2 = System.DateTime.Now.ToString("yyyyMMdd");
-				s3 = System.DateTime.Now.ToString("HHmmssfff");
-				s1 += "'" + s2 + "',";
-				s1 += "'" + s3 + "',";
-				s1 += "'" + ELREVEX.DBE.DBEInterface.prepareData(ProgId) + "',";
-				s1 += "'" + ELREVEX.DBE.DBEInterface.prepareData(sUpdate) + "',";
-				s1 += "'" + ELREVEX.DBE.DBEInterface.prepareData(WhereClause) + "',";
-				s1 += "'TARIF')";
-				ret = Dbe.DBEExecute(ref s1);
+				sPending = "insert into FS.PENDINGUPDATES (PERSONENNUMMER,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
+				sPending += "0,";
+				sDatum = System.DateTime.Now.ToString("yyyyMMdd");
+				sUhrzeit = System.DateTime.Now.ToString("HHmmssfff");
+				sPending += "'" + sDatum + "',";
+				sPending += "'" + sUhrzeit + "',";
+				sPending += "'" + ELREVEX.DBE.DBEInterface.prepareData(ProgId) + "',";
+				sPending += "'" + ELREVEX.DBE.DBEInterface.prepareData(sUpdate) + "',";
+				sPending += "'" + ELREVEX.DBE.DBEInterface.prepareData(WhereClause) + "',";
+				sPending += "'TARIF')";
+				ret = Dbe.DBEExecute(ref sPending);
 			}
 			else
 			{

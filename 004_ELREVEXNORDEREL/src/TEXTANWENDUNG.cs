@@ -1060,10 +1060,10 @@ namespace ELREVEX.NORDEREL
 			ta.Txtgeaendertam = dtm.ToString("yyyyMMdd");
 			ta.Txtkommentar = "Automatisch erstellt";
 			ta.Txtschluessel = String.Empty;
-			string zz = dtm.ToString("yyyyMMddHHmmssfff");
-			for(int i=0; i < zz.Length; i++)
+			string zeitstempel = dtm.ToString("yyyyMMddHHmmssfff");
+			for(int i=0; i < zeitstempel.Length; i++)
 			{
-				int j = 9 - Int32.Parse(zz.Substring(i,1));
+				int j = 9 - Int32.Parse(zeitstempel.Substring(i,1));
 				ta.Txtschluessel = ta.Txtschluessel + j.ToString();
 			}
 			ta.Vschl = ta.Txtschluessel;
@@ -1106,10 +1106,10 @@ namespace ELREVEX.NORDEREL
 			ta.Txtgeaendertam = dtm.ToString("yyyyMMdd");
 			ta.Txtkommentar = "Automatisch erstellt";
 			ta.Txtschluessel = String.Empty;
-			string zz = dtm.ToString("yyyyMMddHHmmssfff");
-			for(int i=0; i < zz.Length; i++)
+			string zeitstempel = dtm.ToString("yyyyMMddHHmmssfff");
+			for(int i=0; i < zeitstempel.Length; i++)
 			{
-				int j = 9 - Int32.Parse(zz.Substring(i,1));
+				int j = 9 - Int32.Parse(zeitstempel.Substring(i,1));
 				ta.Txtschluessel = ta.Txtschluessel + j.ToString();
 			}
 			ta.Vschl = ta.Txtschluessel;
@@ -1126,15 +1126,15 @@ namespace ELREVEX.NORDEREL
 
 			// ---- Stream to file
 			if(str.CanSeek) str.Seek(0, System.IO.SeekOrigin.Begin);
-			using (System.IO.FileStream zz1 = new System.IO.FileStream(ta.Txtpfad + ta.Txtdateiname, System.IO.FileMode.Create))
+			using (System.IO.FileStream datei = new System.IO.FileStream(ta.Txtpfad + ta.Txtdateiname, System.IO.FileMode.Create))
 			{
 				byte[] oBuffer = new byte[4096];
 				int iBytesRead;
 
 				while ((iBytesRead = str.Read(oBuffer, 0, oBuffer.Length)) != 0)
-					zz1.Write(oBuffer, 0, iBytesRead);
+					datei.Write(oBuffer, 0, iBytesRead);
 
-				zz1.Close();
+				datei.Close();
 			}
 
 			return ta;
