@@ -510,8 +510,8 @@ namespace ELREVEX.NORDEREL
 		{
 			string stmt="select * from FS.BFLUDATA where "+WhereClause+" for update nowait"; 
 			short hdl=0; 
-			long header=0; 
-			Dbe.DBEQuery(ref stmt, out hdl,out header); 
+			long rows=0; 
+			Dbe.DBEQuery(ref stmt, out hdl,out rows); 
 			if (stmt.StartsWith("ORA-00054"))
 				return(true);
 			if (stmt.StartsWith("SQL-1222"))

@@ -880,8 +880,8 @@ namespace ELREVEX.NORDEREL
             string cmd="select * from FS"+
                        ".BIDENT where "+WhereClause+" for update nowait";
             short handle=0;
-            long cursor=0;
-            Dbe.DBEQuery(ref cmd,out handle,out cursor);
+            long rows=0;
+            Dbe.DBEQuery(ref cmd,out handle,out rows);
             if ((cmd.StartsWith("ORA-00054")) || (cmd.StartsWith("SQL-1222")) || (cmd.StartsWith("SQL-01222")) || (cmd.StartsWith("SQL-16945")))
             {
                 return true;

@@ -359,9 +359,9 @@ namespace ELREVEX.NORDEREL
         {
             string SqlString = "select * from FS.BSTRINGS where " + WhereClause + " for update nowait";
             Int16 Cursor = 0;
-            long tlong = 0;
+            long rows = 0;
 
-            Dbe.DBEQuery(ref SqlString, out Cursor, out tlong);
+            Dbe.DBEQuery(ref SqlString, out Cursor, out rows);
             if ((SqlString.StartsWith("ORA-00054")) || (SqlString.StartsWith("SQL-1222")) || (SqlString.StartsWith("SQL-01222")) || (SqlString.StartsWith("SQL-16945")))
             {
                 return true;

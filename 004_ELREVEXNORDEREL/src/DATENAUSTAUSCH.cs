@@ -448,8 +448,8 @@ namespace ELREVEX.NORDEREL
         {
             String WhatToDo = "select * from FS.DATENAUSTAUSCH where " + WhereClause + " for update nowait";
             Int16 csr = 0;
-            Int64 updBufspalten = 0;
-            Dbe.DBEQuery(ref WhatToDo, out csr, out updBufspalten);
+            Int64 rows = 0;
+            Dbe.DBEQuery(ref WhatToDo, out csr, out rows);
             if( WhatToDo.StartsWith("ORA-00054") || WhatToDo.StartsWith("SQL-1222") || WhatToDo.StartsWith("SQL-01222") || WhatToDo.StartsWith("SQL-16945") )
             {
                 return true;

@@ -2164,9 +2164,9 @@ namespace ELREVEX.NORDEREL
         {
             string SqlString;
             short CursorNr;
-            long LastRowid;
+            long RowCount;
             SqlString = "select * from FS.TAWDIALOGE where " + WhereClause + " for update nowait";
-            Dbe.DBEQuery(ref SqlString, out CursorNr, out LastRowid);
+            Dbe.DBEQuery(ref SqlString, out CursorNr, out RowCount);
             if (SqlString.StartsWith("ORA-00054") || SqlString.StartsWith("SQL-1222") || SqlString.StartsWith("SQL-01222") || SqlString.StartsWith("SQL-16945"))
                 return true;
             Dbe.DBECloseCursor(CursorNr);
