@@ -276,88 +276,88 @@ namespace ELREVEX.NORDEREL
 					string Datum = null;
 					string Uhrzeit = null;
 					string Stmt  = "update FS.BANKEN set ";
-					int FlagEQ = 0;
+					int Modified = 0;
 					int ret;
 					if (_lfdnr_modified)
 					{
 							Stmt  += "LFDNR=" + _lfdnr + ",";
-							FlagEQ = 1;
+							Modified = 1;
 					}
 					if (_bankblz_modified)
 					{
 						Stmt  += "BANKBLZ='" + DBEInterface.prepareData(_bankblz) + "',";
-						FlagEQ = 1;
+						Modified = 1;
 					}
 					if (_bankname_modified)
 					{
 						Stmt  += "BANKNAME='" + DBEInterface.prepareData(_bankname) + "',";
-						FlagEQ = 1;
+						Modified = 1;
 					}
 					if (_bankkurz_modified)
 					{
 						Stmt  += "BANKKURZ='" + DBEInterface.prepareData(_bankkurz) + "',";
-						FlagEQ = 1;
+						Modified = 1;
 					}
 					if (_bankplz_modified)
 					{
 						Stmt  += "BANKPLZ='" + DBEInterface.prepareData(_bankplz) + "',";
-						FlagEQ = 1;
+						Modified = 1;
 					}
 					if (_bankort_modified)
 					{
 						Stmt  += "BANKORT='" + DBEInterface.prepareData(_bankort) + "',";
-						FlagEQ = 1;
+						Modified = 1;
 					}
 					if (_bankkurzbtx_modified)
 					{
 						Stmt  += "BANKKURZBTX='" + DBEInterface.prepareData(_bankkurzbtx) + "',";
-						FlagEQ = 1;
+						Modified = 1;
 					}
 					if (_instnr_modified)
 					{
 						Stmt  += "INSTNR='" + DBEInterface.prepareData(_instnr) + "',";
-						FlagEQ = 1;
+						Modified = 1;
 					}
 					if (_bic_modified)
 					{
 						Stmt  += "BIC='" + DBEInterface.prepareData(_bic) + "',";
-						FlagEQ = 1;
+						Modified = 1;
 					}
 					if (_changedate_modified)
 					{
 						Stmt  += "CHANGEDATE='" + DBEInterface.prepareData(_changedate) + "',";
-						FlagEQ = 1;
+						Modified = 1;
 					}
 					if (_changeuser_modified)
 					{
 						Stmt  += "CHANGEUSER='" + DBEInterface.prepareData(_changeuser) + "',";
-						FlagEQ = 1;
+						Modified = 1;
 					}
 					if (_pzmethode_modified)
 					{
 						Stmt  += "PZMETHODE='" + DBEInterface.prepareData(_pzmethode) + "',";
-						FlagEQ = 1;
+						Modified = 1;
 					}
 					if (_tluflag_modified)
 					{
 						Stmt  += "TLUFLAG='" + DBEInterface.prepareData(_tluflag) + "',";
-						FlagEQ = 1;
+						Modified = 1;
 					}
 					ret = -1;
-					if (FlagEQ == 1)
+					if (Modified == 1)
 					{
 						if (pendingUpdates && IsLocked(Dbe, WhereClause))
-						FlagEQ = -1;
+						Modified = -1;
 					}
 					Stmt = Stmt.TrimEnd(',');
 					Stmt += " where " + WhereClause;
 
 					ret = -1;
-					if (FlagEQ == 1)
+					if (Modified == 1)
 					{
 						ret = Dbe.DBEExecute(ref Stmt);
 					}
-					else if (FlagEQ == -1)
+					else if (Modified == -1)
 					{
 						Stmt2  = "insert into FS.PENDINGUPDATES (PERSONENNUMMER,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
 						Stmt2 += "0,";

@@ -388,79 +388,79 @@ namespace ELREVEX.NORDEREL
 			string pudatum=null;
 			string pu_uhrzeit=null;
 			string stmt="update FS.BFLUDATA set ";
-			int updextext=0;
+			int modified=0;
 			if(_bfluindex_modified)
 			{
 				stmt=stmt+"BFLUINDEX"+"="+"'"+DBEInterface.prepareData(_bfluindex)+"'"+",";
-				updextext=1;
+				modified=1;
 			}
 			if(_bflumaster_modified)
 			{
 				stmt=stmt+"BFLUMASTER"+"="+"'"+DBEInterface.prepareData(_bflumaster)+"'"+",";
-				updextext=1;
+				modified=1;
 			}
 			if(_bflukeycode_modified)
 			{
 				stmt=stmt+"BFLUKEYCODE"+"="+"'"+DBEInterface.prepareData(_bflukeycode)+"'"+",";
-				updextext=1;
+				modified=1;
 			}
 			if(_bflutext_modified)
 			{
 				stmt=stmt+"BFLUTEXT"+"="+"'"+DBEInterface.prepareData(_bflutext)+"'"+",";
-				updextext=1;
+				modified=1;
 			}
 			if(_bflutext2_modified)
 			{
 				stmt=stmt+"BFLUTEXT2"+"="+"'"+DBEInterface.prepareData(_bflutext2)+"'"+",";
-				updextext=1;
+				modified=1;
 			}
 			if(_bflutext3_modified)
 			{
 				stmt=stmt+"BFLUTEXT3"+"="+"'"+DBEInterface.prepareData(_bflutext3)+"'"+",";
-				updextext=1;
+				modified=1;
 			}
 			if(_bfluanzeige_modified)
 			{
 				stmt=stmt+"BFLUANZEIGE"+"="+"'"+DBEInterface.prepareData(_bfluanzeige)+"'"+",";
-				updextext=1;
+				modified=1;
 			}
 			if(_bflusortkey_modified)
 			{
 				stmt=stmt+"BFLUSORTKEY"+"="+"'"+DBEInterface.prepareData(_bflusortkey)+"'"+",";
-				updextext=1;
+				modified=1;
 			}
 			if(_bfluflag1_modified)
 			{
 				stmt=stmt+"BFLUFLAG1"+"="+"'"+DBEInterface.prepareData(_bfluflag1)+"'"+",";
-				updextext=1;
+				modified=1;
 			}
 			if(_bfluflag2_modified)
 			{
 				stmt=stmt+"BFLUFLAG2"+"="+"'"+DBEInterface.prepareData(_bfluflag2)+"'"+",";
-				updextext=1;
+				modified=1;
 			}
 			if(_bcustomer_modified)
 			{
 				stmt=stmt+"BCUSTOMER"+"="+"'"+DBEInterface.prepareData(_bcustomer)+"'"+",";
-				updextext=1;
+				modified=1;
 			}
 			if(_changedate_modified)
 			{
 				stmt=stmt+"CHANGEDATE"+"="+"'"+DBEInterface.prepareData(_changedate)+"'"+",";
-				updextext=1;
+				modified=1;
 			}
 			if(_changeuser_modified)
 			{
 				stmt=stmt+"CHANGEUSER"+"="+"'"+DBEInterface.prepareData(_changeuser)+"'"+",";
-				updextext=1;
+				modified=1;
 			}
 			int err=-1;
-			if (updextext == 1)
+			if (modified == 1)
 			{
 				if (pendingUpdates==true)
 				{
 					if (IsLocked(Dbe,WhereClause)==true)
-						updextext=-1;
+						modified=-1;
 				}
 			}
 			string strTmp1 = stmt;
@@ -468,10 +468,10 @@ namespace ELREVEX.NORDEREL
 			stmt=strTmp1.TrimEnd(charsToTrim);
 			stmt=stmt+" where "+WhereClause;
 			err=-1;
-			if (updextext==1)
+			if (modified==1)
 				err=Dbe.DBEExecute(ref stmt);
 			else
-			if (updextext==-1)
+			if (modified==-1)
 			{
    			  stmtPendingUpdates="insert into FS.PENDINGUPDATES (PERSONENNUMMER,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
 			  stmtPendingUpdates+="0,";

@@ -708,127 +708,127 @@ namespace ELREVEX.NORDEREL
          string pUhrzeit=null;
          string cmd="update FS"+
                     ".BIDENT set ";
-         int parm=0;
+         int modified=0;
          if (_btable_modified)
             {
              cmd=cmd+"BTABLE='"+DBEInterface.prepareData(_btable)+"',";
-             parm=1;
+             modified=1;
              }
          if (_btableno_modified)
             {
              cmd=cmd+"BTABLENO='"+DBEInterface.prepareData(_btableno)+"',";
-             parm=1;
+             modified=1;
              }
          if (_bidentitem_modified)
             {
              cmd=cmd+"BIDENTITEM='"+DBEInterface.prepareData(_bidentitem)+"',";
-             parm=1;
+             modified=1;
              }
          if (_bidentnumber_modified)
             {
              cmd=cmd+"BIDENTNUMBER='"+DBEInterface.prepareData(_bidentnumber)+"',";
-             parm=1;
+             modified=1;
              }
          if (_bidentmask_modified)
             {
              cmd=cmd+"BIDENTMASK='"+DBEInterface.prepareData(_bidentmask)+"',";
-             parm=1;
+             modified=1;
              }
          if (_busergroup_modified)
             {
              cmd=cmd+"BUSERGROUP='"+DBEInterface.prepareData(_busergroup)+"',";
-             parm=1;
+             modified=1;
              }
          if (_buser_modified)
             {
              cmd=cmd+"BUSER='"+DBEInterface.prepareData(_buser)+"',";
-             parm=1;
+             modified=1;
              }
          if (_bcustomer_modified)
             {
              cmd=cmd+"BCUSTOMER='"+DBEInterface.prepareData(_bcustomer)+"',";
-             parm=1;
+             modified=1;
              }
          if (_bidentcrit_modified)
             {
              cmd=cmd+"BIDENTCRIT='"+DBEInterface.prepareData(_bidentcrit)+"',";
-             parm=1;
+             modified=1;
              }
          if (_changedate_modified)
             {
              cmd=cmd+"CHANGEDATE='"+DBEInterface.prepareData(_changedate)+"',";
-             parm=1;
+             modified=1;
              }
          if (_changeuser_modified)
             {
              cmd=cmd+"CHANGEUSER='"+DBEInterface.prepareData(_changeuser)+"',";
-             parm=1;
+             modified=1;
              }
          if (_bidentnumber2_modified)
             {
              cmd=cmd+"BIDENTNUMBER2='"+DBEInterface.prepareData(_bidentnumber2)+"',";
-             parm=1;
+             modified=1;
              }
          if (_bidentnumber3_modified)
             {
              cmd=cmd+"BIDENTNUMBER3='"+DBEInterface.prepareData(_bidentnumber3)+"',";
-             parm=1;
+             modified=1;
              }
          if (_bidentnumber4_modified)
             {
              cmd=cmd+"BIDENTNUMBER4='"+DBEInterface.prepareData(_bidentnumber4)+"',";
-             parm=1;
+             modified=1;
              }
          if (_bidentmask2_modified)
             {
              cmd=cmd+"BIDENTMASK2='"+DBEInterface.prepareData(_bidentmask2)+"',";
-             parm=1;
+             modified=1;
              }
          if (_bidentmask3_modified)
             {
              cmd=cmd+"BIDENTMASK3='"+DBEInterface.prepareData(_bidentmask3)+"',";
-             parm=1;
+             modified=1;
              }
          if (_bidentmask4_modified)
             {
              cmd=cmd+"BIDENTMASK4='"+DBEInterface.prepareData(_bidentmask4)+"',";
-             parm=1;
+             modified=1;
              }
          if (_bidentitem2_modified)
             {
              cmd=cmd+"BIDENTITEM2='"+DBEInterface.prepareData(_bidentitem2)+"',";
-             parm=1;
+             modified=1;
              }
          if (_bidentitem3_modified)
             {
              cmd=cmd+"BIDENTITEM3='"+DBEInterface.prepareData(_bidentitem3)+"',";
-             parm=1;
+             modified=1;
              }
          if (_bidentitem4_modified)
             {
              cmd=cmd+"BIDENTITEM4='"+DBEInterface.prepareData(_bidentitem4)+"',";
-             parm=1;
+             modified=1;
              }
          int retval=-1;
-         if (parm==1)
+         if (modified==1)
          {
          // First try to lock the row. If the method throws an SqlException
          // the Update ist not started.
              if (pendingUpdates)
              {
-                 if (IsLocked(Dbe,WhereClause)==true) parm=-1;
+                 if (IsLocked(Dbe,WhereClause)==true) modified=-1;
              }
          }
          pStatement=cmd.TrimEnd((','));
          cmd=pStatement+" where "+WhereClause;
          retval=-1;
-         if (parm==1)
+         if (modified==1)
          {
              retval=Dbe.DBEExecute(ref cmd);
          }
          else
          {
-             if (parm==-1)
+             if (modified==-1)
              {
                 pStatement="insert into FS"+
                            ".PENDINGUPDATES (PERSONENNUMMER,DATUM,UHRZEIT,PROGID,"+

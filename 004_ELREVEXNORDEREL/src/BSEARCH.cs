@@ -1217,71 +1217,71 @@ public class BSEARCH: NORDEREL
     string pu_date = null;
     string pu_time = null;
     string cmd = "update FS.BSEARCH set " ;
-    int locked = 0 ;
-    if (_bsformatno_modified) { cmd+= "BSFORMATNO='"+DBEInterface.prepareData(_bsformatno)+"',";locked = 1 ; }
-    if (_bsitem1_modified) { cmd+= "BSITEM1='"+DBEInterface.prepareData(_bsitem1)+"',";locked = 1 ; }
-    if (_bsrel1_modified) { cmd+= "BSREL1='"+DBEInterface.prepareData(_bsrel1)+"',";locked = 1 ; }
-    if (_bscrit1_modified) { cmd+= "BSCRIT1='"+DBEInterface.prepareData(_bscrit1)+"',";locked = 1 ; }
-    if (_bsoperand1_modified) { cmd+= "BSOPERAND1='"+DBEInterface.prepareData(_bsoperand1)+"',";locked = 1 ; }
-    if (_bsitem2_modified) { cmd+= "BSITEM2='"+DBEInterface.prepareData(_bsitem2)+"',";locked = 1 ; }
-    if (_bsrel2_modified) { cmd+= "BSREL2='"+DBEInterface.prepareData(_bsrel2)+"',";locked = 1 ; }
-    if (_bscrit2_modified) { cmd+= "BSCRIT2='"+DBEInterface.prepareData(_bscrit2)+"',";locked = 1 ; }
-    if (_bsoperand2_modified) { cmd+= "BSOPERAND2='"+DBEInterface.prepareData(_bsoperand2)+"',";locked = 1 ; }
-    if (_bsitem3_modified) { cmd+= "BSITEM3='"+DBEInterface.prepareData(_bsitem3)+"',";locked = 1 ; }
-    if (_bsrel3_modified) { cmd+= "BSREL3='"+DBEInterface.prepareData(_bsrel3)+"',";locked = 1 ; }
-    if (_bscrit3_modified) { cmd+= "BSCRIT3='"+DBEInterface.prepareData(_bscrit3)+"',";locked = 1 ; }
-    if (_bsoperand3_modified) { cmd+= "BSOPERAND3='"+DBEInterface.prepareData(_bsoperand3)+"',";locked = 1 ; }
-    if (_bsitem4_modified) { cmd+= "BSITEM4='"+DBEInterface.prepareData(_bsitem4)+"',";locked = 1 ; }
-    if (_bsrel4_modified) { cmd+= "BSREL4='"+DBEInterface.prepareData(_bsrel4)+"',";locked = 1 ; }
-    if (_bscrit4_modified) { cmd+= "BSCRIT4='"+DBEInterface.prepareData(_bscrit4)+"',";locked = 1 ; }
-    if (_bssort1_modified) { cmd+= "BSSORT1='"+DBEInterface.prepareData(_bssort1)+"',";locked = 1 ; }
-    if (_bssort2_modified) { cmd+= "BSSORT2='"+DBEInterface.prepareData(_bssort2)+"',";locked = 1 ; }
-    if (_bssort3_modified) { cmd+= "BSSORT3='"+DBEInterface.prepareData(_bssort3)+"',";locked = 1 ; }
-    if (_bssort4_modified) { cmd+= "BSSORT4='"+DBEInterface.prepareData(_bssort4)+"',";locked = 1 ; }
-    if (_bsoption1_modified) { cmd+= "BSOPTION1='"+DBEInterface.prepareData(_bsoption1)+"',";locked = 1 ; }
-    if (_bsoption2_modified) { cmd+= "BSOPTION2='"+DBEInterface.prepareData(_bsoption2)+"',";locked = 1 ; }
-    if (_bscomment_modified) { cmd+= "BSCOMMENT='"+DBEInterface.prepareData(_bscomment)+"',";locked = 1 ; }
-    if (_bsreportno_modified) { cmd+= "BSREPORTNO='"+DBEInterface.prepareData(_bsreportno)+"',";locked = 1 ; }
-    if (_bstable_modified) { cmd+= "BSTABLE='"+DBEInterface.prepareData(_bstable)+"',";locked = 1 ; }
-    if (_bsuser_modified) { cmd+= "BSUSER='"+DBEInterface.prepareData(_bsuser)+"',";locked = 1 ; }
-    if (_bsdate_modified) { cmd+= "BSDATE='"+DBEInterface.prepareData(_bsdate)+"',";locked = 1 ; }
-    if (_busergroup_modified) { cmd+= "BUSERGROUP='"+DBEInterface.prepareData(_busergroup)+"',";locked = 1 ; }
-    if (_buser_modified) { cmd+= "BUSER='"+DBEInterface.prepareData(_buser)+"',";locked = 1 ; }
-    if (_bcustomer_modified) { cmd+= "BCUSTOMER='"+DBEInterface.prepareData(_bcustomer)+"',";locked = 1 ; }
-    if (_bsmakro_modified) { cmd+= "BSMAKRO='"+DBEInterface.prepareData(_bsmakro)+"',";locked = 1 ; }
-    if (_changedate_modified) { cmd+= "CHANGEDATE='"+DBEInterface.prepareData(_changedate)+"',";locked = 1 ; }
-    if (_changeuser_modified) { cmd+= "CHANGEUSER='"+DBEInterface.prepareData(_changeuser)+"',";locked = 1 ; }
-    if (_bsitem5_modified) { cmd+= "BSITEM5='"+DBEInterface.prepareData(_bsitem5)+"',";locked = 1 ; }
-    if (_bsrel5_modified) { cmd+= "BSREL5='"+DBEInterface.prepareData(_bsrel5)+"',";locked = 1 ; }
-    if (_bscrit5_modified) { cmd+= "BSCRIT5='"+DBEInterface.prepareData(_bscrit5)+"',";locked = 1 ; }
-    if (_bsoperand5_modified) { cmd+= "BSOPERAND5='"+DBEInterface.prepareData(_bsoperand5)+"',";locked = 1 ; }
-    if (_bsitem6_modified) { cmd+= "BSITEM6='"+DBEInterface.prepareData(_bsitem6)+"',";locked = 1 ; }
-    if (_bsrel6_modified) { cmd+= "BSREL6='"+DBEInterface.prepareData(_bsrel6)+"',";locked = 1 ; }
-    if (_bscrit6_modified) { cmd+= "BSCRIT6='"+DBEInterface.prepareData(_bscrit6)+"',";locked = 1 ; }
-    if (_bsoperand6_modified) { cmd+= "BSOPERAND6='"+DBEInterface.prepareData(_bsoperand6)+"',";locked = 1 ; }
-    if (_bsitem7_modified) { cmd+= "BSITEM7='"+DBEInterface.prepareData(_bsitem7)+"',";locked = 1 ; }
-    if (_bsrel7_modified) { cmd+= "BSREL7='"+DBEInterface.prepareData(_bsrel7)+"',";locked = 1 ; }
-    if (_bscrit7_modified) { cmd+= "BSCRIT7='"+DBEInterface.prepareData(_bscrit7)+"',";locked = 1 ; }
-    if (_bsoperand7_modified) { cmd+= "BSOPERAND7='"+DBEInterface.prepareData(_bsoperand7)+"',";locked = 1 ; }
-    if (_bsitem8_modified) { cmd+= "BSITEM8='"+DBEInterface.prepareData(_bsitem8)+"',";locked = 1 ; }
-    if (_bsrel8_modified) { cmd+= "BSREL8='"+DBEInterface.prepareData(_bsrel8)+"',";locked = 1 ; }
-    if (_bscrit8_modified) { cmd+= "BSCRIT8='"+DBEInterface.prepareData(_bscrit8)+"',";locked = 1 ; }
-    if (_bsoperand8_modified) { cmd+= "BSOPERAND8='"+DBEInterface.prepareData(_bsoperand8)+"',";locked = 1 ; }
+    int modified = 0 ;
+    if (_bsformatno_modified) { cmd+= "BSFORMATNO='"+DBEInterface.prepareData(_bsformatno)+"',";modified = 1 ; }
+    if (_bsitem1_modified) { cmd+= "BSITEM1='"+DBEInterface.prepareData(_bsitem1)+"',";modified = 1 ; }
+    if (_bsrel1_modified) { cmd+= "BSREL1='"+DBEInterface.prepareData(_bsrel1)+"',";modified = 1 ; }
+    if (_bscrit1_modified) { cmd+= "BSCRIT1='"+DBEInterface.prepareData(_bscrit1)+"',";modified = 1 ; }
+    if (_bsoperand1_modified) { cmd+= "BSOPERAND1='"+DBEInterface.prepareData(_bsoperand1)+"',";modified = 1 ; }
+    if (_bsitem2_modified) { cmd+= "BSITEM2='"+DBEInterface.prepareData(_bsitem2)+"',";modified = 1 ; }
+    if (_bsrel2_modified) { cmd+= "BSREL2='"+DBEInterface.prepareData(_bsrel2)+"',";modified = 1 ; }
+    if (_bscrit2_modified) { cmd+= "BSCRIT2='"+DBEInterface.prepareData(_bscrit2)+"',";modified = 1 ; }
+    if (_bsoperand2_modified) { cmd+= "BSOPERAND2='"+DBEInterface.prepareData(_bsoperand2)+"',";modified = 1 ; }
+    if (_bsitem3_modified) { cmd+= "BSITEM3='"+DBEInterface.prepareData(_bsitem3)+"',";modified = 1 ; }
+    if (_bsrel3_modified) { cmd+= "BSREL3='"+DBEInterface.prepareData(_bsrel3)+"',";modified = 1 ; }
+    if (_bscrit3_modified) { cmd+= "BSCRIT3='"+DBEInterface.prepareData(_bscrit3)+"',";modified = 1 ; }
+    if (_bsoperand3_modified) { cmd+= "BSOPERAND3='"+DBEInterface.prepareData(_bsoperand3)+"',";modified = 1 ; }
+    if (_bsitem4_modified) { cmd+= "BSITEM4='"+DBEInterface.prepareData(_bsitem4)+"',";modified = 1 ; }
+    if (_bsrel4_modified) { cmd+= "BSREL4='"+DBEInterface.prepareData(_bsrel4)+"',";modified = 1 ; }
+    if (_bscrit4_modified) { cmd+= "BSCRIT4='"+DBEInterface.prepareData(_bscrit4)+"',";modified = 1 ; }
+    if (_bssort1_modified) { cmd+= "BSSORT1='"+DBEInterface.prepareData(_bssort1)+"',";modified = 1 ; }
+    if (_bssort2_modified) { cmd+= "BSSORT2='"+DBEInterface.prepareData(_bssort2)+"',";modified = 1 ; }
+    if (_bssort3_modified) { cmd+= "BSSORT3='"+DBEInterface.prepareData(_bssort3)+"',";modified = 1 ; }
+    if (_bssort4_modified) { cmd+= "BSSORT4='"+DBEInterface.prepareData(_bssort4)+"',";modified = 1 ; }
+    if (_bsoption1_modified) { cmd+= "BSOPTION1='"+DBEInterface.prepareData(_bsoption1)+"',";modified = 1 ; }
+    if (_bsoption2_modified) { cmd+= "BSOPTION2='"+DBEInterface.prepareData(_bsoption2)+"',";modified = 1 ; }
+    if (_bscomment_modified) { cmd+= "BSCOMMENT='"+DBEInterface.prepareData(_bscomment)+"',";modified = 1 ; }
+    if (_bsreportno_modified) { cmd+= "BSREPORTNO='"+DBEInterface.prepareData(_bsreportno)+"',";modified = 1 ; }
+    if (_bstable_modified) { cmd+= "BSTABLE='"+DBEInterface.prepareData(_bstable)+"',";modified = 1 ; }
+    if (_bsuser_modified) { cmd+= "BSUSER='"+DBEInterface.prepareData(_bsuser)+"',";modified = 1 ; }
+    if (_bsdate_modified) { cmd+= "BSDATE='"+DBEInterface.prepareData(_bsdate)+"',";modified = 1 ; }
+    if (_busergroup_modified) { cmd+= "BUSERGROUP='"+DBEInterface.prepareData(_busergroup)+"',";modified = 1 ; }
+    if (_buser_modified) { cmd+= "BUSER='"+DBEInterface.prepareData(_buser)+"',";modified = 1 ; }
+    if (_bcustomer_modified) { cmd+= "BCUSTOMER='"+DBEInterface.prepareData(_bcustomer)+"',";modified = 1 ; }
+    if (_bsmakro_modified) { cmd+= "BSMAKRO='"+DBEInterface.prepareData(_bsmakro)+"',";modified = 1 ; }
+    if (_changedate_modified) { cmd+= "CHANGEDATE='"+DBEInterface.prepareData(_changedate)+"',";modified = 1 ; }
+    if (_changeuser_modified) { cmd+= "CHANGEUSER='"+DBEInterface.prepareData(_changeuser)+"',";modified = 1 ; }
+    if (_bsitem5_modified) { cmd+= "BSITEM5='"+DBEInterface.prepareData(_bsitem5)+"',";modified = 1 ; }
+    if (_bsrel5_modified) { cmd+= "BSREL5='"+DBEInterface.prepareData(_bsrel5)+"',";modified = 1 ; }
+    if (_bscrit5_modified) { cmd+= "BSCRIT5='"+DBEInterface.prepareData(_bscrit5)+"',";modified = 1 ; }
+    if (_bsoperand5_modified) { cmd+= "BSOPERAND5='"+DBEInterface.prepareData(_bsoperand5)+"',";modified = 1 ; }
+    if (_bsitem6_modified) { cmd+= "BSITEM6='"+DBEInterface.prepareData(_bsitem6)+"',";modified = 1 ; }
+    if (_bsrel6_modified) { cmd+= "BSREL6='"+DBEInterface.prepareData(_bsrel6)+"',";modified = 1 ; }
+    if (_bscrit6_modified) { cmd+= "BSCRIT6='"+DBEInterface.prepareData(_bscrit6)+"',";modified = 1 ; }
+    if (_bsoperand6_modified) { cmd+= "BSOPERAND6='"+DBEInterface.prepareData(_bsoperand6)+"',";modified = 1 ; }
+    if (_bsitem7_modified) { cmd+= "BSITEM7='"+DBEInterface.prepareData(_bsitem7)+"',";modified = 1 ; }
+    if (_bsrel7_modified) { cmd+= "BSREL7='"+DBEInterface.prepareData(_bsrel7)+"',";modified = 1 ; }
+    if (_bscrit7_modified) { cmd+= "BSCRIT7='"+DBEInterface.prepareData(_bscrit7)+"',";modified = 1 ; }
+    if (_bsoperand7_modified) { cmd+= "BSOPERAND7='"+DBEInterface.prepareData(_bsoperand7)+"',";modified = 1 ; }
+    if (_bsitem8_modified) { cmd+= "BSITEM8='"+DBEInterface.prepareData(_bsitem8)+"',";modified = 1 ; }
+    if (_bsrel8_modified) { cmd+= "BSREL8='"+DBEInterface.prepareData(_bsrel8)+"',";modified = 1 ; }
+    if (_bscrit8_modified) { cmd+= "BSCRIT8='"+DBEInterface.prepareData(_bscrit8)+"',";modified = 1 ; }
+    if (_bsoperand8_modified) { cmd+= "BSOPERAND8='"+DBEInterface.prepareData(_bsoperand8)+"',";modified = 1 ; }
     
     // Sperre prüfen in den PendingUpdates ?
     int retval = -1 ;
-    if (locked == 1) {
+    if (modified == 1) {
       if (pendingUpdates && IsLocked(Dbe,WhereClause)) {
-        locked = -1 ;
+        modified = -1 ;
       }
     }
     
     cmd = cmd.TrimEnd(',');
     cmd += " where "+WhereClause ;
     retval = -1 ;
-    if (locked == 1) {
+    if (modified == 1) {
       retval = Dbe.DBEExecute(ref cmd);
-    } else if (locked == -1) {
+    } else if (modified == -1) {
       pu_cmd = "insert into FS.PENDINGUPDATES (PERSONENNUMMER,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
       pu_cmd += "0,";
       pu_date = DateTime.Now.ToString("yyyyMMdd");

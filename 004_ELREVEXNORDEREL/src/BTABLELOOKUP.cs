@@ -2798,298 +2798,298 @@ namespace ELREVEX.NORDEREL
         string PendingSQL;
         int Updated;
         string SQL = "update FS.BTABLELOOKUP set ";
-        int NothingModified = 0;
+        int FieldsModified = 0;
             if ( _btable_modified ) {
                 SQL += "BTABLE='" + DBE.DBEInterface.prepareData(_btable) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlset2_modified ) {
                 SQL += "BTLSET2='" + DBE.DBEInterface.prepareData(_btlset2) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlnumber_modified ) {
                 SQL += "BTLNUMBER='" + DBE.DBEInterface.prepareData(_btlnumber) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlstartscreen_modified ) {
                 SQL += "BTLSTARTSCREEN='" + DBE.DBEInterface.prepareData(_btlstartscreen) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlkeyitem_modified ) {
                 SQL += "BTLKEYITEM='" + DBE.DBEInterface.prepareData(_btlkeyitem) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlselectitem_modified ) {
                 SQL += "BTLSELECTITEM='" + DBE.DBEInterface.prepareData(_btlselectitem) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlrelation_modified ) {
                 SQL += "BTLRELATION='" + DBE.DBEInterface.prepareData(_btlrelation) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltestvalue_modified ) {
                 SQL += "BTLTESTVALUE='" + DBE.DBEInterface.prepareData(_btltestvalue) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsortitem_modified ) {
                 SQL += "BTLSORTITEM='" + DBE.DBEInterface.prepareData(_btlsortitem) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsearchitem_modified ) {
                 SQL += "BTLSEARCHITEM='" + DBE.DBEInterface.prepareData(_btlsearchitem) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btloption1_modified ) {
                 SQL += "BTLOPTION1='" + DBE.DBEInterface.prepareData(_btloption1) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btloption2_modified ) {
                 SQL += "BTLOPTION2='" + DBE.DBEInterface.prepareData(_btloption2) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btloption3_modified ) {
                 SQL += "BTLOPTION3='" + DBE.DBEInterface.prepareData(_btloption3) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btloption4_modified ) {
                 SQL += "BTLOPTION4='" + DBE.DBEInterface.prepareData(_btloption4) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btloption5_modified ) {
                 SQL += "BTLOPTION5='" + DBE.DBEInterface.prepareData(_btloption5) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btloption6_modified ) {
                 SQL += "BTLOPTION6='" + DBE.DBEInterface.prepareData(_btloption6) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlfieldnumber_modified ) {
                 SQL += "BTLFIELDNUMBER='" + DBE.DBEInterface.prepareData(_btlfieldnumber) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _busergroup_modified ) {
                 SQL += "BUSERGROUP='" + DBE.DBEInterface.prepareData(_busergroup) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _buser_modified ) {
                 SQL += "BUSER='" + DBE.DBEInterface.prepareData(_buser) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _bcustomer_modified ) {
                 SQL += "BCUSTOMER='" + DBE.DBEInterface.prepareData(_bcustomer) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlkommentar_modified ) {
                 SQL += "BTLKOMMENTAR='" + DBE.DBEInterface.prepareData(_btlkommentar) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btloption7_modified ) {
                 SQL += "BTLOPTION7='" + DBE.DBEInterface.prepareData(_btloption7) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrckeyitem_modified ) {
                 SQL += "BTLSRCKEYITEM='" + DBE.DBEInterface.prepareData(_btlsrckeyitem) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem1_modified ) {
                 SQL += "BTLSRCITEM1='" + DBE.DBEInterface.prepareData(_btlsrcitem1) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem1_modified ) {
                 SQL += "BTLTRGITEM1='" + DBE.DBEInterface.prepareData(_btltrgitem1) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem2_modified ) {
                 SQL += "BTLSRCITEM2='" + DBE.DBEInterface.prepareData(_btlsrcitem2) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem2_modified ) {
                 SQL += "BTLTRGITEM2='" + DBE.DBEInterface.prepareData(_btltrgitem2) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem3_modified ) {
                 SQL += "BTLSRCITEM3='" + DBE.DBEInterface.prepareData(_btlsrcitem3) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem3_modified ) {
                 SQL += "BTLTRGITEM3='" + DBE.DBEInterface.prepareData(_btltrgitem3) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem4_modified ) {
                 SQL += "BTLSRCITEM4='" + DBE.DBEInterface.prepareData(_btlsrcitem4) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem4_modified ) {
                 SQL += "BTLTRGITEM4='" + DBE.DBEInterface.prepareData(_btltrgitem4) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem5_modified ) {
                 SQL += "BTLSRCITEM5='" + DBE.DBEInterface.prepareData(_btlsrcitem5) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem5_modified ) {
                 SQL += "BTLTRGITEM5='" + DBE.DBEInterface.prepareData(_btltrgitem5) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem6_modified ) {
                 SQL += "BTLSRCITEM6='" + DBE.DBEInterface.prepareData(_btlsrcitem6) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem6_modified ) {
                 SQL += "BTLTRGITEM6='" + DBE.DBEInterface.prepareData(_btltrgitem6) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem7_modified ) {
                 SQL += "BTLSRCITEM7='" + DBE.DBEInterface.prepareData(_btlsrcitem7) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem7_modified ) {
                 SQL += "BTLTRGITEM7='" + DBE.DBEInterface.prepareData(_btltrgitem7) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem8_modified ) {
                 SQL += "BTLSRCITEM8='" + DBE.DBEInterface.prepareData(_btlsrcitem8) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem8_modified ) {
                 SQL += "BTLTRGITEM8='" + DBE.DBEInterface.prepareData(_btltrgitem8) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem9_modified ) {
                 SQL += "BTLSRCITEM9='" + DBE.DBEInterface.prepareData(_btlsrcitem9) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem9_modified ) {
                 SQL += "BTLTRGITEM9='" + DBE.DBEInterface.prepareData(_btltrgitem9) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem10_modified ) {
                 SQL += "BTLSRCITEM10='" + DBE.DBEInterface.prepareData(_btlsrcitem10) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem10_modified ) {
                 SQL += "BTLTRGITEM10='" + DBE.DBEInterface.prepareData(_btltrgitem10) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem11_modified ) {
                 SQL += "BTLSRCITEM11='" + DBE.DBEInterface.prepareData(_btlsrcitem11) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem11_modified ) {
                 SQL += "BTLTRGITEM11='" + DBE.DBEInterface.prepareData(_btltrgitem11) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem12_modified ) {
                 SQL += "BTLSRCITEM12='" + DBE.DBEInterface.prepareData(_btlsrcitem12) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem12_modified ) {
                 SQL += "BTLTRGITEM12='" + DBE.DBEInterface.prepareData(_btltrgitem12) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem13_modified ) {
                 SQL += "BTLSRCITEM13='" + DBE.DBEInterface.prepareData(_btlsrcitem13) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem13_modified ) {
                 SQL += "BTLTRGITEM13='" + DBE.DBEInterface.prepareData(_btltrgitem13) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem14_modified ) {
                 SQL += "BTLSRCITEM14='" + DBE.DBEInterface.prepareData(_btlsrcitem14) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem14_modified ) {
                 SQL += "BTLTRGITEM14='" + DBE.DBEInterface.prepareData(_btltrgitem14) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem15_modified ) {
                 SQL += "BTLSRCITEM15='" + DBE.DBEInterface.prepareData(_btlsrcitem15) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem15_modified ) {
                 SQL += "BTLTRGITEM15='" + DBE.DBEInterface.prepareData(_btltrgitem15) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem16_modified ) {
                 SQL += "BTLSRCITEM16='" + DBE.DBEInterface.prepareData(_btlsrcitem16) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem16_modified ) {
                 SQL += "BTLTRGITEM16='" + DBE.DBEInterface.prepareData(_btltrgitem16) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem17_modified ) {
                 SQL += "BTLSRCITEM17='" + DBE.DBEInterface.prepareData(_btlsrcitem17) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem17_modified ) {
                 SQL += "BTLTRGITEM17='" + DBE.DBEInterface.prepareData(_btltrgitem17) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem18_modified ) {
                 SQL += "BTLSRCITEM18='" + DBE.DBEInterface.prepareData(_btlsrcitem18) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem18_modified ) {
                 SQL += "BTLTRGITEM18='" + DBE.DBEInterface.prepareData(_btltrgitem18) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem19_modified ) {
                 SQL += "BTLSRCITEM19='" + DBE.DBEInterface.prepareData(_btlsrcitem19) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem19_modified ) {
                 SQL += "BTLTRGITEM19='" + DBE.DBEInterface.prepareData(_btltrgitem19) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrcitem20_modified ) {
                 SQL += "BTLSRCITEM20='" + DBE.DBEInterface.prepareData(_btlsrcitem20) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btltrgitem20_modified ) {
                 SQL += "BTLTRGITEM20='" + DBE.DBEInterface.prepareData(_btltrgitem20) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _changedate_modified ) {
                 SQL += "CHANGEDATE='" + DBE.DBEInterface.prepareData(_changedate) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _changeuser_modified ) {
                 SQL += "CHANGEUSER='" + DBE.DBEInterface.prepareData(_changeuser) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlkeyitem2_modified ) {
                 SQL += "BTLKEYITEM2='" + DBE.DBEInterface.prepareData(_btlkeyitem2) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlkeyitem3_modified ) {
                 SQL += "BTLKEYITEM3='" + DBE.DBEInterface.prepareData(_btlkeyitem3) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrckeyitem2_modified ) {
                 SQL += "BTLSRCKEYITEM2='" + DBE.DBEInterface.prepareData(_btlsrckeyitem2) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlsrckeyitem3_modified ) {
                 SQL += "BTLSRCKEYITEM3='" + DBE.DBEInterface.prepareData(_btlsrckeyitem3) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             if ( _btlcopyoption_modified ) {
                 SQL += "BTLCOPYOPTION='" + DBE.DBEInterface.prepareData(_btlcopyoption) + "',";
-                NothingModified = 1;
+                FieldsModified = 1;
             }
             Updated = -1;
-            if ( NothingModified == 1 ) {
-                if ( pendingUpdates && IsLocked(Dbe, WhereClause) ) NothingModified = -1;
+            if ( FieldsModified == 1 ) {
+                if ( pendingUpdates && IsLocked(Dbe, WhereClause) ) FieldsModified = -1;
             }
             SQL = SQL.TrimEnd(',');
             if ( !string.IsNullOrEmpty(WhereClause) ) SQL = SQL + " where " + WhereClause;
             Updated = -1;
-            if ( NothingModified == 1 ) {
+            if ( FieldsModified == 1 ) {
                 Updated = Dbe.DBEExecute(ref SQL);
             }
-            else if ( NothingModified == -1 ) {
+            else if ( FieldsModified == -1 ) {
                 PendingSQL = "insert into FS.PENDINGUPDATES (PERSONENNUMMER,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
                 PendingSQL += "0,";
                 Dat = DateTime.Now.ToString("yyyyMMdd");

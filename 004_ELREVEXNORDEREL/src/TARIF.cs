@@ -2045,297 +2045,297 @@ namespace ELREVEX.NORDEREL
 			string sDatum = null;
 			string sUhrzeit = null;
 			string sUpdate = "update FS.TARIF set ";
-			int Umsatzrelevant = 0;
+			int Geaendert = 0;
 			int ret;
 			if (_idnr_modified == true)
 			{
 				sUpdate += "IDNR=" + _idnr + ",";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_funktion_modified == true)
 			{
 				sUpdate += "FUNKTION='" + ELREVEX.DBE.DBEInterface.prepareData(_funktion) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_zahlungsart_modified == true)
 			{
 				sUpdate += "ZAHLUNGSART='" + ELREVEX.DBE.DBEInterface.prepareData(_zahlungsart) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_text1_modified == true)
 			{
 				sUpdate += "TEXT1='" + ELREVEX.DBE.DBEInterface.prepareData(_text1) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_text2_modified == true)
 			{
 				sUpdate += "TEXT2='" + ELREVEX.DBE.DBEInterface.prepareData(_text2) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_text3_modified == true)
 			{
 				sUpdate += "TEXT3='" + ELREVEX.DBE.DBEInterface.prepareData(_text3) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_betrag1_modified == true)
 			{
 				sUpdate += "BETRAG1=" + _betrag1 + ",";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_betrag2_modified == true)
 			{
 				sUpdate += "BETRAG2=" + _betrag2 + ",";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_betrag3_modified == true)
 			{
 				sUpdate += "BETRAG3=" + _betrag3 + ",";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_betrag4_modified == true)
 			{
 				sUpdate += "BETRAG4=" + _betrag4 + ",";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_anteilkba_modified == true)
 			{
 				sUpdate += "ANTEILKBA=" + _anteilkba + ",";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_fa_modified == true)
 			{
 				sUpdate += "FA='" + ELREVEX.DBE.DBEInterface.prepareData(_fa) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_kurztext_modified == true)
 			{
 				sUpdate += "KURZTEXT='" + ELREVEX.DBE.DBEInterface.prepareData(_kurztext) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_text4_modified == true)
 			{
 				sUpdate += "TEXT4='" + ELREVEX.DBE.DBEInterface.prepareData(_text4) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_waehrung_modified == true)
 			{
 				sUpdate += "WAEHRUNG='" + ELREVEX.DBE.DBEInterface.prepareData(_waehrung) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_umrechfaktor_modified == true)
 			{
 				sUpdate += "UMRECHFAKTOR=" + _umrechfaktor + ",";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_betrag5_modified == true)
 			{
 				sUpdate += "BETRAG5=" + _betrag5 + ",";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_betrag6_modified == true)
 			{
 				sUpdate += "BETRAG6=" + _betrag6 + ",";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_text5_modified == true)
 			{
 				sUpdate += "TEXT5='" + ELREVEX.DBE.DBEInterface.prepareData(_text5) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_text6_modified == true)
 			{
 				sUpdate += "TEXT6='" + ELREVEX.DBE.DBEInterface.prepareData(_text6) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_tarif1_modified == true)
 			{
 				sUpdate += "TARIF1='" + ELREVEX.DBE.DBEInterface.prepareData(_tarif1) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_tarif2_modified == true)
 			{
 				sUpdate += "TARIF2='" + ELREVEX.DBE.DBEInterface.prepareData(_tarif2) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_tarif3_modified == true)
 			{
 				sUpdate += "TARIF3='" + ELREVEX.DBE.DBEInterface.prepareData(_tarif3) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_tarif4_modified == true)
 			{
 				sUpdate += "TARIF4='" + ELREVEX.DBE.DBEInterface.prepareData(_tarif4) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_tarif5_modified == true)
 			{
 				sUpdate += "TARIF5='" + ELREVEX.DBE.DBEInterface.prepareData(_tarif5) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_tarif6_modified == true)
 			{
 				sUpdate += "TARIF6='" + ELREVEX.DBE.DBEInterface.prepareData(_tarif6) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_festsetzungsart_modified == true)
 			{
 				sUpdate += "FESTSETZUNGSART='" + ELREVEX.DBE.DBEInterface.prepareData(_festsetzungsart) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_changedate_modified == true)
 			{
 				sUpdate += "CHANGEDATE='" + ELREVEX.DBE.DBEInterface.prepareData(_changedate) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_changeuser_modified == true)
 			{
 				sUpdate += "CHANGEUSER='" + ELREVEX.DBE.DBEInterface.prepareData(_changeuser) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_tarif7_modified == true)
 			{
 				sUpdate += "TARIF7='" + ELREVEX.DBE.DBEInterface.prepareData(_tarif7) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_tarif8_modified == true)
 			{
 				sUpdate += "TARIF8='" + ELREVEX.DBE.DBEInterface.prepareData(_tarif8) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_tarif9_modified == true)
 			{
 				sUpdate += "TARIF9='" + ELREVEX.DBE.DBEInterface.prepareData(_tarif9) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_tarif10_modified == true)
 			{
 				sUpdate += "TARIF10='" + ELREVEX.DBE.DBEInterface.prepareData(_tarif10) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_tarif11_modified == true)
 			{
 				sUpdate += "TARIF11='" + ELREVEX.DBE.DBEInterface.prepareData(_tarif11) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_tarif12_modified == true)
 			{
 				sUpdate += "TARIF12='" + ELREVEX.DBE.DBEInterface.prepareData(_tarif12) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_text7_modified == true)
 			{
 				sUpdate += "TEXT7='" + ELREVEX.DBE.DBEInterface.prepareData(_text7) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_text8_modified == true)
 			{
 				sUpdate += "TEXT8='" + ELREVEX.DBE.DBEInterface.prepareData(_text8) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_text9_modified == true)
 			{
 				sUpdate += "TEXT9='" + ELREVEX.DBE.DBEInterface.prepareData(_text9) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_text10_modified == true)
 			{
 				sUpdate += "TEXT10='" + ELREVEX.DBE.DBEInterface.prepareData(_text10) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_text11_modified == true)
 			{
 				sUpdate += "TEXT11='" + ELREVEX.DBE.DBEInterface.prepareData(_text11) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_text12_modified == true)
 			{
 				sUpdate += "TEXT12='" + ELREVEX.DBE.DBEInterface.prepareData(_text12) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_betrag7_modified == true)
 			{
 				sUpdate += "BETRAG7=" + _betrag7 + ",";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_betrag8_modified == true)
 			{
 				sUpdate += "BETRAG8=" + _betrag8 + ",";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_betrag9_modified == true)
 			{
 				sUpdate += "BETRAG9=" + _betrag9 + ",";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_betrag10_modified == true)
 			{
 				sUpdate += "BETRAG10=" + _betrag10 + ",";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_betrag11_modified == true)
 			{
 				sUpdate += "BETRAG11=" + _betrag11 + ",";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_betrag12_modified == true)
 			{
 				sUpdate += "BETRAG12=" + _betrag12 + ",";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_statustext_modified == true)
 			{
 				sUpdate += "STATUSTEXT='" + ELREVEX.DBE.DBEInterface.prepareData(_statustext) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_produktart_modified == true)
 			{
 				sUpdate += "PRODUKTART='" + ELREVEX.DBE.DBEInterface.prepareData(_produktart) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_blocknr_modified == true)
 			{
 				sUpdate += "BLOCKNR='" + ELREVEX.DBE.DBEInterface.prepareData(_blocknr) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_standardtext_modified == true)
 			{
 				sUpdate += "STANDARDTEXT='" + ELREVEX.DBE.DBEInterface.prepareData(_standardtext) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_bankeinzug_modified == true)
 			{
 				sUpdate += "BANKEINZUG='" + ELREVEX.DBE.DBEInterface.prepareData(_bankeinzug) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_tarifvorwahl_modified == true)
 			{
 				sUpdate += "TARIFVORWAHL='" + ELREVEX.DBE.DBEInterface.prepareData(_tarifvorwahl) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			if (_blocktext_modified == true)
 			{
 				sUpdate += "BLOCKTEXT='" + ELREVEX.DBE.DBEInterface.prepareData(_blocktext) + "',";
-				Umsatzrelevant = 1;
+				Geaendert = 1;
 			}
 			ret = -1;
-			if (Umsatzrelevant == 1)
+			if (Geaendert == 1)
 			{
 				if (pendingUpdates == true)
 				{
 					if (IsLocked(Dbe, WhereClause) == true)
 					{
-						Umsatzrelevant = -1;
+						Geaendert = -1;
 					}
 				}
 			}
 			sUpdate = sUpdate.TrimEnd(',');
 			sUpdate = sUpdate + " where " + WhereClause;
 			ret = -1;
-			if (Umsatzrelevant == 1)
+			if (Geaendert == 1)
 			{
 				ret = Dbe.DBEExecute(ref sUpdate);
 			}
-			else if (Umsatzrelevant == -1)
+			else if (Geaendert == -1)
 			{
 				sPending = "insert into FS.PENDINGUPDATES (PERSONENNUMMER,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
 				sPending += "0,";
