@@ -155,8 +155,7 @@ namespace ELREVEX.NORDEREL
             get
             {
                 {
-                    var withBlock = index;
-                    switch (withBlock)
+                    switch (index)
                     {
                         case 1:
                             {

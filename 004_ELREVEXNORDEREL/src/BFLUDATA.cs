@@ -463,9 +463,8 @@ namespace ELREVEX.NORDEREL
 						modified=-1;
 				}
 			}
-			string strTmp1 = stmt;
 			char[] charsToTrim = {',' };
-			stmt=strTmp1.TrimEnd(charsToTrim);
+			stmt=stmt.TrimEnd(charsToTrim);
 			stmt=stmt+" where "+WhereClause;
 			err=-1;
 			if (modified==1)

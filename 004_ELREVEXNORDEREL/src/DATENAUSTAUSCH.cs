@@ -408,8 +408,7 @@ namespace ELREVEX.NORDEREL
             {
                 pupd = "insert into FS.PENDINGUPDATES (PERSONENNUMMER,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
                 pupd += _personennummer + ",";
-                DateTime XxDatum = DateTime.Now;
-                pdat = XxDatum.ToString("yyyyMMdd");
+                pdat = DateTime.Now.ToString("yyyyMMdd");
                 puhr = DateTime.Now.ToString("HHmmssfff");
                 pupd += "'" + pdat + "',";
                 pupd += "'" + puhr + "',";

@@ -508,8 +508,7 @@ namespace ELREVEX.NORDEREL
 		{
 			get
 			{
-				int intIndex = (int)index;
-				switch (intIndex)
+				switch (index)
 				{
 					case 1: return _lfdnr;
 					case 2: return _personennummer;
@@ -560,8 +559,7 @@ namespace ELREVEX.NORDEREL
 				{
 					throw new ArgumentException("ROWID-Eigenschaft darf nicht verändert werden.");
 				}
-				int intIndex = (int)index;
-				switch (intIndex)
+				switch (index)
 				{
 					case 1: _lfdnr = (long)value; _lfdnr_modified = true; break;
 					case 2: _personennummer = (long)value; _personennummer_modified = true; break;

@@ -179,8 +179,7 @@ namespace ELREVEX.NORDEREL
         {      
 	        get
 	        {
-                int _auswahl = index;
-                switch (_auswahl)
+                switch (index)
                 {
                     case 1: return _tawazid;
                     case 2: return _tawdefazkey;
@@ -198,8 +197,7 @@ namespace ELREVEX.NORDEREL
             set
             {
                 if (index == 0) throw new System.ArgumentException("ROWID-Eigenschaft darf nicht verändert werden.");
-                int _auswahl = index;
-                switch (_auswahl)
+                switch (index)
                 {
                     case 1: _tawazid = (long) value; _tawazid_modified = true; break;
                     case 2: _tawdefazkey = (string) value; _tawdefazkey_modified = true; break;
