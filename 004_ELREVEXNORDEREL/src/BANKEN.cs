@@ -147,46 +147,46 @@ namespace ELREVEX.NORDEREL
 						_changeuser_modified = false;
 						_pzmethode_modified = false;
 						_tluflag_modified = false;
-						try {_rowid        = (string)value[0];} catch{
+						try {_rowid        = value[0];} catch{
                             _rowid = string.Empty;
                         }
-						try {_lfdnr        = (long)System.Convert.ToInt64(value[1]);} catch{
+						try {_lfdnr        = System.Convert.ToInt64(value[1]);} catch{
                             _lfdnr = 0;
                         }
-						try {_bankblz        = (string)value[2];} catch{
+						try {_bankblz        = value[2];} catch{
                             _bankblz = string.Empty;
                         }
-						try {_bankname        = (string)value[3];} catch{
+						try {_bankname        = value[3];} catch{
                             _bankname = string.Empty;
                         }
-						try {_bankkurz        = (string)value[4];} catch{
+						try {_bankkurz        = value[4];} catch{
                             _bankkurz = string.Empty;
                         }
-						try {_bankplz        = (string)value[5];} catch{
+						try {_bankplz        = value[5];} catch{
                             _bankplz = string.Empty;
                         }
-						try {_bankort        = (string)value[6];} catch{
+						try {_bankort        = value[6];} catch{
                             _bankort = string.Empty;
                         }
-						try {_bankkurzbtx        = (string)value[7];} catch{
+						try {_bankkurzbtx        = value[7];} catch{
                             _bankkurzbtx = string.Empty;
                         }
-						try {_instnr        = (string)value[8];} catch{
+						try {_instnr        = value[8];} catch{
                             _instnr = string.Empty;
                         }
-						try {_bic        = (string)value[9];} catch{
+						try {_bic        = value[9];} catch{
                             _bic = string.Empty;
                         }
-						try {_changedate        = (string)value[10];} catch{
+						try {_changedate        = value[10];} catch{
                             _changedate = string.Empty;
                         }
-						try {_changeuser        = (string)value[11];} catch{
+						try {_changeuser        = value[11];} catch{
                             _changeuser = string.Empty;
                         }
-						try {_pzmethode        = (string)value[12];} catch{
+						try {_pzmethode        = value[12];} catch{
                             _pzmethode = string.Empty;
                         }
-						try {_tluflag        = (string)value[13];} catch{
+						try {_tluflag        = value[13];} catch{
                             _tluflag = string.Empty;
                         }
 

@@ -1210,7 +1210,7 @@ namespace ELREVEX.NORDEREL {
 				_gebflag_modified	= false;
 				_eidesstattlv_modified	= false;
 				try {
-					_rowid				= (string)value[0];
+					_rowid				= value[0];
 				} catch {
 					_rowid				= string.Empty;
 				}
@@ -1225,187 +1225,187 @@ namespace ELREVEX.NORDEREL {
 					_personennummer				= 0;
 				}
 				try {
-					_vorgangschl				= (string)value[3];
+					_vorgangschl				= value[3];
 				} catch {
 					_vorgangschl				= string.Empty;
 				}
 				try {
-					_artkarte				= (string)value[4];
+					_artkarte				= value[4];
 				} catch {
 					_artkarte				= string.Empty;
 				}
 				try {
-					_kartennr				= (string)value[5];
+					_kartennr				= value[5];
 				} catch {
 					_kartennr				= string.Empty;
 				}
 				try {
-					_kartennralt				= (string)value[6];
+					_kartennralt				= value[6];
 				} catch {
 					_kartennralt				= string.Empty;
 				}
 				try {
-					_chipkennung				= (string)value[7];
+					_chipkennung				= value[7];
 				} catch {
 					_chipkennung				= string.Empty;
 				}
 				try {
-					_ausgestelltvon				= (string)value[8];
+					_ausgestelltvon				= value[8];
 				} catch {
 					_ausgestelltvon				= string.Empty;
 				}
 				try {
-					_antragsdatum				= (string)value[9];
+					_antragsdatum				= value[9];
 				} catch {
 					_antragsdatum				= string.Empty;
 				}
 				try {
-					_bestelldatum				= (string)value[10];
+					_bestelldatum				= value[10];
 				} catch {
 					_bestelldatum				= string.Empty;
 				}
 				try {
-					_bestellstatus				= (string)value[11];
+					_bestellstatus				= value[11];
 				} catch {
 					_bestellstatus				= string.Empty;
 				}
 				try {
-					_bestellstatusam				= (string)value[12];
+					_bestellstatusam				= value[12];
 				} catch {
 					_bestellstatusam				= string.Empty;
 				}
 				try {
-					_fslkz				= (string)value[13];
+					_fslkz				= value[13];
 				} catch {
 					_fslkz				= string.Empty;
 				}
 				try {
-					_fsnr				= (string)value[14];
+					_fsnr				= value[14];
 				} catch {
 					_fsnr				= string.Empty;
 				}
 				try {
-					_gueltigab				= (string)value[15];
+					_gueltigab				= value[15];
 				} catch {
 					_gueltigab				= string.Empty;
 				}
 				try {
-					_gueltigbis				= (string)value[16];
+					_gueltigbis				= value[16];
 				} catch {
 					_gueltigbis				= string.Empty;
 				}
 				try {
-					_karteam				= (string)value[17];
+					_karteam				= value[17];
 				} catch {
 					_karteam				= string.Empty;
 				}
 				try {
-					_kartestatus				= (string)value[18];
+					_kartestatus				= value[18];
 				} catch {
 					_kartestatus				= string.Empty;
 				}
 				try {
-					_produktionam				= (string)value[19];
+					_produktionam				= value[19];
 				} catch {
 					_produktionam				= string.Empty;
 				}
 				try {
-					_ausdatum				= (string)value[20];
+					_ausdatum				= value[20];
 				} catch {
 					_ausdatum				= string.Empty;
 				}
 				try {
-					_abgabedatum				= (string)value[21];
+					_abgabedatum				= value[21];
 				} catch {
 					_abgabedatum				= string.Empty;
 				}
 				try {
-					_abgabestatus				= (string)value[22];
+					_abgabestatus				= value[22];
 				} catch {
 					_abgabestatus				= string.Empty;
 				}
 				try {
-					_zkrdatum				= (string)value[23];
+					_zkrdatum				= value[23];
 				} catch {
 					_zkrdatum				= string.Empty;
 				}
 				try {
-					_zkrdta				= (string)value[24];
+					_zkrdta				= value[24];
 				} catch {
 					_zkrdta				= string.Empty;
 				}
 				try {
-					_zkrstatus				= (string)value[25];
+					_zkrstatus				= value[25];
 				} catch {
 					_zkrstatus				= string.Empty;
 				}
 				try {
-					_hinweis				= (string)value[26];
+					_hinweis				= value[26];
 				} catch {
 					_hinweis				= string.Empty;
 				}
 				try {
-					_familienname				= (string)value[27];
+					_familienname				= value[27];
 				} catch {
 					_familienname				= string.Empty;
 				}
 				try {
-					_vorname				= (string)value[28];
+					_vorname				= value[28];
 				} catch {
 					_vorname				= string.Empty;
 				}
 				try {
-					_sprache				= (string)value[29];
+					_sprache				= value[29];
 				} catch {
 					_sprache				= string.Empty;
 				}
 				try {
-					_loeschdatum				= (string)value[30];
+					_loeschdatum				= value[30];
 				} catch {
 					_loeschdatum				= string.Empty;
 				}
 				try {
-					_auskunftsperre				= (string)value[31];
+					_auskunftsperre				= value[31];
 				} catch {
 					_auskunftsperre				= string.Empty;
 				}
 				try {
-					_changedate				= (string)value[32];
+					_changedate				= value[32];
 				} catch {
 					_changedate				= string.Empty;
 				}
 				try {
-					_changeuser				= (string)value[33];
+					_changeuser				= value[33];
 				} catch {
 					_changeuser				= string.Empty;
 				}
 				try {
-					_chronokey				= (string)value[34];
+					_chronokey				= value[34];
 				} catch {
 					_chronokey				= string.Empty;
 				}
 				try {
-					_ampel				= (string)value[35];
+					_ampel				= value[35];
 				} catch {
 					_ampel				= string.Empty;
 				}
 				try {
-					_fsverwaltung				= (string)value[36];
+					_fsverwaltung				= value[36];
 				} catch {
 					_fsverwaltung				= string.Empty;
 				}
 				try {
-					_vornamekomplett				= (string)value[37];
+					_vornamekomplett				= value[37];
 				} catch {
 					_vornamekomplett				= string.Empty;
 				}
 				try {
-					_gebflag				= (string)value[38];
+					_gebflag				= value[38];
 				} catch {
 					_gebflag				= string.Empty;
 				}
 				try {
-					_eidesstattlv				= (string)value[39];
+					_eidesstattlv				= value[39];
 				} catch {
 					_eidesstattlv				= string.Empty;
 				}

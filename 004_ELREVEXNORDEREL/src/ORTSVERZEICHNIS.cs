@@ -521,34 +521,34 @@ namespace ELREVEX.NORDEREL
 				_badienststelle_modified = false;
 				_tluortplz_modified = false;
 				_tluortwaffbeh_modified = false;
-				try{ _rowid = (string) value[0]; }catch { _rowid = string.Empty; }
-				try{ _tluplz = (string) value[1]; }catch { _tluplz = string.Empty; }
-				try{ _tluortschl = (string) value[2]; }catch { _tluortschl = string.Empty; }
-				try{ _tluortname = (string) value[3]; }catch { _tluortname = string.Empty; }
-				try{ _tluortsteil = (string) value[4]; }catch { _tluortsteil = string.Empty; }
-				try{ _tlustrasse = (string) value[5]; }catch { _tlustrasse = string.Empty; }
-				try{ _tlustrschl = (string) value[6]; }catch { _tlustrschl = string.Empty; }
-				try{ _tluhausnrb = (string) value[7]; }catch { _tluhausnrb = string.Empty; }
-				try{ _tluhausnvon = (string) value[8]; }catch { _tluhausnvon = string.Empty; }
-				try{ _tluhausnbis = (string) value[9]; }catch { _tluhausnbis = string.Empty; }
-				try{ _tluhnrtyp = (string) value[10]; }catch { _tluhnrtyp = string.Empty; }
-				try{ _tlukgs = (string) value[11]; }catch { _tlukgs = string.Empty; }
-				try{ _tlubundesland = (string) value[12]; }catch { _tlubundesland = string.Empty; }
-				try{ _tluregbezirk = (string) value[13]; }catch { _tluregbezirk = string.Empty; }
-				try{ _tlukreis = (string) value[14]; }catch { _tlukreis = string.Empty; }
-				try{ _tluvorwahl = (string) value[15]; }catch { _tluvorwahl = string.Empty; }
-				try{ _tluort = (string) value[16]; }catch { _tluort = string.Empty; }
-				try{ _tlutyp = (string) value[17]; }catch { _tlutyp = string.Empty; }
-				try{ _tluabhnr = (string) value[18]; }catch { _tluabhnr = string.Empty; }
-				try{ _tlukreisnr = (string) value[19]; }catch { _tlukreisnr = string.Empty; }
-				try{ _tlukfzkennz = (string) value[20]; }catch { _tlukfzkennz = string.Empty; }
-				try{ _tlukfzbehnr = (string) value[21]; }catch { _tlukfzbehnr = string.Empty; }
-				try{ _tlufsschlnr = (string) value[22]; }catch { _tlufsschlnr = string.Empty; }
-				try{ _tlufsbehnr = (string) value[23]; }catch { _tlufsbehnr = string.Empty; }
-				try{ _tluinfotext = (string) value[24]; }catch { _tluinfotext = string.Empty; }
-				try{ _badienststelle = (string) value[25]; }catch { _badienststelle = string.Empty; }
-				try{ _tluortplz = (string) value[26]; }catch { _tluortplz = string.Empty; }
-				try{ _tluortwaffbeh = (string) value[27]; }catch { _tluortwaffbeh = string.Empty; }
+				try{ _rowid = value[0]; }catch { _rowid = string.Empty; }
+				try{ _tluplz = value[1]; }catch { _tluplz = string.Empty; }
+				try{ _tluortschl = value[2]; }catch { _tluortschl = string.Empty; }
+				try{ _tluortname = value[3]; }catch { _tluortname = string.Empty; }
+				try{ _tluortsteil = value[4]; }catch { _tluortsteil = string.Empty; }
+				try{ _tlustrasse = value[5]; }catch { _tlustrasse = string.Empty; }
+				try{ _tlustrschl = value[6]; }catch { _tlustrschl = string.Empty; }
+				try{ _tluhausnrb = value[7]; }catch { _tluhausnrb = string.Empty; }
+				try{ _tluhausnvon = value[8]; }catch { _tluhausnvon = string.Empty; }
+				try{ _tluhausnbis = value[9]; }catch { _tluhausnbis = string.Empty; }
+				try{ _tluhnrtyp = value[10]; }catch { _tluhnrtyp = string.Empty; }
+				try{ _tlukgs = value[11]; }catch { _tlukgs = string.Empty; }
+				try{ _tlubundesland = value[12]; }catch { _tlubundesland = string.Empty; }
+				try{ _tluregbezirk = value[13]; }catch { _tluregbezirk = string.Empty; }
+				try{ _tlukreis = value[14]; }catch { _tlukreis = string.Empty; }
+				try{ _tluvorwahl = value[15]; }catch { _tluvorwahl = string.Empty; }
+				try{ _tluort = value[16]; }catch { _tluort = string.Empty; }
+				try{ _tlutyp = value[17]; }catch { _tlutyp = string.Empty; }
+				try{ _tluabhnr = value[18]; }catch { _tluabhnr = string.Empty; }
+				try{ _tlukreisnr = value[19]; }catch { _tlukreisnr = string.Empty; }
+				try{ _tlukfzkennz = value[20]; }catch { _tlukfzkennz = string.Empty; }
+				try{ _tlukfzbehnr = value[21]; }catch { _tlukfzbehnr = string.Empty; }
+				try{ _tlufsschlnr = value[22]; }catch { _tlufsschlnr = string.Empty; }
+				try{ _tlufsbehnr = value[23]; }catch { _tlufsbehnr = string.Empty; }
+				try{ _tluinfotext = value[24]; }catch { _tluinfotext = string.Empty; }
+				try{ _badienststelle = value[25]; }catch { _badienststelle = string.Empty; }
+				try{ _tluortplz = value[26]; }catch { _tluortplz = string.Empty; }
+				try{ _tluortwaffbeh = value[27]; }catch { _tluortwaffbeh = string.Empty; }
 			}
 		}
 

@@ -176,7 +176,7 @@ public class PENDINGUPDATES : NORDEREL
         set
         {
             // set cannot change the value of ROWID so we throw an exception
-            if ((int)index == 0)
+            if (index == 0)
                 throw new ArgumentException("ROWID-Eigenschaft darf nicht verändert werden.");
             switch (index) {
                 case 1:

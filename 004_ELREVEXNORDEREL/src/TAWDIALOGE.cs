@@ -1362,7 +1362,7 @@ namespace ELREVEX.NORDEREL
                 }
                 catch
                 {
-                    _tawdlgid = (long)0;
+                    _tawdlgid = 0;
                 }
                 try
                 {

@@ -896,7 +896,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
       _changeuser_modified = false;
         try
         {
-          _rowid = (string)value[0];
+          _rowid = value[0];
         }
         catch
         {
@@ -904,7 +904,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawbenutzer = (string)value[1];
+          _tawbenutzer = value[1];
         }
         catch
         {
@@ -912,7 +912,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawdatum = (string)value[2];
+          _tawdatum = value[2];
         }
         catch
         {
@@ -920,7 +920,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawtkategorie = (string)value[3];
+          _tawtkategorie = value[3];
         }
         catch
         {
@@ -928,7 +928,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext1 = (string)value[4];
+          _tawttext1 = value[4];
         }
         catch
         {
@@ -936,7 +936,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext2 = (string)value[5];
+          _tawttext2 = value[5];
         }
         catch
         {
@@ -944,7 +944,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext3 = (string)value[6];
+          _tawttext3 = value[6];
         }
         catch
         {
@@ -952,7 +952,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext4 = (string)value[7];
+          _tawttext4 = value[7];
         }
         catch
         {
@@ -960,7 +960,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext5 = (string)value[8];
+          _tawttext5 = value[8];
         }
         catch
         {
@@ -968,7 +968,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext6 = (string)value[9];
+          _tawttext6 = value[9];
         }
         catch
         {
@@ -976,7 +976,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext7 = (string)value[10];
+          _tawttext7 = value[10];
         }
         catch
         {
@@ -984,7 +984,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext8 = (string)value[11];
+          _tawttext8 = value[11];
         }
         catch
         {
@@ -992,7 +992,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext9 = (string)value[12];
+          _tawttext9 = value[12];
         }
         catch
         {
@@ -1000,7 +1000,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext10 = (string)value[13];
+          _tawttext10 = value[13];
         }
         catch
         {
@@ -1008,7 +1008,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext11 = (string)value[14];
+          _tawttext11 = value[14];
         }
         catch
         {
@@ -1016,7 +1016,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext12 = (string)value[15];
+          _tawttext12 = value[15];
         }
         catch
         {
@@ -1024,7 +1024,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext13 = (string)value[16];
+          _tawttext13 = value[16];
         }
         catch
         {
@@ -1032,7 +1032,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext14 = (string)value[17];
+          _tawttext14 = value[17];
         }
         catch
         {
@@ -1040,7 +1040,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext15 = (string)value[18];
+          _tawttext15 = value[18];
         }
         catch
         {
@@ -1048,7 +1048,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext16 = (string)value[19];
+          _tawttext16 = value[19];
         }
         catch
         {
@@ -1056,7 +1056,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext17 = (string)value[20];
+          _tawttext17 = value[20];
         }
         catch
         {
@@ -1064,7 +1064,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext18 = (string)value[21];
+          _tawttext18 = value[21];
         }
         catch
         {
@@ -1072,7 +1072,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext19 = (string)value[22];
+          _tawttext19 = value[22];
         }
         catch
         {
@@ -1080,7 +1080,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttext20 = (string)value[23];
+          _tawttext20 = value[23];
         }
         catch
         {
@@ -1096,7 +1096,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttitel = (string)value[25];
+          _tawttitel = value[25];
         }
         catch
         {
@@ -1104,7 +1104,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawtauft = (string)value[26];
+          _tawtauft = value[26];
         }
         catch
         {
@@ -1120,7 +1120,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _tawttrenner = (string)value[28];
+          _tawttrenner = value[28];
         }
         catch
         {
@@ -1128,7 +1128,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _changedate = (string)value[29];
+          _changedate = value[29];
         }
         catch
         {
@@ -1136,7 +1136,7 @@ public class TAWTEXTAUSWAHL: NORDEREL
         }
         try
         {
-          _changeuser = (string)value[30];
+          _changeuser = value[30];
         }
         catch
         {
