@@ -1957,16 +1957,16 @@ namespace ELREVEX.BASE2006AUSL
 
         public override bool IsLocked(ELREVEX.DBE.DBEInterface Dbe, string WhereClause)
         {
-            short _cursor15;
-            long _cursor30;
+            short cursor;
+            long rows;
             string sql;
             sql = ("select * from AUSL.EINKOMMEN where " + (WhereClause + " for update nowait"));
-            Dbe.DBEQuery(ref sql, out _cursor15, out _cursor30);
+            Dbe.DBEQuery(ref sql, out cursor, out rows);
             if ((sql.StartsWith("ORA-00054") || (sql.StartsWith("SQL-1222") || (sql.StartsWith("SQL-01222") || sql.StartsWith("SQL-16945")))))
             {
                 return true;
             }
-            Dbe.DBECloseCursor(_cursor15);
+            Dbe.DBECloseCursor(cursor);
             return false;
         }
 

@@ -842,12 +842,12 @@ iMode = 1;
 		public override bool IsLocked(ELREVEX.DBE.DBEInterface Dbe, string WhereClause) {
 			bool blnLocked=false;
 			string sql = "select * from AUSL.EWOVORGAENGE where " + WhereClause + " for update nowait";
-			short i;long j;
-			Dbe.DBEQuery(ref sql, out i, out j);
+			short cursor;long rows;
+			Dbe.DBEQuery(ref sql, out cursor, out rows);
 			if(sql.StartsWith("ORA-00054") || sql.StartsWith("SQL-1222") || sql.StartsWith("SQL-01222") || sql.StartsWith("SQL-16945")) {
 blnLocked=true;
 } else {
-Dbe.DBECloseCursor(i);
+Dbe.DBECloseCursor(cursor);
 }
 			return blnLocked;
 		}

@@ -5898,15 +5898,15 @@ namespace ELREVEX.BASE2006AUSL
 
 			string sql = "select * from AUSL.MELDUNGEN where " + WhereClause + " for update nowait";
 
-			short erroff;
-			long errpos;
-			Dbe.DBEQuery(ref sql, out erroff, out errpos);
+			short cursor;
+			long rows;
+			Dbe.DBEQuery(ref sql, out cursor, out rows);
 
 			// if this failes with "resource busy" just do nothing;
 
 			if (sql.StartsWith("ORA-00054") | sql.StartsWith("SQL-1222") | sql.StartsWith("SQL-01222") | sql.StartsWith("SQL-16945")) return true;
 
-			Dbe.DBECloseCursor(erroff);
+			Dbe.DBECloseCursor(cursor);
 
 			return false;
 

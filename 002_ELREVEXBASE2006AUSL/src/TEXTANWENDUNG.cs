@@ -648,15 +648,15 @@ namespace ELREVEX.BASE2006AUSL {
 		{
 			string tmp = "select * from "+"AUSL"+"."+"TEXTANWENDUNG"+" where "+WhereClause+" for update nowait";
 		
-			short hdbc;
-			long hstmt;
+			short cursor;
+			long rows;
 		
-			Dbe.DBEQuery(ref tmp, out hdbc, out hstmt);
+			Dbe.DBEQuery(ref tmp, out cursor, out rows);
 		
 			if (tmp.StartsWith("ORA-00054") || tmp.StartsWith("SQL-1222") || tmp.StartsWith("SQL-01222") || tmp.StartsWith("SQL-16945")) {
 				return true;
 			} else {
-				Dbe.DBECloseCursor(hdbc);
+				Dbe.DBECloseCursor(cursor);
 				return false;
 			}
 		}

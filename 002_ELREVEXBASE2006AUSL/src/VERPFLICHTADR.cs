@@ -632,12 +632,12 @@ namespace ELREVEX.BASE2006AUSL
 		/// </summary>
 		public override bool IsLocked(DBEInterface Dbe, string WhereClause)
 		{
-			short hdbc = 0;
-			long error = 0;
+			short cursor = 0;
+			long rows = 0;
 			string sql = "select * from AUSL.VERPFLICHTADR where " + WhereClause + " for update nowait";
-			Dbe.DBEQuery(ref sql, out hdbc, out error);
+			Dbe.DBEQuery(ref sql, out cursor, out rows);
 			if (sql.StartsWith("ORA-00054") || sql.StartsWith("SQL-1222") || sql.StartsWith("SQL-01222") || sql.StartsWith("SQL-16945")) return true;
-			Dbe.DBECloseCursor(hdbc);
+			Dbe.DBECloseCursor(cursor);
 			return false;
 		}
 		/// <summary>

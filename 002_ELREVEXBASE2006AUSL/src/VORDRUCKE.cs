@@ -273,9 +273,9 @@ return iReply;
 }
 public override bool IsLocked(DBEInterface Dbe, string WhereClause)
 {string sStat="select * from AUSL.VORDRUCKE where "+WhereClause+" for update nowait";
-short sDynacode=0;
-Int64 sOffset=0;
-Dbe.DBEQuery(ref sStat,out sDynacode,out sOffset);
+short sCursor=0;
+Int64 sRows=0;
+Dbe.DBEQuery(ref sStat,out sCursor,out sRows);
 if (sStat.StartsWith("ORA-00054"))
  { return true;}
 if (sStat.StartsWith("SQL-1222"))
@@ -284,7 +284,7 @@ if (sStat.StartsWith("SQL-01222"))
  { return true;}
 if (sStat.StartsWith("SQL-16945"))
  { return true;}
-Dbe.DBECloseCursor(sDynacode);
+Dbe.DBECloseCursor(sCursor);
 return false;
 }
 public override bool IsLocked(DBEInterface Dbe)

@@ -271,9 +271,9 @@ namespace ELREVEX.BASE2006AUSL
 		{
 			String sql = "select * from AUSL.XAUSLWEITERL where " + WhereClause + " for update nowait";
 			short cursor = 0;
-			long dbeOffset = 0;
+			long dbeRows = 0;
 
-			Dbe.DBEQuery(ref sql, out cursor, out dbeOffset);
+			Dbe.DBEQuery(ref sql, out cursor, out dbeRows);
 
 			//lock violation?
 			if ((sql.StartsWith("ORA-00054")) || (sql.StartsWith("SQL-1222")) || (sql.StartsWith("SQL-01222")) || (sql.StartsWith("SQL-16945")))
@@ -731,9 +731,9 @@ namespace ELREVEX.BASE2006AUSL
 		{
 			String sql = "select * from AUSL.ZAP where " + WhereClause + " for update nowait";
 			short cursor = 0;
-			long dbeOffset = 0;
+			long dbeRows = 0;
 
-			Dbe.DBEQuery(ref sql, out cursor, out dbeOffset);
+			Dbe.DBEQuery(ref sql, out cursor, out dbeRows);
 
 			//lock violation?
 			if ((sql.StartsWith("ORA-00054")) || (sql.StartsWith("SQL-1222")) || (sql.StartsWith("SQL-01222")) || (sql.StartsWith("SQL-16945")))
@@ -975,9 +975,9 @@ namespace ELREVEX.BASE2006AUSL
 		{
 			String sql = "select * from AUSL.ZEICHENSATZ where " + WhereClause + " for update nowait";
 			short cursor = 0;
-			long dbeOffset = 0;
+			long dbeRows = 0;
 
-			Dbe.DBEQuery(ref sql, out cursor, out dbeOffset);
+			Dbe.DBEQuery(ref sql, out cursor, out dbeRows);
 
 			//lock violation?
 			if ((sql.StartsWith("ORA-00054")) || (sql.StartsWith("SQL-1222")) || (sql.StartsWith("SQL-01222")) || (sql.StartsWith("SQL-16945")))

@@ -318,10 +318,10 @@ namespace ELREVEX.BASE2006KFZ
 			// just the value before the call.
 			short nlhandle=0;
 			// The cursor value is returned by the interface but not needed for a pure lock probe.
-			long nlcursor=0;
+			long nlrows=0;
 			// nlcmd is passed by ref because the interface may replace it. The check below reads
 			// the replaced text, not the SELECT built above.
-			Dbe.DBEQuery(ref nlcmd, out nlhandle, out nlcursor);  
+			Dbe.DBEQuery(ref nlcmd, out nlhandle, out nlrows);  
 			// DBEQuery reports failure by overwriting the command string, so nlcmd holds error
 			// text at this point, not SQL. Any of these four prefixes counts as "row held by
 			// someone else". Every other outcome, including other errors, falls through and is

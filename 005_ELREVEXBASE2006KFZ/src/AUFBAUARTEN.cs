@@ -523,8 +523,8 @@ namespace ELREVEX.BASE2006KFZ
 		{
 			string falcmd="select * from KFZ.AUFBAUARTEN where "+WhereClause+" for update nowait";
 			short falhandle=0;
-			long falcursor=0;
-			Dbe.DBEQuery(ref falcmd, out falhandle, out falcursor);  
+			long falrows=0;
+			Dbe.DBEQuery(ref falcmd, out falhandle, out falrows);  
 			if (falcmd.StartsWith("ORA-00054") ||
 				falcmd.StartsWith("SQL-1222")  ||
 				falcmd.StartsWith("SQL-01222") ||

@@ -3310,8 +3310,8 @@ namespace ELREVEX.BASE2006KFZ {
 		public override bool IsLocked(DBEInterface Dbe,string WhereClause) {
 			string sqlstr="select * from KFZ.GEBUEHREN where "+WhereClause+" for update nowait";
 			short lockcursor;
-			long rowidx;
-			Dbe.DBEQuery(ref sqlstr,out lockcursor,out rowidx);
+			long rows;
+			Dbe.DBEQuery(ref sqlstr,out lockcursor,out rows);
 			if((sqlstr.StartsWith("ORA-00054"))||(sqlstr.StartsWith("SQL-1222"))||(sqlstr.StartsWith("SQL-01222"))||(sqlstr.StartsWith("SQL-16945"))) {
 				return true;
 			}

@@ -1390,12 +1390,12 @@ namespace ELREVEX.BASE2006KFZ {
 
 		public override bool IsLocked(ELREVEX.DBE.DBEInterface Dbe, string WhereClause) {
             
-			short traceHandle;
+			short cursor;
 			string statement;
 			long rows;
 
 			statement = "select * from KFZ.VERSICHERUNGEN where " + WhereClause + " for update nowait";
-			Dbe.DBEQuery(ref statement, out traceHandle, out rows);
+			Dbe.DBEQuery(ref statement, out cursor, out rows);
 		
 		    if (statement.StartsWith("ORA-00054") ||
 			    statement.StartsWith("SQL-1222") || statement.StartsWith("SQL-01222") ||
@@ -1404,7 +1404,7 @@ namespace ELREVEX.BASE2006KFZ {
 				return true;
 			} else {
 			    // Nicht gesperrt: Cursor schließen
-			    Dbe.DBECloseCursor(traceHandle);
+			    Dbe.DBECloseCursor(cursor);
 			    return false;
 			}
         }
