@@ -317,7 +317,7 @@ namespace ELREVEX.BASE2006KFZ
 			// The handle is only meaningful if the query got far enough to open a cursor; 0 is
 			// just the value before the call.
 			short nlhandle=0;
-			// The cursor value is returned by the interface but not needed for a pure lock probe.
+			// The row count is returned by the interface but not needed for a pure lock probe.
 			long nlrows=0;
 			// nlcmd is passed by ref because the interface may replace it. The check below reads
 			// the replaced text, not the SELECT built above.
