@@ -505,170 +505,169 @@ namespace ELREVEX.BASE2006AUSL
         {
             get
             {
-                int _selectIndex_19 = index;
-                if ((_selectIndex_19 == 1))
+                if ((index == 1))
                 {
                     return this._persnr;
                 }
                 else
                 {
-                    if ((_selectIndex_19 == 2))
+                    if ((index == 2))
                     {
                         return this._famverband;
                     }
                     else
                     {
-                        if ((_selectIndex_19 == 3))
+                        if ((index == 3))
                         {
                             return this._aktuell;
                         }
                         else
                         {
-                            if ((_selectIndex_19 == 4))
+                            if ((index == 4))
                             {
                                 return this._von;
                             }
                             else
                             {
-                                if ((_selectIndex_19 == 5))
+                                if ((index == 5))
                                 {
                                     return this._bis;
                                 }
                                 else
                                 {
-                                    if ((_selectIndex_19 == 6))
+                                    if ((index == 6))
                                     {
                                         return this._arteinkommen;
                                     }
                                     else
                                     {
-                                        if ((_selectIndex_19 == 7))
+                                        if ((index == 7))
                                         {
                                             return this._netto;
                                         }
                                         else
                                         {
-                                            if ((_selectIndex_19 == 8))
+                                            if ((index == 8))
                                             {
                                                 return this._anrechnungsfr;
                                             }
                                             else
                                             {
-                                                if ((_selectIndex_19 == 9))
+                                                if ((index == 9))
                                                 {
                                                     return this._einzusetzen;
                                                 }
                                                 else
                                                 {
-                                                    if ((_selectIndex_19 == 10))
+                                                    if ((index == 10))
                                                     {
                                                         return this._erwerbstatus;
                                                     }
                                                     else
                                                     {
-                                                        if ((_selectIndex_19 == 11))
+                                                        if ((index == 11))
                                                         {
                                                             return this._vschl;
                                                         }
                                                         else
                                                         {
-                                                            if ((_selectIndex_19 == 12))
+                                                            if ((index == 12))
                                                             {
                                                                 return this._veroeffentl;
                                                             }
                                                             else
                                                             {
-                                                                if ((_selectIndex_19 == 13))
+                                                                if ((index == 13))
                                                                 {
                                                                     return this._loeschdatum;
                                                                 }
                                                                 else
                                                                 {
-                                                                    if ((_selectIndex_19 == 14))
+                                                                    if ((index == 14))
                                                                     {
                                                                         return this._apersnr;
                                                                     }
                                                                     else
                                                                     {
-                                                                        if ((_selectIndex_19 == 15))
+                                                                        if ((index == 15))
                                                                         {
                                                                             return this._epersnr;
                                                                         }
                                                                         else
                                                                         {
-                                                                            if ((_selectIndex_19 == 16))
+                                                                            if ((index == 16))
                                                                             {
                                                                                 return this._hinweistext;
                                                                             }
                                                                             else
                                                                             {
-                                                                                if ((_selectIndex_19 == 17))
+                                                                                if ((index == 17))
                                                                                 {
                                                                                     return this._changedate;
                                                                                 }
                                                                                 else
                                                                                 {
-                                                                                    if ((_selectIndex_19 == 18))
+                                                                                    if ((index == 18))
                                                                                     {
                                                                                         return this._changeuser;
                                                                                     }
                                                                                     else
                                                                                     {
-                                                                                        if ((_selectIndex_19 == 19))
+                                                                                        if ((index == 19))
                                                                                         {
                                                                                             return this._chronokey;
                                                                                         }
                                                                                         else
                                                                                         {
-                                                                                            if ((_selectIndex_19 == 20))
+                                                                                            if ((index == 20))
                                                                                             {
                                                                                                 return this._ampel;
                                                                                             }
                                                                                             else
                                                                                             {
-                                                                                                if ((_selectIndex_19 == 21))
+                                                                                                if ((index == 21))
                                                                                                 {
                                                                                                     return this._auskunftsperre;
                                                                                                 }
                                                                                                 else
                                                                                                 {
-                                                                                                    if ((_selectIndex_19 == 22))
+                                                                                                    if ((index == 22))
                                                                                                     {
                                                                                                         return this._paragraph;
                                                                                                     }
                                                                                                     else
                                                                                                     {
-                                                                                                        if ((_selectIndex_19 == 23))
+                                                                                                        if ((index == 23))
                                                                                                         {
                                                                                                             return this._manberechnen;
                                                                                                         }
                                                                                                         else
                                                                                                         {
-                                                                                                            if ((_selectIndex_19 == 24))
+                                                                                                            if ((index == 24))
                                                                                                             {
                                                                                                                 return this._name;
                                                                                                             }
                                                                                                             else
                                                                                                             {
-                                                                                                                if ((_selectIndex_19 == 25))
+                                                                                                                if ((index == 25))
                                                                                                                 {
                                                                                                                     return this._vorname;
                                                                                                                 }
                                                                                                                 else
                                                                                                                 {
-                                                                                                                    if ((_selectIndex_19 == 26))
+                                                                                                                    if ((index == 26))
                                                                                                                     {
                                                                                                                         return this._einkommenid;
                                                                                                                     }
                                                                                                                     else
                                                                                                                     {
-                                                                                                                        if ((_selectIndex_19 == 27))
+                                                                                                                        if ((index == 27))
                                                                                                                         {
                                                                                                                             return this._id;
                                                                                                                         }
                                                                                                                         else
                                                                                                                         {
-                                                                                                                            if ((_selectIndex_19 == 28))
+                                                                                                                            if ((index == 28))
                                                                                                                             {
                                                                                                                                 return this._gebdatum;
                                                                                                                             }
@@ -711,197 +710,196 @@ namespace ELREVEX.BASE2006AUSL
                 {
                     throw new ArgumentException("ROWID-Eigenschaft darf nicht verändert werden.");
                 }
-                int _selectIndex_20 = index;
-                if ((_selectIndex_20 == 1))
+                if ((index == 1))
                 {
                     this._persnr = ((long)(value));
                     this._persnr_modified = true;
                 }
                 else
                 {
-                    if ((_selectIndex_20 == 2))
+                    if ((index == 2))
                     {
                         this._famverband = ((long)(value));
                         this._famverband_modified = true;
                     }
                     else
                     {
-                        if ((_selectIndex_20 == 3))
+                        if ((index == 3))
                         {
                             this._aktuell = ((string)(value));
                             this._aktuell_modified = true;
                         }
                         else
                         {
-                            if ((_selectIndex_20 == 4))
+                            if ((index == 4))
                             {
                                 this._von = ((string)(value));
                                 this._von_modified = true;
                             }
                             else
                             {
-                                if ((_selectIndex_20 == 5))
+                                if ((index == 5))
                                 {
                                     this._bis = ((string)(value));
                                     this._bis_modified = true;
                                 }
                                 else
                                 {
-                                    if ((_selectIndex_20 == 6))
+                                    if ((index == 6))
                                     {
                                         this._arteinkommen = ((string)(value));
                                         this._arteinkommen_modified = true;
                                     }
                                     else
                                     {
-                                        if ((_selectIndex_20 == 7))
+                                        if ((index == 7))
                                         {
                                             this._netto = ((long)(value));
                                             this._netto_modified = true;
                                         }
                                         else
                                         {
-                                            if ((_selectIndex_20 == 8))
+                                            if ((index == 8))
                                             {
                                                 this._anrechnungsfr = ((long)(value));
                                                 this._anrechnungsfr_modified = true;
                                             }
                                             else
                                             {
-                                                if ((_selectIndex_20 == 9))
+                                                if ((index == 9))
                                                 {
                                                     this._einzusetzen = ((long)(value));
                                                     this._einzusetzen_modified = true;
                                                 }
                                                 else
                                                 {
-                                                    if ((_selectIndex_20 == 10))
+                                                    if ((index == 10))
                                                     {
                                                         this._erwerbstatus = ((string)(value));
                                                         this._erwerbstatus_modified = true;
                                                     }
                                                     else
                                                     {
-                                                        if ((_selectIndex_20 == 11))
+                                                        if ((index == 11))
                                                         {
                                                             this._vschl = ((string)(value));
                                                             this._vschl_modified = true;
                                                         }
                                                         else
                                                         {
-                                                            if ((_selectIndex_20 == 12))
+                                                            if ((index == 12))
                                                             {
                                                                 this._veroeffentl = ((string)(value));
                                                                 this._veroeffentl_modified = true;
                                                             }
                                                             else
                                                             {
-                                                                if ((_selectIndex_20 == 13))
+                                                                if ((index == 13))
                                                                 {
                                                                     this._loeschdatum = ((string)(value));
                                                                     this._loeschdatum_modified = true;
                                                                 }
                                                                 else
                                                                 {
-                                                                    if ((_selectIndex_20 == 14))
+                                                                    if ((index == 14))
                                                                     {
                                                                         this._apersnr = ((long)(value));
                                                                         this._apersnr_modified = true;
                                                                     }
                                                                     else
                                                                     {
-                                                                        if ((_selectIndex_20 == 15))
+                                                                        if ((index == 15))
                                                                         {
                                                                             this._epersnr = ((long)(value));
                                                                             this._epersnr_modified = true;
                                                                         }
                                                                         else
                                                                         {
-                                                                            if ((_selectIndex_20 == 16))
+                                                                            if ((index == 16))
                                                                             {
                                                                                 this._hinweistext = ((string)(value));
                                                                                 this._hinweistext_modified = true;
                                                                             }
                                                                             else
                                                                             {
-                                                                                if ((_selectIndex_20 == 17))
+                                                                                if ((index == 17))
                                                                                 {
                                                                                     this._changedate = ((string)(value));
                                                                                     this._changedate_modified = true;
                                                                                 }
                                                                                 else
                                                                                 {
-                                                                                    if ((_selectIndex_20 == 18))
+                                                                                    if ((index == 18))
                                                                                     {
                                                                                         this._changeuser = ((string)(value));
                                                                                         this._changeuser_modified = true;
                                                                                     }
                                                                                     else
                                                                                     {
-                                                                                        if ((_selectIndex_20 == 19))
+                                                                                        if ((index == 19))
                                                                                         {
                                                                                             this._chronokey = ((string)(value));
                                                                                             this._chronokey_modified = true;
                                                                                         }
                                                                                         else
                                                                                         {
-                                                                                            if ((_selectIndex_20 == 20))
+                                                                                            if ((index == 20))
                                                                                             {
                                                                                                 this._ampel = ((string)(value));
                                                                                                 this._ampel_modified = true;
                                                                                             }
                                                                                             else
                                                                                             {
-                                                                                                if ((_selectIndex_20 == 21))
+                                                                                                if ((index == 21))
                                                                                                 {
                                                                                                     this._auskunftsperre = ((string)(value));
                                                                                                     this._auskunftsperre_modified = true;
                                                                                                 }
                                                                                                 else
                                                                                                 {
-                                                                                                    if ((_selectIndex_20 == 22))
+                                                                                                    if ((index == 22))
                                                                                                     {
                                                                                                         this._paragraph = ((string)(value));
                                                                                                         this._paragraph_modified = true;
                                                                                                     }
                                                                                                     else
                                                                                                     {
-                                                                                                        if ((_selectIndex_20 == 23))
+                                                                                                        if ((index == 23))
                                                                                                         {
                                                                                                             this._manberechnen = ((string)(value));
                                                                                                             this._manberechnen_modified = true;
                                                                                                         }
                                                                                                         else
                                                                                                         {
-                                                                                                            if ((_selectIndex_20 == 24))
+                                                                                                            if ((index == 24))
                                                                                                             {
                                                                                                                 this._name = ((string)(value));
                                                                                                                 this._name_modified = true;
                                                                                                             }
                                                                                                             else
                                                                                                             {
-                                                                                                                if ((_selectIndex_20 == 25))
+                                                                                                                if ((index == 25))
                                                                                                                 {
                                                                                                                     this._vorname = ((string)(value));
                                                                                                                     this._vorname_modified = true;
                                                                                                                 }
                                                                                                                 else
                                                                                                                 {
-                                                                                                                    if ((_selectIndex_20 == 26))
+                                                                                                                    if ((index == 26))
                                                                                                                     {
                                                                                                                         this._einkommenid = ((string)(value));
                                                                                                                         this._einkommenid_modified = true;
                                                                                                                     }
                                                                                                                     else
                                                                                                                     {
-                                                                                                                        if ((_selectIndex_20 == 27))
+                                                                                                                        if ((index == 27))
                                                                                                                         {
                                                                                                                             this._id = ((long)(value));
                                                                                                                             this._id_modified = true;
                                                                                                                         }
                                                                                                                         else
                                                                                                                         {
-                                                                                                                            if ((_selectIndex_20 == 28))
+                                                                                                                            if ((index == 28))
                                                                                                                             {
                                                                                                                                 this._gebdatum = ((string)(value));
                                                                                                                                 this._gebdatum_modified = true;

@@ -221,8 +221,7 @@ namespace ELREVEX.BASE2006AUSL
 		{ 
 			get
 			{
-				int idx = index;
-				switch(idx)
+				switch(index)
 				{
 					case 1:		// PARAGRAPH
 						return _paragraph;
@@ -262,8 +261,7 @@ namespace ELREVEX.BASE2006AUSL
 				{
 					throw new System.ArgumentException("ROWID-Eigenschaft darf nicht verändert werden.");	
 				}
-				int idx = index;
-				switch(idx)
+				switch(index)
 				{
 					case 1:		// PARAGRAPH
 						_paragraph = (string)value;

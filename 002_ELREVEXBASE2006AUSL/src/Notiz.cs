@@ -631,8 +631,7 @@ namespace ELREVEX.BASE2006AUSL
         {
             get
             {
-                int tmpI = index;
-                switch (tmpI)
+                switch (index)
                 {
                     case 0:  // Datenbankzeilenkennung
                         {
@@ -773,8 +772,7 @@ namespace ELREVEX.BASE2006AUSL
                 if (index == 0)
                     throw new ArgumentException("ROWID-Eigenschaft darf nicht verändert werden.");
 
-                int tmpI = index;
-                switch (tmpI)
+                switch (index)
                 {
                     case 1:
                         {

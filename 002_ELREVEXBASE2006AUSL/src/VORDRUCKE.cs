@@ -79,13 +79,11 @@ set { _ausweisart=value; _ausweisart_modified=true; }
 }
 public override object this[int index]
 {get {
-int i=index;
-switch(i){case 1: return _vordrucknr; case 2: return _listennr; case 3: return _persnr; case 4: return _verwenddatum; case 5: return _verbleib; case 6: return _bearbeiter; case 7: return _changedate; case 8: return _changeuser; case 9: return _ampel; case 10: return _artvordruck; case 11: return _ausweisart;
+switch(index){case 1: return _vordrucknr; case 2: return _listennr; case 3: return _persnr; case 4: return _verwenddatum; case 5: return _verbleib; case 6: return _bearbeiter; case 7: return _changedate; case 8: return _changeuser; case 9: return _ampel; case 10: return _artvordruck; case 11: return _ausweisart;
 default: throw new IndexOutOfRangeException("Feldnummer "+index+" ist außerhalb des Tabellenbereichs von VORDRUCKE");}
 }
 set { if (index==0) { throw new ArgumentException("ROWID-Eigenschaft darf nicht verändert werden."); }
-int i=index;
-switch(i){case 1:_vordrucknr=(string)value; _vordrucknr_modified=true; break;
+switch(index){case 1:_vordrucknr=(string)value; _vordrucknr_modified=true; break;
 case 2:_listennr=(string)value; _listennr_modified=true; break;
 case 3:_persnr=(long)value; _persnr_modified=true; break;
 case 4:_verwenddatum=(string)value; _verwenddatum_modified=true; break;

@@ -190,8 +190,7 @@ public override object this[int index]
 {
 get
 {
-int ind1=index;
-switch(ind1)
+switch(index)
 {
 case 1:
 return(_bfieldname);
@@ -222,8 +221,7 @@ throw(new System.IndexOutOfRangeException("Feldnummer "+index.ToString()+" ist a
 set
 {
 if (index == 0) throw(new System.ArgumentException("ROWID-Eigenschaft darf nicht verändert werden."));
-int ind1=index;
-switch(ind1)
+switch(index)
 {
 case 1:
 _bfieldname = ((System.String)(value));

@@ -88,9 +88,7 @@ namespace ELREVEX.BASE2006KFZ
             {
                 get
                 {
-                    int _index = index;
-                    
-                    switch (_index)
+                    switch (index)
                     {
                         case 1:  return _arbeitsgang;
                         case 2:  return _ag02;
@@ -107,9 +105,7 @@ namespace ELREVEX.BASE2006KFZ
                         throw new System.ArgumentException("ROWID-Eigenschaft darf nicht verändert werden.");
                     }
                     
-                    int _index = index;
-                    
-                    switch (_index)
+                    switch (index)
                     {
                         case 1: _arbeitsgang = (String)value; _arbeitsgang_modified = true; break;
                         case 2: _ag02 = (String)value; _ag02_modified = true; break;

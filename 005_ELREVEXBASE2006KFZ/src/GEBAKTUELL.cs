@@ -57,8 +57,7 @@ namespace ELREVEX.BASE2006KFZ
 		{
 			get
 			{
-				int tmp_index = index;
-				switch (tmp_index)
+				switch (index)
 				{
 					case 1:
 						return _bestandnr;
@@ -74,8 +73,7 @@ namespace ELREVEX.BASE2006KFZ
 			set
 			{
 				if (index == 0) throw new System.ArgumentException("ROWID-Eigenschaft darf nicht verändert werden.");
-				int tmp_index = index;
-				switch (tmp_index)
+				switch (index)
 				{
 					case 1:
 						// The cast unboxes only a boxed long; a boxed int or a string throws

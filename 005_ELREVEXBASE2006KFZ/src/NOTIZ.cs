@@ -177,8 +177,8 @@ set{_zas=value;
 _zas_modified=true;
 }
 }
-public override object this[int index]{get{int indexcase=index;
-switch(indexcase){case 1: 
+public override object this[int index]{get{
+switch(index){case 1: 
 return _bestandnr;
 case 2: 
 return _wiedervorlage;
@@ -232,8 +232,8 @@ default:
 throw new System.IndexOutOfRangeException("Feldnummer "+index+" ist außerhalb des Tabellenbereichs von NOTIZ");
 }
 }
-set{if(index==0) throw new System.ArgumentException("ROWID-Eigenschaft darf nicht verändert werden.");                int indexcase=index;
-switch(indexcase){case 1: 
+set{if(index==0) throw new System.ArgumentException("ROWID-Eigenschaft darf nicht verändert werden.");
+switch(index){case 1: 
 _bestandnr=(long)value;
 _bestandnr_modified=true;
 break;

@@ -441,8 +441,7 @@ namespace ELREVEX.BASE2006KFZ {
         {
             get
             { 
-                int attr_no = index;
-                switch (attr_no) 
+                switch (index) 
                 {
                              
                     //GDVMITGLIEDSNR
@@ -560,8 +559,7 @@ namespace ELREVEX.BASE2006KFZ {
  
 
 					
-                int attr_no = index;
-                switch (attr_no) 
+                switch (index) 
                 {
 						
                     //GDVMITGLIEDSNR
