@@ -947,176 +947,176 @@ namespace ELREVEX.BASE2006AUSL
                 {
                     throw new ArgumentNullException();
                 }
-                string _selectIndex_21 = index.ToUpperInvariant();
-                if ((_selectIndex_21 == "ROWID"))
+                string indexUpper = index.ToUpperInvariant();
+                if ((indexUpper == "ROWID"))
                 {
                     return this._rowid;
                 }
                 else
                 {
-                    if ((_selectIndex_21 == "PERSNR"))
+                    if ((indexUpper == "PERSNR"))
                     {
                         return this._persnr;
                     }
                     else
                     {
-                        if ((_selectIndex_21 == "FAMVERBAND"))
+                        if ((indexUpper == "FAMVERBAND"))
                         {
                             return this._famverband;
                         }
                         else
                         {
-                            if ((_selectIndex_21 == "AKTUELL"))
+                            if ((indexUpper == "AKTUELL"))
                             {
                                 return this._aktuell;
                             }
                             else
                             {
-                                if ((_selectIndex_21 == "VON"))
+                                if ((indexUpper == "VON"))
                                 {
                                     return this._von;
                                 }
                                 else
                                 {
-                                    if ((_selectIndex_21 == "BIS"))
+                                    if ((indexUpper == "BIS"))
                                     {
                                         return this._bis;
                                     }
                                     else
                                     {
-                                        if ((_selectIndex_21 == "ARTEINKOMMEN"))
+                                        if ((indexUpper == "ARTEINKOMMEN"))
                                         {
                                             return this._arteinkommen;
                                         }
                                         else
                                         {
-                                            if ((_selectIndex_21 == "NETTO"))
+                                            if ((indexUpper == "NETTO"))
                                             {
                                                 return this._netto;
                                             }
                                             else
                                             {
-                                                if ((_selectIndex_21 == "ANRECHNUNGSFR"))
+                                                if ((indexUpper == "ANRECHNUNGSFR"))
                                                 {
                                                     return this._anrechnungsfr;
                                                 }
                                                 else
                                                 {
-                                                    if ((_selectIndex_21 == "EINZUSETZEN"))
+                                                    if ((indexUpper == "EINZUSETZEN"))
                                                     {
                                                         return this._einzusetzen;
                                                     }
                                                     else
                                                     {
-                                                        if ((_selectIndex_21 == "ERWERBSTATUS"))
+                                                        if ((indexUpper == "ERWERBSTATUS"))
                                                         {
                                                             return this._erwerbstatus;
                                                         }
                                                         else
                                                         {
-                                                            if ((_selectIndex_21 == "VSCHL"))
+                                                            if ((indexUpper == "VSCHL"))
                                                             {
                                                                 return this._vschl;
                                                             }
                                                             else
                                                             {
-                                                                if ((_selectIndex_21 == "VEROEFFENTL"))
+                                                                if ((indexUpper == "VEROEFFENTL"))
                                                                 {
                                                                     return this._veroeffentl;
                                                                 }
                                                                 else
                                                                 {
-                                                                    if ((_selectIndex_21 == "LOESCHDATUM"))
+                                                                    if ((indexUpper == "LOESCHDATUM"))
                                                                     {
                                                                         return this._loeschdatum;
                                                                     }
                                                                     else
                                                                     {
-                                                                        if ((_selectIndex_21 == "APERSNR"))
+                                                                        if ((indexUpper == "APERSNR"))
                                                                         {
                                                                             return this._apersnr;
                                                                         }
                                                                         else
                                                                         {
-                                                                            if ((_selectIndex_21 == "EPERSNR"))
+                                                                            if ((indexUpper == "EPERSNR"))
                                                                             {
                                                                                 return this._epersnr;
                                                                             }
                                                                             else
                                                                             {
-                                                                                if ((_selectIndex_21 == "HINWEISTEXT"))
+                                                                                if ((indexUpper == "HINWEISTEXT"))
                                                                                 {
                                                                                     return this._hinweistext;
                                                                                 }
                                                                                 else
                                                                                 {
-                                                                                    if ((_selectIndex_21 == "CHANGEDATE"))
+                                                                                    if ((indexUpper == "CHANGEDATE"))
                                                                                     {
                                                                                         return this._changedate;
                                                                                     }
                                                                                     else
                                                                                     {
-                                                                                        if ((_selectIndex_21 == "CHANGEUSER"))
+                                                                                        if ((indexUpper == "CHANGEUSER"))
                                                                                         {
                                                                                             return this._changeuser;
                                                                                         }
                                                                                         else
                                                                                         {
-                                                                                            if ((_selectIndex_21 == "CHRONOKEY"))
+                                                                                            if ((indexUpper == "CHRONOKEY"))
                                                                                             {
                                                                                                 return this._chronokey;
                                                                                             }
                                                                                             else
                                                                                             {
-                                                                                                if ((_selectIndex_21 == "AMPEL"))
+                                                                                                if ((indexUpper == "AMPEL"))
                                                                                                 {
                                                                                                     return this._ampel;
                                                                                                 }
                                                                                                 else
                                                                                                 {
-                                                                                                    if ((_selectIndex_21 == "AUSKUNFTSPERRE"))
+                                                                                                    if ((indexUpper == "AUSKUNFTSPERRE"))
                                                                                                     {
                                                                                                         return this._auskunftsperre;
                                                                                                     }
                                                                                                     else
                                                                                                     {
-                                                                                                        if ((_selectIndex_21 == "PARAGRAPH"))
+                                                                                                        if ((indexUpper == "PARAGRAPH"))
                                                                                                         {
                                                                                                             return this._paragraph;
                                                                                                         }
                                                                                                         else
                                                                                                         {
-                                                                                                            if ((_selectIndex_21 == "MANBERECHNEN"))
+                                                                                                            if ((indexUpper == "MANBERECHNEN"))
                                                                                                             {
                                                                                                                 return this._manberechnen;
                                                                                                             }
                                                                                                             else
                                                                                                             {
-                                                                                                                if ((_selectIndex_21 == "NAME"))
+                                                                                                                if ((indexUpper == "NAME"))
                                                                                                                 {
                                                                                                                     return this._name;
                                                                                                                 }
                                                                                                                 else
                                                                                                                 {
-                                                                                                                    if ((_selectIndex_21 == "VORNAME"))
+                                                                                                                    if ((indexUpper == "VORNAME"))
                                                                                                                     {
                                                                                                                         return this._vorname;
                                                                                                                     }
                                                                                                                     else
                                                                                                                     {
-                                                                                                                        if ((_selectIndex_21 == "EINKOMMENID"))
+                                                                                                                        if ((indexUpper == "EINKOMMENID"))
                                                                                                                         {
                                                                                                                             return this._einkommenid;
                                                                                                                         }
                                                                                                                         else
                                                                                                                         {
-                                                                                                                            if ((_selectIndex_21 == "ID"))
+                                                                                                                            if ((indexUpper == "ID"))
                                                                                                                             {
                                                                                                                                 return this._id;
                                                                                                                             }
                                                                                                                             else
                                                                                                                             {
-                                                                                                                                if ((_selectIndex_21 == "GEBDATUM"))
+                                                                                                                                if ((indexUpper == "GEBDATUM"))
                                                                                                                                 {
                                                                                                                                     return this._gebdatum;
                                                                                                                                 }
@@ -1160,203 +1160,203 @@ namespace ELREVEX.BASE2006AUSL
                 {
                     throw new ArgumentNullException();
                 }
-                string _selectIndex_22 = index.ToLowerInvariant();
-                if ((_selectIndex_22 == "rowid"))
+                string indexLower = index.ToLowerInvariant();
+                if ((indexLower == "rowid"))
                 {
                     throw new ArgumentException("ROWID-Eigenschaft darf nicht verändert werden.");
                 }
                 else
                 {
-                    if ((_selectIndex_22 == "persnr"))
+                    if ((indexLower == "persnr"))
                     {
                         this._persnr = ((long)(value));
                         this._persnr_modified = true;
                     }
                     else
                     {
-                        if ((_selectIndex_22 == "famverband"))
+                        if ((indexLower == "famverband"))
                         {
                             this._famverband = ((long)(value));
                             this._famverband_modified = true;
                         }
                         else
                         {
-                            if ((_selectIndex_22 == "aktuell"))
+                            if ((indexLower == "aktuell"))
                             {
                                 this._aktuell = ((string)(value));
                                 this._aktuell_modified = true;
                             }
                             else
                             {
-                                if ((_selectIndex_22 == "von"))
+                                if ((indexLower == "von"))
                                 {
                                     this._von = ((string)(value));
                                     this._von_modified = true;
                                 }
                                 else
                                 {
-                                    if ((_selectIndex_22 == "bis"))
+                                    if ((indexLower == "bis"))
                                     {
                                         this._bis = ((string)(value));
                                         this._bis_modified = true;
                                     }
                                     else
                                     {
-                                        if ((_selectIndex_22 == "arteinkommen"))
+                                        if ((indexLower == "arteinkommen"))
                                         {
                                             this._arteinkommen = ((string)(value));
                                             this._arteinkommen_modified = true;
                                         }
                                         else
                                         {
-                                            if ((_selectIndex_22 == "netto"))
+                                            if ((indexLower == "netto"))
                                             {
                                                 this._netto = ((long)(value));
                                                 this._netto_modified = true;
                                             }
                                             else
                                             {
-                                                if ((_selectIndex_22 == "anrechnungsfr"))
+                                                if ((indexLower == "anrechnungsfr"))
                                                 {
                                                     this._anrechnungsfr = ((long)(value));
                                                     this._anrechnungsfr_modified = true;
                                                 }
                                                 else
                                                 {
-                                                    if ((_selectIndex_22 == "einzusetzen"))
+                                                    if ((indexLower == "einzusetzen"))
                                                     {
                                                         this._einzusetzen = ((long)(value));
                                                         this._einzusetzen_modified = true;
                                                     }
                                                     else
                                                     {
-                                                        if ((_selectIndex_22 == "erwerbstatus"))
+                                                        if ((indexLower == "erwerbstatus"))
                                                         {
                                                             this._erwerbstatus = ((string)(value));
                                                             this._erwerbstatus_modified = true;
                                                         }
                                                         else
                                                         {
-                                                            if ((_selectIndex_22 == "vschl"))
+                                                            if ((indexLower == "vschl"))
                                                             {
                                                                 this._vschl = ((string)(value));
                                                                 this._vschl_modified = true;
                                                             }
                                                             else
                                                             {
-                                                                if ((_selectIndex_22 == "veroeffentl"))
+                                                                if ((indexLower == "veroeffentl"))
                                                                 {
                                                                     this._veroeffentl = ((string)(value));
                                                                     this._veroeffentl_modified = true;
                                                                 }
                                                                 else
                                                                 {
-                                                                    if ((_selectIndex_22 == "loeschdatum"))
+                                                                    if ((indexLower == "loeschdatum"))
                                                                     {
                                                                         this._loeschdatum = ((string)(value));
                                                                         this._loeschdatum_modified = true;
                                                                     }
                                                                     else
                                                                     {
-                                                                        if ((_selectIndex_22 == "apersnr"))
+                                                                        if ((indexLower == "apersnr"))
                                                                         {
                                                                             this._apersnr = ((long)(value));
                                                                             this._apersnr_modified = true;
                                                                         }
                                                                         else
                                                                         {
-                                                                            if ((_selectIndex_22 == "epersnr"))
+                                                                            if ((indexLower == "epersnr"))
                                                                             {
                                                                                 this._epersnr = ((long)(value));
                                                                                 this._epersnr_modified = true;
                                                                             }
                                                                             else
                                                                             {
-                                                                                if ((_selectIndex_22 == "hinweistext"))
+                                                                                if ((indexLower == "hinweistext"))
                                                                                 {
                                                                                     this._hinweistext = ((string)(value));
                                                                                     this._hinweistext_modified = true;
                                                                                 }
                                                                                 else
                                                                                 {
-                                                                                    if ((_selectIndex_22 == "changedate"))
+                                                                                    if ((indexLower == "changedate"))
                                                                                     {
                                                                                         this._changedate = ((string)(value));
                                                                                         this._changedate_modified = true;
                                                                                     }
                                                                                     else
                                                                                     {
-                                                                                        if ((_selectIndex_22 == "changeuser"))
+                                                                                        if ((indexLower == "changeuser"))
                                                                                         {
                                                                                             this._changeuser = ((string)(value));
                                                                                             this._changeuser_modified = true;
                                                                                         }
                                                                                         else
                                                                                         {
-                                                                                            if ((_selectIndex_22 == "chronokey"))
+                                                                                            if ((indexLower == "chronokey"))
                                                                                             {
                                                                                                 this._chronokey = ((string)(value));
                                                                                                 this._chronokey_modified = true;
                                                                                             }
                                                                                             else
                                                                                             {
-                                                                                                if ((_selectIndex_22 == "ampel"))
+                                                                                                if ((indexLower == "ampel"))
                                                                                                 {
                                                                                                     this._ampel = ((string)(value));
                                                                                                     this._ampel_modified = true;
                                                                                                 }
                                                                                                 else
                                                                                                 {
-                                                                                                    if ((_selectIndex_22 == "auskunftsperre"))
+                                                                                                    if ((indexLower == "auskunftsperre"))
                                                                                                     {
                                                                                                         this._auskunftsperre = ((string)(value));
                                                                                                         this._auskunftsperre_modified = true;
                                                                                                     }
                                                                                                     else
                                                                                                     {
-                                                                                                        if ((_selectIndex_22 == "paragraph"))
+                                                                                                        if ((indexLower == "paragraph"))
                                                                                                         {
                                                                                                             this._paragraph = ((string)(value));
                                                                                                             this._paragraph_modified = true;
                                                                                                         }
                                                                                                         else
                                                                                                         {
-                                                                                                            if ((_selectIndex_22 == "manberechnen"))
+                                                                                                            if ((indexLower == "manberechnen"))
                                                                                                             {
                                                                                                                 this._manberechnen = ((string)(value));
                                                                                                                 this._manberechnen_modified = true;
                                                                                                             }
                                                                                                             else
                                                                                                             {
-                                                                                                                if ((_selectIndex_22 == "name"))
+                                                                                                                if ((indexLower == "name"))
                                                                                                                 {
                                                                                                                     this._name = ((string)(value));
                                                                                                                     this._name_modified = true;
                                                                                                                 }
                                                                                                                 else
                                                                                                                 {
-                                                                                                                    if ((_selectIndex_22 == "vorname"))
+                                                                                                                    if ((indexLower == "vorname"))
                                                                                                                     {
                                                                                                                         this._vorname = ((string)(value));
                                                                                                                         this._vorname_modified = true;
                                                                                                                     }
                                                                                                                     else
                                                                                                                     {
-                                                                                                                        if ((_selectIndex_22 == "einkommenid"))
+                                                                                                                        if ((indexLower == "einkommenid"))
                                                                                                                         {
                                                                                                                             this._einkommenid = ((string)(value));
                                                                                                                             this._einkommenid_modified = true;
                                                                                                                         }
                                                                                                                         else
                                                                                                                         {
-                                                                                                                            if ((_selectIndex_22 == "id"))
+                                                                                                                            if ((indexLower == "id"))
                                                                                                                             {
                                                                                                                                 this._id = ((long)(value));
                                                                                                                                 this._id_modified = true;
                                                                                                                             }
                                                                                                                             else
                                                                                                                             {
-                                                                                                                                if ((_selectIndex_22 == "gebdatum"))
+                                                                                                                                if ((indexLower == "gebdatum"))
                                                                                                                                 {
                                                                                                                                     this._gebdatum = ((string)(value));
                                                                                                                                     this._gebdatum_modified = true;

@@ -210,29 +210,29 @@ namespace ELREVEX.BASE2006AUSL
 
         public override int Insert(DBEInterface Dbe)
         {
-            string h;
-            h =  "insert into AUSL.ORTSVERZ (";
+            string sql;
+            sql =  "insert into AUSL.ORTSVERZ (";
 
-            h+="AGSNUMMER,";
-            h+="AGSNAME,";
-            h+="AGSPLZ,";
-            h+="AGSMBH,";
-            h+="AGSABH,";
-            h+="ANAME";
-            h+=") values (";
-            h=h+"'"+DBEInterface.prepareData(_agsnummer)+"',";
-            h=h+"'"+DBEInterface.prepareData(_agsname)+"',";
-            h=h+"'"+DBEInterface.prepareData(_agsplz)+"',";
-            h=h+"'"+DBEInterface.prepareData(_agsmbh)+"',";
-            h=h+"'"+DBEInterface.prepareData(_agsabh)+"',";
-            h=h+"'"+DBEInterface.prepareData(_aname)+"'";
-            h+=")";
-            return Dbe.DBEExecute(ref h);
+            sql+="AGSNUMMER,";
+            sql+="AGSNAME,";
+            sql+="AGSPLZ,";
+            sql+="AGSMBH,";
+            sql+="AGSABH,";
+            sql+="ANAME";
+            sql+=") values (";
+            sql=sql+"'"+DBEInterface.prepareData(_agsnummer)+"',";
+            sql=sql+"'"+DBEInterface.prepareData(_agsname)+"',";
+            sql=sql+"'"+DBEInterface.prepareData(_agsplz)+"',";
+            sql=sql+"'"+DBEInterface.prepareData(_agsmbh)+"',";
+            sql=sql+"'"+DBEInterface.prepareData(_agsabh)+"',";
+            sql=sql+"'"+DBEInterface.prepareData(_aname)+"'";
+            sql+=")";
+            return Dbe.DBEExecute(ref sql);
         }
 
         public override int Update(DBEInterface Dbe, string WhereClause, bool pendingUpdates, string ProgId)
         {
-            string h;
+            string pendingSql;
             string PU_Datum;
             string PU_Uhrzeit;
 
@@ -286,15 +286,15 @@ namespace ELREVEX.BASE2006AUSL
                PU_Datum = System.DateTime.Now.ToString("yyyyMMdd");
                PU_Uhrzeit = System.DateTime.Now.ToString("HHmmssfff");
 
-                h = "insert into AUSL.PENDINGUPDATES (PERSNR,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
-                h+= "0,";
-                h=h+"'"+PU_Datum+"',";
-                h=h+"'"+PU_Uhrzeit+"',";
-                h=h+"'"+DBEInterface.prepareData(ProgId)+"',";
-                h=h+"'"+DBEInterface.prepareData(befehl)+"',";
-                h=h+"'"+DBEInterface.prepareData(WhereClause)+"',";
-                h+="'ORTSVERZ')";
-                result = Dbe.DBEExecute(ref h);
+                pendingSql = "insert into AUSL.PENDINGUPDATES (PERSNR,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
+                pendingSql+= "0,";
+                pendingSql=pendingSql+"'"+PU_Datum+"',";
+                pendingSql=pendingSql+"'"+PU_Uhrzeit+"',";
+                pendingSql=pendingSql+"'"+DBEInterface.prepareData(ProgId)+"',";
+                pendingSql=pendingSql+"'"+DBEInterface.prepareData(befehl)+"',";
+                pendingSql=pendingSql+"'"+DBEInterface.prepareData(WhereClause)+"',";
+                pendingSql+="'ORTSVERZ')";
+                result = Dbe.DBEExecute(ref pendingSql);
 
              } else { // kein Update, weil alle Felder unverändert waren
                 result = 0;

@@ -478,120 +478,120 @@ namespace ELREVEX.BASE2006AUSL {
 			string Datum="";
 			string Zeit="";
 			string mydatein = "update "+"AUSL"+"."+"TEXTANWENDUNG"+" set ";
-			int f = 0;
+			int updateMode = 0;
 			int FEHLER = -1;
 			
 			if ( _persnr_modified ) {
 				mydatein+="PERSNR="+_persnr+",";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _txtpfad_modified ) {
 				mydatein+="TXTPFAD='"+DBEInterface.prepareData(_txtpfad)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _txtschluessel_modified ) {
 				mydatein+="TXTSCHLUESSEL='"+DBEInterface.prepareData(_txtschluessel)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _txtbasedatei_modified ) {
 				mydatein+="TXTBASEDATEI='"+DBEInterface.prepareData(_txtbasedatei)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _txttitel_modified ) {
 				mydatein+="TXTTITEL='"+DBEInterface.prepareData(_txttitel)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _txtbetreff_modified ) {
 				mydatein+="TXTBETREFF='"+DBEInterface.prepareData(_txtbetreff)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _txtstichwort_modified ) {
 				mydatein+="TXTSTICHWORT='"+DBEInterface.prepareData(_txtstichwort)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _txtkommentar_modified ) {
 				mydatein+="TXTKOMMENTAR='"+DBEInterface.prepareData(_txtkommentar)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _txterstelltam_modified ) {
 				mydatein+="TXTERSTELLTAM='"+DBEInterface.prepareData(_txterstelltam)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _txtgeaendertam_modified ) {
 				mydatein+="TXTGEAENDERTAM='"+DBEInterface.prepareData(_txtgeaendertam)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _txtautor_modified ) {
 				mydatein+="TXTAUTOR='"+DBEInterface.prepareData(_txtautor)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _txtbenutzer_modified ) {
 				mydatein+="TXTBENUTZER='"+DBEInterface.prepareData(_txtbenutzer)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _txtaendatum_modified ) {
 				mydatein+="TXTAENDATUM='"+DBEInterface.prepareData(_txtaendatum)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _txtdateiname_modified ) {
 				mydatein+="TXTDATEINAME='"+DBEInterface.prepareData(_txtdateiname)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _anr_modified ) {
 				mydatein+="ANR="+_anr+",";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _vkz_modified ) {
 				mydatein+="VKZ='"+DBEInterface.prepareData(_vkz)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _vschl_modified ) {
 				mydatein+="VSCHL='"+DBEInterface.prepareData(_vschl)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _changedate_modified ) {
 				mydatein+="CHANGEDATE='"+DBEInterface.prepareData(_changedate)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _changeuser_modified ) {
 				mydatein+="CHANGEUSER='"+DBEInterface.prepareData(_changeuser)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _chronokey_modified ) {
 				mydatein+="CHRONOKEY='"+DBEInterface.prepareData(_chronokey)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _ampel_modified ) {
 				mydatein+="AMPEL='"+DBEInterface.prepareData(_ampel)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _auskunftsperre_modified ) {
 				mydatein+="AUSKUNFTSPERRE='"+DBEInterface.prepareData(_auskunftsperre)+"',";
-				f = 1;
+				updateMode = 1;
 			}
 			if ( _id_modified ) {
 				mydatein+="ID="+_id+",";
-				f = 1;
+				updateMode = 1;
 			}
 			FEHLER = -1;
-			if (f==1)
+			if (updateMode==1)
 			{
 				if (pendingUpdates)
 				{
 					if (IsLocked(Dbe, WhereClause))
 					{
-						f=-1;
+						updateMode=-1;
 					}
 				}
 			}
 			mydatein = mydatein.TrimEnd(',');
 			mydatein = mydatein + " where "+WhereClause;
 			FEHLER = -1;
-			if (f==1)
+			if (updateMode==1)
 			{
 				FEHLER = Dbe.DBEExecute(ref mydatein);
 			}
-			else if (f==-1)
+			else if (updateMode==-1)
 			{
 				tmp = "insert into "+"AUSL"+"."+"PENDINGUPDATES"+" (PERSNR,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
 				tmp += ""+_persnr+",";

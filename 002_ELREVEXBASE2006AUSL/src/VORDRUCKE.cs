@@ -194,52 +194,52 @@ string sPending=null;
 string psDate=null;
 string psTime=null;
 sStat="update AUSL.VORDRUCKE set ";
-int njmpupdate;
-njmpupdate=0;
+int updateMode;
+updateMode=0;
 if (_vordrucknr_modified==true)
  { sStat+="VORDRUCKNR='"+DBEInterface.prepareData(_vordrucknr)+"',";
- njmpupdate=1;}
+ updateMode=1;}
 if (_listennr_modified==true)
  { sStat+="LISTENNR='"+DBEInterface.prepareData(_listennr)+"',";
- njmpupdate=1;}
+ updateMode=1;}
 if (_persnr_modified==true)
  { sStat+="PERSNR="+_persnr+",";
- njmpupdate=1;}
+ updateMode=1;}
 if (_verwenddatum_modified==true)
  { sStat+="VERWENDDATUM='"+DBEInterface.prepareData(_verwenddatum)+"',";
- njmpupdate=1;}
+ updateMode=1;}
 if (_verbleib_modified==true)
  { sStat+="VERBLEIB='"+DBEInterface.prepareData(_verbleib)+"',";
- njmpupdate=1;}
+ updateMode=1;}
 if (_bearbeiter_modified==true)
  { sStat+="BEARBEITER='"+DBEInterface.prepareData(_bearbeiter)+"',";
- njmpupdate=1;}
+ updateMode=1;}
 if (_changedate_modified==true)
  { sStat+="CHANGEDATE='"+DBEInterface.prepareData(_changedate)+"',";
- njmpupdate=1;}
+ updateMode=1;}
 if (_changeuser_modified==true)
  { sStat+="CHANGEUSER='"+DBEInterface.prepareData(_changeuser)+"',";
- njmpupdate=1;}
+ updateMode=1;}
 if (_ampel_modified==true)
  { sStat+="AMPEL='"+DBEInterface.prepareData(_ampel)+"',";
- njmpupdate=1;}
+ updateMode=1;}
 if (_artvordruck_modified==true)
  { sStat+="ARTVORDRUCK='"+DBEInterface.prepareData(_artvordruck)+"',";
- njmpupdate=1;}
+ updateMode=1;}
 if (_ausweisart_modified==true)
  { sStat+="AUSWEISART='"+DBEInterface.prepareData(_ausweisart)+"',";
- njmpupdate=1;}
+ updateMode=1;}
 int iReply=-1;
-if (njmpupdate==1)
+if (updateMode==1)
  { if (pendingUpdates==true)
    { if (IsLocked(Dbe,WhereClause)==true)
-     { njmpupdate=-1;}}}
+     { updateMode=-1;}}}
 sStat=sStat.TrimEnd(','); sStat+=" where "+WhereClause;
 iReply=-1;
-if (njmpupdate==1)
+if (updateMode==1)
  { iReply=Dbe.DBEExecute(ref sStat);}
  else
- { if (njmpupdate==-1)
+ { if (updateMode==-1)
    { sPending="insert into AUSL.PENDINGUPDATES (PERSNR,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
    sPending+=_persnr+",";
    System.DateTime Date=System.DateTime.Now;

@@ -1869,470 +1869,470 @@ namespace ELREVEX.BASE2006KFZ
 			string padate;
 			string patime;
 			sql = "update KFZ.EVB set ";
-			int x = 0;
+			int updateMode = 0;
 			if(_vdpknv_modified)
 			{
 				sql += "VDPKNV='" + DBEInterface.prepareData(_vdpknv) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_bestandnr_modified)
 			{
 				sql += "BESTANDNR=" + _bestandnr + ",";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_aktiv_modified)
 			{
 				sql += "AKTIV='" + DBEInterface.prepareData(_aktiv) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_gdvaz_modified)
 			{
 				sql += "GDVAZ='" + DBEInterface.prepareData(_gdvaz) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_gdvtimestamp_modified)
 			{
 				sql += "GDVTIMESTAMP='" + DBEInterface.prepareData(_gdvtimestamp) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_baseaz_modified)
 			{
 				sql += "BASEAZ='" + DBEInterface.prepareData(_baseaz) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_betriebsart_modified)
 			{
 				sql += "BETRIEBSART='" + DBEInterface.prepareData(_betriebsart) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_nachrichtentyp_modified)
 			{
 				sql += "NACHRICHTENTYP='" + DBEInterface.prepareData(_nachrichtentyp) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vbstatus_modified)
 			{
 				sql += "VBSTATUS='" + DBEInterface.prepareData(_vbstatus) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vbverwenden_modified)
 			{
 				sql += "VBVERWENDEN='" + DBEInterface.prepareData(_vbverwenden) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vvtrnv_modified)
 			{
 				sql += "VVTRNV='" + DBEInterface.prepareData(_vvtrnv) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vvsmuk_modified)
 			{
 				sql += "VVSMUK='" + DBEInterface.prepareData(_vvsmuk) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_mietfahrzeug_modified)
 			{
 				sql += "MIETFAHRZEUG='" + DBEInterface.prepareData(_mietfahrzeug) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vvunrp_modified)
 			{
 				sql += "VVUNRP='" + DBEInterface.prepareData(_vvunrp) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vagntn_modified)
 			{
 				sql += "VAGNTN='" + DBEInterface.prepareData(_vagntn) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vdvern_modified)
 			{
 				sql += "VDVERN='" + DBEInterface.prepareData(_vdvern) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vtabrk_modified)
 			{
 				sql += "VTABRK='" + DBEInterface.prepareData(_vtabrk) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vnname_modified)
 			{
 				sql += "VNNAME='" + DBEInterface.prepareData(_vnname) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vnfnamb_modified)
 			{
 				sql += "VNFNAMB='" + DBEInterface.prepareData(_vnfnamb) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vnanredeschl_modified)
 			{
 				sql += "VNANREDESCHL='" + DBEInterface.prepareData(_vnanredeschl) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vnvorname_modified)
 			{
 				sql += "VNVORNAME='" + DBEInterface.prepareData(_vnvorname) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vntitel_modified)
 			{
 				sql += "VNTITEL='" + DBEInterface.prepareData(_vntitel) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vnordensname_modified)
 			{
 				sql += "VNORDENSNAME='" + DBEInterface.prepareData(_vnordensname) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vnkuenstlername_modified)
 			{
 				sql += "VNKUENSTLERNAME='" + DBEInterface.prepareData(_vnkuenstlername) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vnvereinigung_modified)
 			{
 				sql += "VNVEREINIGUNG='" + DBEInterface.prepareData(_vnvereinigung) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vnplz_modified)
 			{
 				sql += "VNPLZ='" + DBEInterface.prepareData(_vnplz) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vnnatio_modified)
 			{
 				sql += "VNNATIO='" + DBEInterface.prepareData(_vnnatio) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vnwohnort_modified)
 			{
 				sql += "VNWOHNORT='" + DBEInterface.prepareData(_vnwohnort) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vnstrasse_modified)
 			{
 				sql += "VNSTRASSE='" + DBEInterface.prepareData(_vnstrasse) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vnhausnr_modified)
 			{
 				sql += "VNHAUSNR='" + DBEInterface.prepareData(_vnhausnr) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vnhausnrzusatz_modified)
 			{
 				sql += "VNHAUSNRZUSATZ='" + DBEInterface.prepareData(_vnhausnrzusatz) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_haname_modified)
 			{
 				sql += "HANAME='" + DBEInterface.prepareData(_haname) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_hafnamb_modified)
 			{
 				sql += "HAFNAMB='" + DBEInterface.prepareData(_hafnamb) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_haanredeschl_modified)
 			{
 				sql += "HAANREDESCHL='" + DBEInterface.prepareData(_haanredeschl) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_havorname_modified)
 			{
 				sql += "HAVORNAME='" + DBEInterface.prepareData(_havorname) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_hatitel_modified)
 			{
 				sql += "HATITEL='" + DBEInterface.prepareData(_hatitel) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_haordensname_modified)
 			{
 				sql += "HAORDENSNAME='" + DBEInterface.prepareData(_haordensname) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_hakuenstlername_modified)
 			{
 				sql += "HAKUENSTLERNAME='" + DBEInterface.prepareData(_hakuenstlername) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_havereinigung_modified)
 			{
 				sql += "HAVEREINIGUNG='" + DBEInterface.prepareData(_havereinigung) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_haplz_modified)
 			{
 				sql += "HAPLZ='" + DBEInterface.prepareData(_haplz) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_hanatio_modified)
 			{
 				sql += "HANATIO='" + DBEInterface.prepareData(_hanatio) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_hawohnort_modified)
 			{
 				sql += "HAWOHNORT='" + DBEInterface.prepareData(_hawohnort) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_hastrasse_modified)
 			{
 				sql += "HASTRASSE='" + DBEInterface.prepareData(_hastrasse) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_hahausnr_modified)
 			{
 				sql += "HAHAUSNR='" + DBEInterface.prepareData(_hahausnr) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_hahausnrzusatz_modified)
 			{
 				sql += "HAHAUSNRZUSATZ='" + DBEInterface.prepareData(_hahausnrzusatz) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_halterabweich_modified)
 			{
 				sql += "HALTERABWEICH='" + DBEInterface.prepareData(_halterabweich) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vher_modified)
 			{
 				sql += "VHER='" + DBEInterface.prepareData(_vher) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vtyp_modified)
 			{
 				sql += "VTYP='" + DBEInterface.prepareData(_vtyp) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vvvs_modified)
 			{
 				sql += "VVVS='" + DBEInterface.prepareData(_vvvs) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vfahrzeugart_modified)
 			{
 				sql += "VFAHRZEUGART='" + DBEInterface.prepareData(_vfahrzeugart) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vfin25_modified)
 			{
 				sql += "VFIN25='" + DBEInterface.prepareData(_vfin25) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vkennz_modified)
 			{
 				sql += "VKENNZ='" + DBEInterface.prepareData(_vkennz) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vmkza2_modified)
 			{
 				sql += "VMKZA2='" + DBEInterface.prepareData(_vmkza2) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vskzmv_modified)
 			{
 				sql += "VSKZMV='" + DBEInterface.prepareData(_vskzmv) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vskzmb_modified)
 			{
 				sql += "VSKZMB='" + DBEInterface.prepareData(_vskzmb) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vgueltigbis_modified)
 			{
 				sql += "VGUELTIGBIS='" + DBEInterface.prepareData(_vgueltigbis) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_changedate_modified)
 			{
 				sql += "CHANGEDATE='" + DBEInterface.prepareData(_changedate) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_changeuser_modified)
 			{
 				sql += "CHANGEUSER='" + DBEInterface.prepareData(_changeuser) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_chronokey_modified)
 			{
 				sql += "CHRONOKEY='" + DBEInterface.prepareData(_chronokey) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_ampel_modified)
 			{
 				sql += "AMPEL='" + DBEInterface.prepareData(_ampel) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vuart_modified)
 			{
 				sql += "VUART='" + DBEInterface.prepareData(_vuart) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vd29ca_modified)
 			{
 				sql += "VD29CA='" + DBEInterface.prepareData(_vd29ca) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vdnovs_modified)
 			{
 				sql += "VDNOVS='" + DBEInterface.prepareData(_vdnovs) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vloeschungam_modified)
 			{
 				sql += "VLOESCHUNGAM='" + DBEInterface.prepareData(_vloeschungam) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_ablehnungsgrund_modified)
 			{
 				sql += "ABLEHNUNGSGRUND=" + _ablehnungsgrund + ",";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_fehlerbei_modified)
 			{
 				sql += "FEHLERBEI='" + DBEInterface.prepareData(_fehlerbei) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz1_modified)
 			{
 				sql += "HISTAZ1='" + DBEInterface.prepareData(_histaz1) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz2_modified)
 			{
 				sql += "HISTAZ2='" + DBEInterface.prepareData(_histaz2) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz3_modified)
 			{
 				sql += "HISTAZ3='" + DBEInterface.prepareData(_histaz3) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz4_modified)
 			{
 				sql += "HISTAZ4='" + DBEInterface.prepareData(_histaz4) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz5_modified)
 			{
 				sql += "HISTAZ5='" + DBEInterface.prepareData(_histaz5) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz6_modified)
 			{
 				sql += "HISTAZ6='" + DBEInterface.prepareData(_histaz6) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz7_modified)
 			{
 				sql += "HISTAZ7='" + DBEInterface.prepareData(_histaz7) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz8_modified)
 			{
 				sql += "HISTAZ8='" + DBEInterface.prepareData(_histaz8) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz9_modified)
 			{
 				sql += "HISTAZ9='" + DBEInterface.prepareData(_histaz9) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz10_modified)
 			{
 				sql += "HISTAZ10='" + DBEInterface.prepareData(_histaz10) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz11_modified)
 			{
 				sql += "HISTAZ11='" + DBEInterface.prepareData(_histaz11) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz12_modified)
 			{
 				sql += "HISTAZ12='" + DBEInterface.prepareData(_histaz12) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz13_modified)
 			{
 				sql += "HISTAZ13='" + DBEInterface.prepareData(_histaz13) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz14_modified)
 			{
 				sql += "HISTAZ14='" + DBEInterface.prepareData(_histaz14) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz15_modified)
 			{
 				sql += "HISTAZ15='" + DBEInterface.prepareData(_histaz15) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz16_modified)
 			{
 				sql += "HISTAZ16='" + DBEInterface.prepareData(_histaz16) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz17_modified)
 			{
 				sql += "HISTAZ17='" + DBEInterface.prepareData(_histaz17) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz18_modified)
 			{
 				sql += "HISTAZ18='" + DBEInterface.prepareData(_histaz18) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz19_modified)
 			{
 				sql += "HISTAZ19='" + DBEInterface.prepareData(_histaz19) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_histaz20_modified)
 			{
 				sql += "HISTAZ20='" + DBEInterface.prepareData(_histaz20) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vwechselkennz_modified)
 			{
 				sql += "VWECHSELKENNZ='" + DBEInterface.prepareData(_vwechselkennz) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_vwechselkennzzu_modified)
 			{
 				sql += "VWECHSELKENNZZU='" + DBEInterface.prepareData(_vwechselkennzzu) + "',";
-				x = 1;
+				updateMode = 1;
 			}
 			if(_voldtimer_modified)
 			{
 				sql += "VOLDTIMER='" + DBEInterface.prepareData(_voldtimer) + "',";
-				x = 1;
+				updateMode = 1;
 			}
-			int y = -1;
-			if(x == 1)
+			int result = -1;
+			if(updateMode == 1)
 			{
 				if(pendingUpdates)
 				{
-					if(IsLocked(Dbe, WhereClause)) x = -1;
+					if(IsLocked(Dbe, WhereClause)) updateMode = -1;
 				}
 			}
 			sql = sql.TrimEnd(',');
 			sql += " where " + WhereClause;
-			y = -1;
-			if(x == 1)
+			result = -1;
+			if(updateMode == 1)
 			{
-				y = Dbe.DBEExecute(ref sql);
+				result = Dbe.DBEExecute(ref sql);
 			}
 			else
 			{
-				if(x == -1)
+				if(updateMode == -1)
 				{
 					pasql = "insert into KFZ.PENDINGUPDATES (BESTANDNR,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
 					pasql += _bestandnr+ ",";
@@ -2344,14 +2344,14 @@ namespace ELREVEX.BASE2006KFZ
 					pasql += "'" + DBEInterface.prepareData(sql) + "',";
 					pasql += "'" + DBEInterface.prepareData(WhereClause) + "',";
 					pasql += "'EVB')";
-					y = Dbe.DBEExecute(ref pasql);
+					result = Dbe.DBEExecute(ref pasql);
 				}
 				else
 				{
-					y = 0;
+					result = 0;
 				}
 			}
-			if(y == 0)
+			if(result == 0)
 			{
 				_vdpknv_modified = false;
 				_bestandnr_modified = false;
@@ -2443,7 +2443,7 @@ namespace ELREVEX.BASE2006KFZ
 				_vwechselkennzzu_modified = false;
 				_voldtimer_modified = false;
 			}
-			return y;
+			return result;
 		}
 		public override bool IsLocked(DBEInterface Dbe, string WhereClause)
 		{

@@ -1051,158 +1051,158 @@ namespace ELREVEX
 			/// <returns>0 -> alles ok (auch wenn keine Felder geändert wurden) <br/> sonst der Fehlercode der Datenbank beim Update bzw. beim Schreiben des pending updates</returns>   
 			public override global::System.Int32 Update(ELREVEX.DBE.DBEInterface Dbe, global::System.String WhereClause, global::System.Boolean pendingUpdates, global::System.String ProgId)
 			{
-				global::System.String SQLString = null, date = null, time = null, aString = "update AUSL.STAATEN set ";
-				int aEins = 0;
-				int j;
+				global::System.String SQLString = null, date = null, time = null, statement = "update AUSL.STAATEN set ";
+				int updateMode = 0;
+				int ret;
 				if (_snr_modified )
 				{
-				aString = aString+"SNR="+_snr+",";
-				aEins = 1;
+				statement = statement+"SNR="+_snr+",";
+				updateMode = 1;
 				}
 				if (_x4_modified )
 				{
-				aString = aString+"X4='"+ELREVEX.DBE.DBEInterface.prepareData(_x4)+"',";
-				aEins = 1;
+				statement = statement+"X4='"+ELREVEX.DBE.DBEInterface.prepareData(_x4)+"',";
+				updateMode = 1;
 				}
 				if (_staatschluessel_modified )
 				{
-				aString = aString+"STAATSCHLUESSEL='"+ELREVEX.DBE.DBEInterface.prepareData(_staatschluessel)+"',";
-				aEins = 1;
+				statement = statement+"STAATSCHLUESSEL='"+ELREVEX.DBE.DBEInterface.prepareData(_staatschluessel)+"',";
+				updateMode = 1;
 				}
 				if (_staatname_modified )
 				{
-				aString = aString+"STAATNAME='"+ELREVEX.DBE.DBEInterface.prepareData(_staatname)+"',";
-				aEins = 1;
+				statement = statement+"STAATNAME='"+ELREVEX.DBE.DBEInterface.prepareData(_staatname)+"',";
+				updateMode = 1;
 				}
 				if (_staatlkz_modified )
 				{
-				aString = aString+"STAATLKZ='"+ELREVEX.DBE.DBEInterface.prepareData(_staatlkz)+"',";
-				aEins = 1;
+				statement = statement+"STAATLKZ='"+ELREVEX.DBE.DBEInterface.prepareData(_staatlkz)+"',";
+				updateMode = 1;
 				}
 				if (_adjektiv_modified )
 				{
-				aString = aString+"ADJEKTIV='"+ELREVEX.DBE.DBEInterface.prepareData(_adjektiv)+"',";
-				aEins = 1;
+				statement = statement+"ADJEKTIV='"+ELREVEX.DBE.DBEInterface.prepareData(_adjektiv)+"',";
+				updateMode = 1;
 				}
 				if (_bewohner_modified )
 				{
-				aString = aString+"BEWOHNER='"+ELREVEX.DBE.DBEInterface.prepareData(_bewohner)+"',";
-				aEins = 1;
+				statement = statement+"BEWOHNER='"+ELREVEX.DBE.DBEInterface.prepareData(_bewohner)+"',";
+				updateMode = 1;
 				}
 				if (_staatengem_modified )
 				{
-				aString = aString+"STAATENGEM='"+ELREVEX.DBE.DBEInterface.prepareData(_staatengem)+"',";
-				aEins = 1;
+				statement = statement+"STAATENGEM='"+ELREVEX.DBE.DBEInterface.prepareData(_staatengem)+"',";
+				updateMode = 1;
 				}
 				if (_hinweise_modified )
 				{
-				aString = aString+"HINWEISE='"+ELREVEX.DBE.DBEInterface.prepareData(_hinweise)+"',";
-				aEins = 1;
+				statement = statement+"HINWEISE='"+ELREVEX.DBE.DBEInterface.prepareData(_hinweise)+"',";
+				updateMode = 1;
 				}
 				if (_staatlkzicao_modified )
 				{
-				aString = aString+"STAATLKZICAO='"+ELREVEX.DBE.DBEInterface.prepareData(_staatlkzicao)+"',";
-				aEins = 1;
+				statement = statement+"STAATLKZICAO='"+ELREVEX.DBE.DBEInterface.prepareData(_staatlkzicao)+"',";
+				updateMode = 1;
 				}
 				if (_natkz2_modified )
 				{
-				aString = aString+"NATKZ2='"+ELREVEX.DBE.DBEInterface.prepareData(_natkz2)+"',";
-				aEins = 1;
+				statement = statement+"NATKZ2='"+ELREVEX.DBE.DBEInterface.prepareData(_natkz2)+"',";
+				updateMode = 1;
 				}
 				if (_natkz3_modified )
 				{
-				aString = aString+"NATKZ3='"+ELREVEX.DBE.DBEInterface.prepareData(_natkz3)+"',";
-				aEins = 1;
+				statement = statement+"NATKZ3='"+ELREVEX.DBE.DBEInterface.prepareData(_natkz3)+"',";
+				updateMode = 1;
 				}
 				if (_bewohnerin_modified )
 				{
-				aString = aString+"BEWOHNERIN='"+ELREVEX.DBE.DBEInterface.prepareData(_bewohnerin)+"',";
-				aEins = 1;
+				statement = statement+"BEWOHNERIN='"+ELREVEX.DBE.DBEInterface.prepareData(_bewohnerin)+"',";
+				updateMode = 1;
 				}
 				if (_staatlang_modified )
 				{
-				aString = aString+"STAATLANG='"+ELREVEX.DBE.DBEInterface.prepareData(_staatlang)+"',";
-				aEins = 1;
+				statement = statement+"STAATLANG='"+ELREVEX.DBE.DBEInterface.prepareData(_staatlang)+"',";
+				updateMode = 1;
 				}
 				if (_umgangssprachl_modified )
 				{
-				aString = aString+"UMGANGSSPRACHL='"+ELREVEX.DBE.DBEInterface.prepareData(_umgangssprachl)+"',";
-				aEins = 1;
+				statement = statement+"UMGANGSSPRACHL='"+ELREVEX.DBE.DBEInterface.prepareData(_umgangssprachl)+"',";
+				updateMode = 1;
 				}
 				if (_arztanlagen_modified )
 				{
-				aString = aString+"ARZTANLAGEN='"+ELREVEX.DBE.DBEInterface.prepareData(_arztanlagen)+"',";
-				aEins = 1;
+				statement = statement+"ARZTANLAGEN='"+ELREVEX.DBE.DBEInterface.prepareData(_arztanlagen)+"',";
+				updateMode = 1;
 				}
 				if (_vonstaat_modified )
 				{
-				aString = aString+"VONSTAAT='"+ELREVEX.DBE.DBEInterface.prepareData(_vonstaat)+"',";
-				aEins = 1;
+				statement = statement+"VONSTAAT='"+ELREVEX.DBE.DBEInterface.prepareData(_vonstaat)+"',";
+				updateMode = 1;
 				}
 				if (_nachstaat_modified )
 				{
-				aString = aString+"NACHSTAAT='"+ELREVEX.DBE.DBEInterface.prepareData(_nachstaat)+"',";
-				aEins = 1;
+				statement = statement+"NACHSTAAT='"+ELREVEX.DBE.DBEInterface.prepareData(_nachstaat)+"',";
+				updateMode = 1;
 				}
 				if (_staatsang_modified )
 				{
-				aString = aString+"STAATSANG='"+ELREVEX.DBE.DBEInterface.prepareData(_staatsang)+"',";
-				aEins = 1;
+				statement = statement+"STAATSANG='"+ELREVEX.DBE.DBEInterface.prepareData(_staatsang)+"',";
+				updateMode = 1;
 				}
 				if (_geburt_modified )
 				{
-				aString = aString+"GEBURT='"+ELREVEX.DBE.DBEInterface.prepareData(_geburt)+"',";
-				aEins = 1;
+				statement = statement+"GEBURT='"+ELREVEX.DBE.DBEInterface.prepareData(_geburt)+"',";
+				updateMode = 1;
 				}
 				if (_eu_modified )
 				{
-				aString = aString+"EU='"+ELREVEX.DBE.DBEInterface.prepareData(_eu)+"',";
-				aEins = 1;
+				statement = statement+"EU='"+ELREVEX.DBE.DBEInterface.prepareData(_eu)+"',";
+				updateMode = 1;
 				}
 				if (_pass_modified )
 				{
-				aString = aString+"PASS='"+ELREVEX.DBE.DBEInterface.prepareData(_pass)+"',";
-				aEins = 1;
+				statement = statement+"PASS='"+ELREVEX.DBE.DBEInterface.prepareData(_pass)+"',";
+				updateMode = 1;
 				}
 				if (_sbstat_modified )
 				{
-				aString = aString+"SBSTAT='"+ELREVEX.DBE.DBEInterface.prepareData(_sbstat)+"',";
-				aEins = 1;
+				statement = statement+"SBSTAT='"+ELREVEX.DBE.DBEInterface.prepareData(_sbstat)+"',";
+				updateMode = 1;
 				}
 				if (_passgelt_modified )
 				{
-				aString = aString+"PASSGELT='"+ELREVEX.DBE.DBEInterface.prepareData(_passgelt)+"',";
-				aEins = 1;
+				statement = statement+"PASSGELT='"+ELREVEX.DBE.DBEInterface.prepareData(_passgelt)+"',";
+				updateMode = 1;
 				}
-				j = -1;
-				if (aEins==1) //Normalfall: updating 
+				ret = -1;
+				if (updateMode==1) //Normalfall: updating 
 				{
-					if(pendingUpdates && IsLocked(Dbe, WhereClause)) aEins = -1; // es soll ein pending update geschrieben werden.
+					if(pendingUpdates && IsLocked(Dbe, WhereClause)) updateMode = -1; // es soll ein pending update geschrieben werden.
 				}
-				SQLString = aString.TrimEnd(',');
+				SQLString = statement.TrimEnd(',');
 				SQLString += " where "+WhereClause;
-				j = -1;
-				if (aEins==1) //Normal-Update
+				ret = -1;
+				if (updateMode==1) //Normal-Update
 				{ 
-					j = Dbe.DBEExecute(ref SQLString);
+					ret = Dbe.DBEExecute(ref SQLString);
 				}
-				else if (aEins==-1) // es wird ein pending update erzeugt
+				else if (updateMode==-1) // es wird ein pending update erzeugt
 				{
-				aString = "insert into AUSL.PENDINGUPDATES (PERSNR,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
-					aString += "0,";
+				statement = "insert into AUSL.PENDINGUPDATES (PERSNR,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
+					statement += "0,";
 					date = System.DateTime.Now.ToString("yyyyMMdd");
 					time = System.DateTime.Now.ToString("HHmmssfff");
-					aString += "'"+date+"',";
-					aString += "'"+time+"',";
-					aString += "'"+ELREVEX.DBE.DBEInterface.prepareData(ProgId)+"',";
-					aString += "'"+ELREVEX.DBE.DBEInterface.prepareData(SQLString)+"',";
-					aString += "'"+ELREVEX.DBE.DBEInterface.prepareData(WhereClause)+"',";
-					aString += "'STAATEN')";
-					j = Dbe.DBEExecute(ref aString);
+					statement += "'"+date+"',";
+					statement += "'"+time+"',";
+					statement += "'"+ELREVEX.DBE.DBEInterface.prepareData(ProgId)+"',";
+					statement += "'"+ELREVEX.DBE.DBEInterface.prepareData(SQLString)+"',";
+					statement += "'"+ELREVEX.DBE.DBEInterface.prepareData(WhereClause)+"',";
+					statement += "'STAATEN')";
+					ret = Dbe.DBEExecute(ref statement);
 				}
-				else j = 0; //keine Veränderung
+				else ret = 0; //keine Veränderung
 				
-				if(j==0) //Update/PendingUpdate etc. ok ...
+				if(ret==0) //Update/PendingUpdate etc. ok ...
 				{
 				_snr_modified = false;
 				_x4_modified = false;
@@ -1230,7 +1230,7 @@ namespace ELREVEX
 				_passgelt_modified = false;
 				
 				}
-				return j;
+				return ret;
 			}
 
 			/// <summary>
