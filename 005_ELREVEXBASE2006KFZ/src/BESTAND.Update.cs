@@ -14,8 +14,7 @@ namespace ELREVEX.BASE2006KFZ
 			String befehl = "update KFZ.BESTAND set ";
 			int modified = 0;
 			int result;
-			object o;
-			if (_bestandnr_modified) { o = befehl; befehl = o+"BESTANDNR="+_bestandnr+","; modified = 1; }
+			if (_bestandnr_modified) { befehl += "BESTANDNR="+_bestandnr+","; modified = 1; }
 			if (_amtlkennz_modified) { befehl += "AMTLKENNZ='" + DBEInterface.prepareData(_amtlkennz) + "',"; modified = 1; }
 			if (_anredeschl_modified) { befehl += "ANREDESCHL='" + DBEInterface.prepareData(_anredeschl) + "',"; modified = 1; }
 			if (_name_modified) { befehl += "NAME='" + DBEInterface.prepareData(_name) + "',"; modified = 1; }
@@ -40,7 +39,7 @@ namespace ELREVEX.BASE2006KFZ
 			if (_anrede_modified) { befehl += "ANREDE='" + DBEInterface.prepareData(_anrede) + "',"; modified = 1; }
 			if (_weitvornamen_modified) { befehl += "WEITVORNAMEN='" + DBEInterface.prepareData(_weitvornamen) + "',"; modified = 1; }
 			if (_historisch_modified) { befehl += "HISTORISCH='" + DBEInterface.prepareData(_historisch) + "',"; modified = 1; }
-			if (_firmenid_modified) { o = befehl; befehl = o+"FIRMENID="+_firmenid+","; modified = 1; }
+			if (_firmenid_modified) { befehl += "FIRMENID="+_firmenid+","; modified = 1; }
 			if (_kontrollstatus_modified) { befehl += "KONTROLLSTATUS='" + DBEInterface.prepareData(_kontrollstatus) + "',"; modified = 1; }
 			if (_pin_modified) { befehl += "PIN='" + DBEInterface.prepareData(_pin) + "',"; modified = 1; }
 			if (_telefon_modified) { befehl += "TELEFON='" + DBEInterface.prepareData(_telefon) + "',"; modified = 1; }
@@ -169,7 +168,7 @@ namespace ELREVEX.BASE2006KFZ
 			if (_azhal_modified) { befehl += "AZHAL='" + DBEInterface.prepareData(_azhal) + "',"; modified = 1; }
 			if (_steuerverg_modified) { befehl += "STEUERVERG='" + DBEInterface.prepareData(_steuerverg) + "',"; modified = 1; }
 			if (_tarifnr_modified) { befehl += "TARIFNR='" + DBEInterface.prepareData(_tarifnr) + "',"; modified = 1; }
-			if (_haendlernr_modified) { o = befehl; befehl = o+"HAENDLERNR="+_haendlernr+","; modified = 1; }
+			if (_haendlernr_modified) { befehl += "HAENDLERNR="+_haendlernr+","; modified = 1; }
 			if (_sonstvermerk_modified) { befehl += "SONSTVERMERK='" + DBEInterface.prepareData(_sonstvermerk) + "',"; modified = 1; }
 			if (_kbadatum_modified) { befehl += "KBADATUM='" + DBEInterface.prepareData(_kbadatum) + "',"; modified = 1; }
 			if (_kbadta_modified) { befehl += "KBADTA='" + DBEInterface.prepareData(_kbadta) + "',"; modified = 1; }
@@ -193,7 +192,7 @@ namespace ELREVEX.BASE2006KFZ
 			if (_emissionsklasse_modified) { befehl += "EMISSIONSKLASSE='" + DBEInterface.prepareData(_emissionsklasse) + "',"; modified = 1; }
 			if (_verarbstatus_modified) { befehl += "VERARBSTATUS='" + DBEInterface.prepareData(_verarbstatus) + "',"; modified = 1; }
 			if (_arbeitsgang_modified) { befehl += "ARBEITSGANG='" + DBEInterface.prepareData(_arbeitsgang) + "',"; modified = 1; }
-			if (_onlineid_modified) { o = befehl; befehl = o+"ONLINEID="+_onlineid+","; modified = 1; }
+			if (_onlineid_modified) { befehl += "ONLINEID="+_onlineid+","; modified = 1; }
 			if (_onlinedatum_modified) { befehl += "ONLINEDATUM='" + DBEInterface.prepareData(_onlinedatum) + "',"; modified = 1; }
 			if (_kbaonline_modified) { befehl += "KBAONLINE='" + DBEInterface.prepareData(_kbaonline) + "',"; modified = 1; }
 			if (_kbaonlinestat_modified) { befehl += "KBAONLINESTAT='" + DBEInterface.prepareData(_kbaonlinestat) + "',"; modified = 1; }
@@ -231,9 +230,9 @@ namespace ELREVEX.BASE2006KFZ
 			if (_steuerangleich_modified) { befehl += "STEUERANGLEICH='" + DBEInterface.prepareData(_steuerangleich) + "',"; modified = 1; }
 			if (_schadstarmvon_modified) { befehl += "SCHADSTARMVON='" + DBEInterface.prepareData(_schadstarmvon) + "',"; modified = 1; }
 			if (_schadstarmbis_modified) { befehl += "SCHADSTARMBIS='" + DBEInterface.prepareData(_schadstarmbis) + "',"; modified = 1; }
-			if (_zadrnrh_modified) { o = befehl; befehl = o+"ZADRNRH="+_zadrnrh+","; modified = 1; }
-			if (_zadrnrs_modified) { o = befehl; befehl = o+"ZADRNRS="+_zadrnrs+","; modified = 1; }
-			if (_zadrnrv_modified) { o = befehl; befehl = o+"ZADRNRV="+_zadrnrv+","; modified = 1; }
+			if (_zadrnrh_modified) { befehl += "ZADRNRH="+_zadrnrh+","; modified = 1; }
+			if (_zadrnrs_modified) { befehl += "ZADRNRS="+_zadrnrs+","; modified = 1; }
+			if (_zadrnrv_modified) { befehl += "ZADRNRV="+_zadrnrv+","; modified = 1; }
 			if (_datumkennz_modified) { befehl += "DATUMKENNZ='" + DBEInterface.prepareData(_datumkennz) + "',"; modified = 1; }
 			if (_datumznr1_modified) { befehl += "DATUMZNR1='" + DBEInterface.prepareData(_datumznr1) + "',"; modified = 1; }
 			if (_datumznr2_modified) { befehl += "DATUMZNR2='" + DBEInterface.prepareData(_datumznr2) + "',"; modified = 1; }
@@ -267,11 +266,11 @@ namespace ELREVEX.BASE2006KFZ
 			if (_sonsthinw_modified) { befehl += "SONSTHINW='" + DBEInterface.prepareData(_sonsthinw) + "',"; modified = 1; }
 			if (_kennzfbeh_modified) { befehl += "KENNZFBEH='" + DBEInterface.prepareData(_kennzfbeh) + "',"; modified = 1; }
 			if (_pmnr_modified) { befehl += "PMNR='" + DBEInterface.prepareData(_pmnr) + "',"; modified = 1; }
-			if (_huplaketten_modified) { o = befehl; befehl = o+"HUPLAKETTEN="+_huplaketten+","; modified = 1; }
-			if (_auplaketten_modified) { o = befehl; befehl = o+"AUPLAKETTEN="+_auplaketten+","; modified = 1; }
-			if (_spplaketten_modified) { o = befehl; befehl = o+"SPPLAKETTEN="+_spplaketten+","; modified = 1; }
+			if (_huplaketten_modified) { befehl += "HUPLAKETTEN="+_huplaketten+","; modified = 1; }
+			if (_auplaketten_modified) { befehl += "AUPLAKETTEN="+_auplaketten+","; modified = 1; }
+			if (_spplaketten_modified) { befehl += "SPPLAKETTEN="+_spplaketten+","; modified = 1; }
 			if (_naechstesp_modified) { befehl += "NAECHSTESP='" + DBEInterface.prepareData(_naechstesp) + "',"; modified = 1; }
-			if (_siegel_modified) { o = befehl; befehl = o+"SIEGEL="+_siegel+","; modified = 1; }
+			if (_siegel_modified) { befehl += "SIEGEL="+_siegel+","; modified = 1; }
 			if (_sperraz_modified) { befehl += "SPERRAZ='" + DBEInterface.prepareData(_sperraz) + "',"; modified = 1; }
 			if (_sperrtext_modified) { befehl += "SPERRTEXT='" + DBEInterface.prepareData(_sperrtext) + "',"; modified = 1; }
 			if (_sperrbehschl_modified) { befehl += "SPERRBEHSCHL='" + DBEInterface.prepareData(_sperrbehschl) + "',"; modified = 1; }
