@@ -840,7 +840,7 @@ namespace ELREVEX.BASE2006AUSL
     {
       set
       {
-        _dataset = (string[])value ;
+        _dataset = value ;
         try
         {
           _rowid = value[ 0 ] ;

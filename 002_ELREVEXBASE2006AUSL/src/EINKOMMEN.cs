@@ -1444,7 +1444,7 @@ namespace ELREVEX.BASE2006AUSL
                 }
                 try
                 {
-                    this._persnr = ((long)(Convert.ToInt64(value[1])));
+                    this._persnr = Convert.ToInt64(value[1]);
                 }
                 catch
                 {
@@ -1452,7 +1452,7 @@ namespace ELREVEX.BASE2006AUSL
                 }
                 try
                 {
-                    this._famverband = ((long)(Convert.ToInt64(value[2])));
+                    this._famverband = Convert.ToInt64(value[2]);
                 }
                 catch
                 {
@@ -1492,7 +1492,7 @@ namespace ELREVEX.BASE2006AUSL
                 }
                 try
                 {
-                    this._netto = ((long)(Convert.ToInt64(value[7])));
+                    this._netto = Convert.ToInt64(value[7]);
                 }
                 catch
                 {
@@ -1500,7 +1500,7 @@ namespace ELREVEX.BASE2006AUSL
                 }
                 try
                 {
-                    this._anrechnungsfr = ((long)(Convert.ToInt64(value[8])));
+                    this._anrechnungsfr = Convert.ToInt64(value[8]);
                 }
                 catch
                 {
@@ -1508,7 +1508,7 @@ namespace ELREVEX.BASE2006AUSL
                 }
                 try
                 {
-                    this._einzusetzen = ((long)(Convert.ToInt64(value[9])));
+                    this._einzusetzen = Convert.ToInt64(value[9]);
                 }
                 catch
                 {
@@ -1548,7 +1548,7 @@ namespace ELREVEX.BASE2006AUSL
                 }
                 try
                 {
-                    this._apersnr = ((long)(Convert.ToInt64(value[14])));
+                    this._apersnr = Convert.ToInt64(value[14]);
                 }
                 catch
                 {
@@ -1556,7 +1556,7 @@ namespace ELREVEX.BASE2006AUSL
                 }
                 try
                 {
-                    this._epersnr = ((long)(Convert.ToInt64(value[15])));
+                    this._epersnr = Convert.ToInt64(value[15]);
                 }
                 catch
                 {
@@ -1652,7 +1652,7 @@ namespace ELREVEX.BASE2006AUSL
                 }
                 try
                 {
-                    this._id = ((long)(Convert.ToInt64(value[27])));
+                    this._id = Convert.ToInt64(value[27]);
                 }
                 catch
                 {

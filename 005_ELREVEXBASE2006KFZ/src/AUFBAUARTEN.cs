@@ -182,7 +182,7 @@ namespace ELREVEX.BASE2006KFZ
 		{
 			get 
 			{
-				switch((int) index)
+				switch(index)
 				{
 					case 1: return this._fzkl;
 					case 2: return this._aaufb;
@@ -201,7 +201,7 @@ namespace ELREVEX.BASE2006KFZ
 			{
 				if (index==0)
 					throw new ArgumentException("ROWID-Eigenschaft darf nicht verändert werden.");
-				switch((int) index)
+				switch(index)
 				{
 					case 1: this._fzkl = (string)value;
 						this._fzkl_modified = true;
