@@ -6,8 +6,7 @@ namespace ELREVEX.BASE2006KFZ {
 		private String[] _dataset;
 
 		public override String TableName() {
-			String localVar = "EWO";
-			return localVar;
+			return "EWO";
 		}
 
 		private String _rowid = String.Empty;
