@@ -809,7 +809,7 @@ namespace ELREVEX.BASE2006KFZ {
         public override bool IsLocked(ELREVEX.DBE.DBEInterface Dbe, string WhereClause) {
             string lockstatement = ("select * from KFZ.SCHULDNER where " + (WhereClause + " for update nowait"));
             short cursorId = 0;
-            long fetchRows = ((long)(0));
+            long fetchRows = 0;
             Dbe.DBEQuery(ref lockstatement, out cursorId, out fetchRows);
             if ((lockstatement.StartsWith("ORA-00054") 
                         || (lockstatement.StartsWith("SQL-1222") 
