@@ -370,7 +370,7 @@ namespace ELREVEX.BASE2006AUSL {
 			string sAktuellesDatum=null;string sAktuelleZeit=null;
 			string sql2 = "update AUSL.EWOVORGAENGE set ";
 			int iMode = 0;
-			int iHandle;
+			int result;
 			if(_persnr_modified==true) {
 				sql2 = sql2 + "PERSNR=" + _persnr + ",";
 iMode = 1;
@@ -719,7 +719,7 @@ iMode = 1;
 				sql2 = sql2 + "ABLEHNUNGGRUND='" + ELREVEX.DBE.DBEInterface.prepareData(_ablehnunggrund) + "',";
 iMode = 1;
 }
-			iHandle = -1;
+			result = -1;
 			if(iMode==1) {
 				if(pendingUpdates==true) {
 					if(IsLocked(Dbe, WhereClause)==true) {
@@ -729,9 +729,9 @@ iMode = 1;
 			}
 			sql2 = sql2.TrimEnd(new char [] {','});
 			sql2 = sql2 + " where " + WhereClause;
-			iHandle = -1;
+			result = -1;
 			if(iMode==1) {
-				iHandle = Dbe.DBEExecute(ref sql2);
+				result = Dbe.DBEExecute(ref sql2);
 			} else if(iMode==-1) {
 				sql = "insert into AUSL.PENDINGUPDATES (PERSNR,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
 				sql += _persnr + ",";
@@ -743,11 +743,11 @@ iMode = 1;
 				sql += "'" + ELREVEX.DBE.DBEInterface.prepareData(sql2) + "',";
 				sql += "'" + ELREVEX.DBE.DBEInterface.prepareData(WhereClause) + "',";
 				sql += "'EWOVORGAENGE')";
-				iHandle = Dbe.DBEExecute(ref sql);
+				result = Dbe.DBEExecute(ref sql);
 			} else {
-				iHandle = 0;
+				result = 0;
 			}
-			if(iHandle==0) {
+			if(result==0) {
 				_persnr_modified = false;
 				_ewoname_modified = false;
 				_ewoehename_modified = false;
@@ -836,7 +836,7 @@ iMode = 1;
 				_ewofortschreib_modified = false;
 				_ablehnunggrund_modified = false;
 			}
-			return iHandle;
+			return result;
 		}
 		
 		public override bool IsLocked(ELREVEX.DBE.DBEInterface Dbe, string WhereClause) {

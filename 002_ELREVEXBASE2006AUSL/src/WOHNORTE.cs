@@ -1314,55 +1314,55 @@ namespace ELREVEX.BASE2006AUSL
             string sqlPendingDate;
             string sqlPendingTime;
             string sql = "update AUSL.WOHNORTE set ";
-            int isPending = 0;
+            int updateMode = 0;
             int err;
-            if (_persnr_modified) { sql += "PERSNR=" + _persnr + ","; isPending = 1; }
-            if (_x4_modified) { sql += "X4='" + DBEInterface.prepareData(_x4) + "',"; isPending = 1; }
-            if (_von_modified) { sql += "VON='" + DBEInterface.prepareData(_von) + "',"; isPending = 1; }
-            if (_bis_modified) { sql += "BIS='" + DBEInterface.prepareData(_bis) + "',"; isPending = 1; }
-            if (_artunterk_modified) { sql += "ARTUNTERK='" + DBEInterface.prepareData(_artunterk) + "',"; isPending = 1; }
-            if (_uname1_modified) { sql += "UNAME1='" + DBEInterface.prepareData(_uname1) + "',"; isPending = 1; }
-            if (_adrnr_modified) { sql += "ADRNR=" + _adrnr + ","; isPending = 1; }
-            if (_y4_modified) { sql += "Y4='" + DBEInterface.prepareData(_y4) + "',"; isPending = 1; }
-            if (_ustrasse_modified) { sql += "USTRASSE='" + DBEInterface.prepareData(_ustrasse) + "',"; isPending = 1; }
-            if (_uplz_modified) { sql += "UPLZ='" + DBEInterface.prepareData(_uplz) + "',"; isPending = 1; }
-            if (_uort_modified) { sql += "UORT='" + DBEInterface.prepareData(_uort) + "',"; isPending = 1; }
-            if (_utelefon_modified) { sql += "UTELEFON='" + DBEInterface.prepareData(_utelefon) + "',"; isPending = 1; }
-            if (_hinweise_modified) { sql += "HINWEISE='" + DBEInterface.prepareData(_hinweise) + "',"; isPending = 1; }
-            if (_passnr_modified) { sql += "PASSNR=" + _passnr + ","; isPending = 1; }
-            if (_vschl_modified) { sql += "VSCHL='" + DBEInterface.prepareData(_vschl) + "',"; isPending = 1; }
-            if (_uortsteil_modified) { sql += "UORTSTEIL='" + DBEInterface.prepareData(_uortsteil) + "',"; isPending = 1; }
-            if (_sachbearbeiter_modified) { sql += "SACHBEARBEITER='" + DBEInterface.prepareData(_sachbearbeiter) + "',"; isPending = 1; }
-            if (_aenddatum_modified) { sql += "AENDDATUM='" + DBEInterface.prepareData(_aenddatum) + "',"; isPending = 1; }
-            if (_veroeffentl_modified) { sql += "VEROEFFENTL='" + DBEInterface.prepareData(_veroeffentl) + "',"; isPending = 1; }
-            if (_loeschdatum_modified) { sql += "LOESCHDATUM='" + DBEInterface.prepareData(_loeschdatum) + "',"; isPending = 1; }
-            if (_apersnr_modified) { sql += "APERSNR=" + _apersnr + ","; isPending = 1; }
-            if (_epersnr_modified) { sql += "EPERSNR=" + _epersnr + ","; isPending = 1; }
-            if (_lkz_modified) { sql += "LKZ='" + DBEInterface.prepareData(_lkz) + "',"; isPending = 1; }
-            if (_changedate_modified) { sql += "CHANGEDATE='" + DBEInterface.prepareData(_changedate) + "',"; isPending = 1; }
-            if (_changeuser_modified) { sql += "CHANGEUSER='" + DBEInterface.prepareData(_changeuser) + "',"; isPending = 1; }
-            if (_chronokey_modified) { sql += "CHRONOKEY='" + DBEInterface.prepareData(_chronokey) + "',"; isPending = 1; }
-            if (_ampel_modified) { sql += "AMPEL='" + DBEInterface.prepareData(_ampel) + "',"; isPending = 1; }
-            if (_auskunftsperre_modified) { sql += "AUSKUNFTSPERRE='" + DBEInterface.prepareData(_auskunftsperre) + "',"; isPending = 1; }
-            if (_gmschl_modified) { sql += "GMSCHL='" + DBEInterface.prepareData(_gmschl) + "',"; isPending = 1; }
-            if (_id_modified) { sql += "ID=" + _id + ","; isPending = 1; }
+            if (_persnr_modified) { sql += "PERSNR=" + _persnr + ","; updateMode = 1; }
+            if (_x4_modified) { sql += "X4='" + DBEInterface.prepareData(_x4) + "',"; updateMode = 1; }
+            if (_von_modified) { sql += "VON='" + DBEInterface.prepareData(_von) + "',"; updateMode = 1; }
+            if (_bis_modified) { sql += "BIS='" + DBEInterface.prepareData(_bis) + "',"; updateMode = 1; }
+            if (_artunterk_modified) { sql += "ARTUNTERK='" + DBEInterface.prepareData(_artunterk) + "',"; updateMode = 1; }
+            if (_uname1_modified) { sql += "UNAME1='" + DBEInterface.prepareData(_uname1) + "',"; updateMode = 1; }
+            if (_adrnr_modified) { sql += "ADRNR=" + _adrnr + ","; updateMode = 1; }
+            if (_y4_modified) { sql += "Y4='" + DBEInterface.prepareData(_y4) + "',"; updateMode = 1; }
+            if (_ustrasse_modified) { sql += "USTRASSE='" + DBEInterface.prepareData(_ustrasse) + "',"; updateMode = 1; }
+            if (_uplz_modified) { sql += "UPLZ='" + DBEInterface.prepareData(_uplz) + "',"; updateMode = 1; }
+            if (_uort_modified) { sql += "UORT='" + DBEInterface.prepareData(_uort) + "',"; updateMode = 1; }
+            if (_utelefon_modified) { sql += "UTELEFON='" + DBEInterface.prepareData(_utelefon) + "',"; updateMode = 1; }
+            if (_hinweise_modified) { sql += "HINWEISE='" + DBEInterface.prepareData(_hinweise) + "',"; updateMode = 1; }
+            if (_passnr_modified) { sql += "PASSNR=" + _passnr + ","; updateMode = 1; }
+            if (_vschl_modified) { sql += "VSCHL='" + DBEInterface.prepareData(_vschl) + "',"; updateMode = 1; }
+            if (_uortsteil_modified) { sql += "UORTSTEIL='" + DBEInterface.prepareData(_uortsteil) + "',"; updateMode = 1; }
+            if (_sachbearbeiter_modified) { sql += "SACHBEARBEITER='" + DBEInterface.prepareData(_sachbearbeiter) + "',"; updateMode = 1; }
+            if (_aenddatum_modified) { sql += "AENDDATUM='" + DBEInterface.prepareData(_aenddatum) + "',"; updateMode = 1; }
+            if (_veroeffentl_modified) { sql += "VEROEFFENTL='" + DBEInterface.prepareData(_veroeffentl) + "',"; updateMode = 1; }
+            if (_loeschdatum_modified) { sql += "LOESCHDATUM='" + DBEInterface.prepareData(_loeschdatum) + "',"; updateMode = 1; }
+            if (_apersnr_modified) { sql += "APERSNR=" + _apersnr + ","; updateMode = 1; }
+            if (_epersnr_modified) { sql += "EPERSNR=" + _epersnr + ","; updateMode = 1; }
+            if (_lkz_modified) { sql += "LKZ='" + DBEInterface.prepareData(_lkz) + "',"; updateMode = 1; }
+            if (_changedate_modified) { sql += "CHANGEDATE='" + DBEInterface.prepareData(_changedate) + "',"; updateMode = 1; }
+            if (_changeuser_modified) { sql += "CHANGEUSER='" + DBEInterface.prepareData(_changeuser) + "',"; updateMode = 1; }
+            if (_chronokey_modified) { sql += "CHRONOKEY='" + DBEInterface.prepareData(_chronokey) + "',"; updateMode = 1; }
+            if (_ampel_modified) { sql += "AMPEL='" + DBEInterface.prepareData(_ampel) + "',"; updateMode = 1; }
+            if (_auskunftsperre_modified) { sql += "AUSKUNFTSPERRE='" + DBEInterface.prepareData(_auskunftsperre) + "',"; updateMode = 1; }
+            if (_gmschl_modified) { sql += "GMSCHL='" + DBEInterface.prepareData(_gmschl) + "',"; updateMode = 1; }
+            if (_id_modified) { sql += "ID=" + _id + ","; updateMode = 1; }
 
 
             err = -1;
-            if (isPending == 1)
+            if (updateMode == 1)
             {
                 if (pendingUpdates && IsLocked(Dbe, WhereClause))
                 {
-                    isPending = -1;
+                    updateMode = -1;
                 }
             }
             sql = sql.TrimEnd(',');
             sql += " where " + WhereClause;
-            if (isPending == 1)
+            if (updateMode == 1)
             {
                 err = Dbe.DBEExecute(ref sql);
             }
-            else if (isPending == -1)
+            else if (updateMode == -1)
             {
                 sqlInsertPendingUpdate = "insert into AUSL.PENDINGUPDATES (PERSNR,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
                 sqlInsertPendingUpdate += _persnr + ",";

@@ -1622,7 +1622,7 @@ namespace ELREVEX.BASE2006KFZ {
 			string sqlHead, sqlDateUmsetzung, sqlUhrzeit;
 			string sql = "update KFZ.BESTANDADR set ";
 			int hasdata = 0;
-			int rows;
+			int result;
 
 			if ( _adrnr_modified ) {
 				sql += "ADRNR=" + _adrnr + ",";
@@ -1788,7 +1788,7 @@ namespace ELREVEX.BASE2006KFZ {
 				sql += "GROSSKUNDENID='" + DBEInterface.prepareData(_grosskundenid) + "',";
 				hasdata = 1;
 			}
-			rows = -1;
+			result = -1;
 			if( hasdata == 1 ){
 				if(pendingUpdates && this.IsLocked(Dbe, WhereClause)) { // if the dataset is locked, wo only do pendingUpdates
 					hasdata = -1;
@@ -1796,9 +1796,9 @@ namespace ELREVEX.BASE2006KFZ {
 			}
 			sql = sql.TrimEnd(new char[]{','});
 			sql += " where " + WhereClause;
-			rows = -1;
+			result = -1;
 			if (hasdata == 1){	
-				rows = Dbe.DBEExecute(ref sql);
+				result = Dbe.DBEExecute(ref sql);
 			}
 			else if(hasdata == -1) {
 				sqlHead = "insert into KFZ.PENDINGUPDATES (BESTANDNR,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
@@ -1812,13 +1812,13 @@ namespace ELREVEX.BASE2006KFZ {
 				sqlHead += "'" + DBEInterface.prepareData(WhereClause) + "',";
 				sqlHead += "'BESTANDADR')";
 				
-				rows = Dbe.DBEExecute(ref sqlHead);
+				result = Dbe.DBEExecute(ref sqlHead);
 			}
 			else{
-				rows = 0;
+				result = 0;
 			}
 
-			if ( rows == 0 ) {
+			if ( result == 0 ) {
 
 				_adrnr_modified = false;		
 				_bestandnr_modified = false;		
@@ -1863,7 +1863,7 @@ namespace ELREVEX.BASE2006KFZ {
 				_grosskundenid_modified = false;		
 
 			}
-			return rows;
+			return result;
 		}
 
 		public override bool IsLocked(DBEInterface Dbe, string WhereClause){

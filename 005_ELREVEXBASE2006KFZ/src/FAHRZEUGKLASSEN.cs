@@ -430,51 +430,51 @@ return("FAHRZEUGKLASSEN");
 			string SqlStmt = null;
 			string SqlDate;
 			string SqlTime;
-			string NoModify = "update KFZ.FAHRZEUGKLASSEN set ";
+			string updateSql = "update KFZ.FAHRZEUGKLASSEN set ";
 			int Modified = 0;
 			if (_fzkl_modified)
 			{
-				NoModify = NoModify + "FZKL='" + DBEInterface.prepareData(_fzkl) + "',";
+				updateSql = updateSql + "FZKL='" + DBEInterface.prepareData(_fzkl) + "',";
 				Modified = 1;
 			}
 			if (_aaufb_modified)
 			{
-				NoModify = NoModify + "AAUFB='" + DBEInterface.prepareData(_aaufb) + "',";
+				updateSql = updateSql + "AAUFB='" + DBEInterface.prepareData(_aaufb) + "',";
 				Modified = 1;
 			}
 			if (_fahrzeugklasse_modified)
 			{
-				NoModify = NoModify + "FAHRZEUGKLASSE='" + DBEInterface.prepareData(_fahrzeugklasse) + "',";
+				updateSql = updateSql + "FAHRZEUGKLASSE='" + DBEInterface.prepareData(_fahrzeugklasse) + "',";
 				Modified = 1;
 			}
 			if (_aufbauart_modified)
 			{
-				NoModify = NoModify + "AUFBAUART='" + DBEInterface.prepareData(_aufbauart) + "',";
+				updateSql = updateSql + "AUFBAUART='" + DBEInterface.prepareData(_aufbauart) + "',";
 				Modified = 1;
 			}
 			if (_zulassungab_modified)
 			{
-				NoModify = NoModify + "ZULASSUNGAB='" + DBEInterface.prepareData(_zulassungab) + "',";
+				updateSql = updateSql + "ZULASSUNGAB='" + DBEInterface.prepareData(_zulassungab) + "',";
 				Modified = 1;
 			}
 			if (_fundstelle_modified)
 			{
-				NoModify = NoModify + "FUNDSTELLE='" + DBEInterface.prepareData(_fundstelle) + "',";
+				updateSql = updateSql + "FUNDSTELLE='" + DBEInterface.prepareData(_fundstelle) + "',";
 				Modified = 1;
 			}
 			if (_mauslaufend_modified)
 			{
-				NoModify = NoModify + "MAUSLAUFEND='" + DBEInterface.prepareData(_mauslaufend) + "',";
+				updateSql = updateSql + "MAUSLAUFEND='" + DBEInterface.prepareData(_mauslaufend) + "',";
 				Modified = 1;
 			}
 			if (_auslaufendab_modified)
 			{
-				NoModify = NoModify + "AUSLAUFENDAB='" + DBEInterface.prepareData(_auslaufendab) + "',";
+				updateSql = updateSql + "AUSLAUFENDAB='" + DBEInterface.prepareData(_auslaufendab) + "',";
 				Modified = 1;
 			}
 			if (_mzulassungsfrei_modified)
 			{
-				NoModify = NoModify + "MZULASSUNGSFREI='" + DBEInterface.prepareData(_mzulassungsfrei) + "',";
+				updateSql = updateSql + "MZULASSUNGSFREI='" + DBEInterface.prepareData(_mzulassungsfrei) + "',";
 				Modified = 1;
 			}
 			int RetCode = -1;
@@ -485,12 +485,12 @@ return("FAHRZEUGKLASSEN");
 					Modified = -1;
 				}
 			}
-			NoModify = NoModify.TrimEnd(',');
-			NoModify = NoModify + " where " + WhereClause;
+			updateSql = updateSql.TrimEnd(',');
+			updateSql = updateSql + " where " + WhereClause;
 			RetCode = -1;
 			if (Modified == 1)
 			{
-				RetCode = Dbe.DBEExecute(ref NoModify);
+				RetCode = Dbe.DBEExecute(ref updateSql);
 			}
 			else if (Modified == -1)
 			{
@@ -501,7 +501,7 @@ return("FAHRZEUGKLASSEN");
 				SqlStmt = SqlStmt + "'" + SqlDate + "',";
 				SqlStmt = SqlStmt + "'" + SqlTime + "',";
 				SqlStmt = SqlStmt + "'" + DBEInterface.prepareData(ProgId) + "',";
-				SqlStmt = SqlStmt + "'" + DBEInterface.prepareData(NoModify) + "',";
+				SqlStmt = SqlStmt + "'" + DBEInterface.prepareData(updateSql) + "',";
 				SqlStmt = SqlStmt + "'" + DBEInterface.prepareData(WhereClause) + "',";
 				SqlStmt = SqlStmt + "'FAHRZEUGKLASSEN')";
 				RetCode = Dbe.DBEExecute(ref SqlStmt);

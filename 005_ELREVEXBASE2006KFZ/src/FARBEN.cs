@@ -214,21 +214,21 @@ return("FARBEN");
 			string SqlStmt = null;
 			string SqlDate;
 			string SqlTime;
-			string NoModify = "update KFZ.FARBEN set ";
+			string updateSql = "update KFZ.FARBEN set ";
 			int Modified = 0;
 			if (_farbreihe_modified)
 			{
-				NoModify = NoModify + "FARBREIHE='" + DBEInterface.prepareData(_farbreihe) + "',";
+				updateSql = updateSql + "FARBREIHE='" + DBEInterface.prepareData(_farbreihe) + "',";
 				Modified = 1;
 			}
 			if (_farbcode_modified)
 			{
-				NoModify = NoModify + "FARBCODE='" + DBEInterface.prepareData(_farbcode) + "',";
+				updateSql = updateSql + "FARBCODE='" + DBEInterface.prepareData(_farbcode) + "',";
 				Modified = 1;
 			}
 			if (_farbabstufung_modified)
 			{
-				NoModify = NoModify + "FARBABSTUFUNG='" + DBEInterface.prepareData(_farbabstufung) + "',";
+				updateSql = updateSql + "FARBABSTUFUNG='" + DBEInterface.prepareData(_farbabstufung) + "',";
 				Modified = 1;
 			}
 			int RetCode = -1;
@@ -239,12 +239,12 @@ return("FARBEN");
 					Modified = -1;
 				}
 			}
-			NoModify = NoModify.TrimEnd(',');
-			NoModify = NoModify + " where " + WhereClause;
+			updateSql = updateSql.TrimEnd(',');
+			updateSql = updateSql + " where " + WhereClause;
 			RetCode = -1;
 			if (Modified == 1)
 			{
-				RetCode = Dbe.DBEExecute(ref NoModify);
+				RetCode = Dbe.DBEExecute(ref updateSql);
 			}
 			else if (Modified == -1)
 			{
@@ -255,7 +255,7 @@ return("FARBEN");
 				SqlStmt = SqlStmt + "'" + SqlDate + "',";
 				SqlStmt = SqlStmt + "'" + SqlTime + "',";
 				SqlStmt = SqlStmt + "'" + DBEInterface.prepareData(ProgId) + "',";
-				SqlStmt = SqlStmt + "'" + DBEInterface.prepareData(NoModify) + "',";
+				SqlStmt = SqlStmt + "'" + DBEInterface.prepareData(updateSql) + "',";
 				SqlStmt = SqlStmt + "'" + DBEInterface.prepareData(WhereClause) + "',";
 				SqlStmt = SqlStmt + "'FARBEN')";
 				RetCode = Dbe.DBEExecute(ref SqlStmt);

@@ -398,67 +398,67 @@ namespace ELREVEX.BASE2006KFZ
 
 		public override int Update(DBEInterface Dbe, string WhereClause, bool pendingUpdates, string ProgId)
 		{
-			int locked;
+			int updateMode;
 			string AuditStatement = null;
 			string AuditDatum = null;
 			string AuditUhrzeit = null;
 			string Statement;
 			Statement = "update KFZ.PENDINGUPDATES set ";
-			locked = 0;
+			updateMode = 0;
 			if(_bestandnr_modified)
 			{
 				Statement = Statement+"BESTANDNR="+_bestandnr+",";
-				locked = 1;
+				updateMode = 1;
 			} //if
 			if(_datum_modified)
 			{
 				Statement = Statement+"DATUM='"+DBEInterface.prepareData(_datum)+"',";
-				locked = 1;
+				updateMode = 1;
 			} //if
 			if(_uhrzeit_modified)
 			{
 				Statement = Statement+"UHRZEIT='"+DBEInterface.prepareData(_uhrzeit)+"',";
-				locked = 1;
+				updateMode = 1;
 			} //if
 			if(_progid_modified)
 			{
 				Statement = Statement+"PROGID='"+DBEInterface.prepareData(_progid)+"',";
-				locked = 1;
+				updateMode = 1;
 			} //if
 			if(_befehl_modified)
 			{
 				Statement = Statement+"BEFEHL='"+DBEInterface.prepareData(_befehl)+"',";
-				locked = 1;
+				updateMode = 1;
 			} //if
 			if(_bedingung_modified)
 			{
 				Statement = Statement+"BEDINGUNG='"+DBEInterface.prepareData(_bedingung)+"',";
-				locked = 1;
+				updateMode = 1;
 			} //if
 			if(_tabelle_modified)
 			{
 				Statement = Statement+"TABELLE='"+DBEInterface.prepareData(_tabelle)+"',";
-				locked = 1;
+				updateMode = 1;
 			} //if
 			int rc = -1;
-			if(locked == 1)
+			if(updateMode == 1)
 			{
 				if (pendingUpdates)
 				{
 					if (IsLocked(Dbe, WhereClause))
 					{
-						locked = -1;
+						updateMode = -1;
 					} //if
 				} //if
 			} //if
 			Statement = Statement.TrimEnd(new char[]{','});
 			Statement = Statement+" where "+WhereClause;
 			rc = -1;
-			if(locked == 1) 
+			if(updateMode == 1) 
 			{
 				rc = Dbe.DBEExecute(ref Statement);
 			} //if
-			else if(locked == -1)
+			else if(updateMode == -1)
 			{
 				// PENDINGUPDATES
 				AuditStatement = "insert into KFZ.PENDINGUPDATES (BESTANDNR,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";

@@ -1111,168 +1111,168 @@ public class ZULASS : BASE2006KFZ
         string YYYYMMDD   = null;
         string uhrzeit    = null;
         string UpdCommand = "update KFZ.ZULASS set ";
-        int    noUpdates  = 0;
+        int    updateMode  = 0;
         // action area "Update Cols"
         // Colname 'ROWID' ist readonly. Do not update it.
         if (_kland_modified)
         {
             UpdCommand += "KLAND='" + DBE.DBEInterface.prepareData(_kland) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_bezirk_modified)
         {
             UpdCommand += "BEZIRK='" + DBE.DBEInterface.prepareData(_bezirk) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_sitz_modified)
         {
             UpdCommand += "SITZ='" + DBE.DBEInterface.prepareData(_sitz) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_land_modified)
         {
             UpdCommand += "LAND='" + DBE.DBEInterface.prepareData(_land) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_behoer1_modified)
         {
             UpdCommand += "BEHOER1='" + DBE.DBEInterface.prepareData(_behoer1) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_behoer2_modified)
         {
             UpdCommand += "BEHOER2='" + DBE.DBEInterface.prepareData(_behoer2) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_behoer3_modified)
         {
             UpdCommand += "BEHOER3='" + DBE.DBEInterface.prepareData(_behoer3) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_behoer4_modified)
         {
             UpdCommand += "BEHOER4='" + DBE.DBEInterface.prepareData(_behoer4) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_behoer5_modified)
         {
             UpdCommand += "BEHOER5='" + DBE.DBEInterface.prepareData(_behoer5) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_plz08_modified)
         {
             UpdCommand += "PLZ08='" + DBE.DBEInterface.prepareData(_plz08) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_anschr2_modified)
         {
             UpdCommand += "ANSCHR2='" + DBE.DBEInterface.prepareData(_anschr2) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_anschr3_modified)
         {
             UpdCommand += "ANSCHR3='" + DBE.DBEInterface.prepareData(_anschr3) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_anschr4_modified)
         {
             UpdCommand += "ANSCHR4='" + DBE.DBEInterface.prepareData(_anschr4) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_komtel_modified)
         {
             UpdCommand += "KOMTEL='" + DBE.DBEInterface.prepareData(_komtel) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_komtlx_modified)
         {
             UpdCommand += "KOMTLX='" + DBE.DBEInterface.prepareData(_komtlx) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_komttx_modified)
         {
             UpdCommand += "KOMTTX='" + DBE.DBEInterface.prepareData(_komttx) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_komtfx_modified)
         {
             UpdCommand += "KOMTFX='" + DBE.DBEInterface.prepareData(_komtfx) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_aktuz_modified)
         {
             UpdCommand += "AKTUZ='" + DBE.DBEInterface.prepareData(_aktuz) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_auz1_modified)
         {
             UpdCommand += "AUZ1='" + DBE.DBEInterface.prepareData(_auz1) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_auz2_modified)
         {
             UpdCommand += "AUZ2='" + DBE.DBEInterface.prepareData(_auz2) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_auz3_modified)
         {
             UpdCommand += "AUZ3='" + DBE.DBEInterface.prepareData(_auz3) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_auz4_modified)
         {
             UpdCommand += "AUZ4='" + DBE.DBEInterface.prepareData(_auz4) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_fzerk1_modified)
         {
             UpdCommand += "FZERK1='" + DBE.DBEInterface.prepareData(_fzerk1) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_fzerk2_modified)
         {
             UpdCommand += "FZERK2='" + DBE.DBEInterface.prepareData(_fzerk2) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_fzerk3_modified)
         {
             UpdCommand += "FZERK3='" + DBE.DBEInterface.prepareData(_fzerk3) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_fzerk4_modified)
         {
             UpdCommand += "FZERK4='" + DBE.DBEInterface.prepareData(_fzerk4) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_fzerk5_modified)
         {
             UpdCommand += "FZERK5='" + DBE.DBEInterface.prepareData(_fzerk5) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_dv_modified)
         {
             UpdCommand += "DV='" + DBE.DBEInterface.prepareData(_dv) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_rznr_modified)
         {
             UpdCommand += "RZNR='" + DBE.DBEInterface.prepareData(_rznr) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         if (_leer_modified)
         {
             UpdCommand += "LEER='" + DBE.DBEInterface.prepareData(_leer) + "',";
-            noUpdates = 1;
+            updateMode = 1;
         }
         // end action area "Update Cols"
         int retVal = -1;
-        if (noUpdates == 1)
+        if (updateMode == 1)
         {
             // Es existieren Änderungen
             if (pendingUpdates &&
                 IsLocked(Dbe, WhereClause))
             {
-                noUpdates = -1;
+                updateMode = -1;
             }
         }
 
@@ -1280,12 +1280,12 @@ public class ZULASS : BASE2006KFZ
         UpdCommand += " where " + WhereClause;
         
         retVal = -1;
-        if (noUpdates == 1)
+        if (updateMode == 1)
         {
             // Satz in Tabelle aktualisieren
             retVal = Dbe.DBEExecute(ref UpdCommand);
         }
-        else if (noUpdates == -1)
+        else if (updateMode == -1)
         {
             // Eintrag in PENDINGUPDATES wird angelegt, weil der Datensatz im Moment gelockt ist.
             SQLCommand = "insert into KFZ.PENDINGUPDATES (";

@@ -557,59 +557,59 @@ public class ZULBESCH2 : ELREVEX.BASE2006KFZ.BASE2006KFZ
 	// Update ZULBESCH2
 	string strSql, strPending, dat, uhr;
 		strSql = "update KFZ.ZULBESCH2 set ";
-		int success = 0;
+		int updateMode = 0;
 		if(_znr2_modified)
 		{
 			strSql += "ZNR2='" + ELREVEX.DBE.DBEInterface.prepareData(_znr2) + "',";
-			success = 1;
+			updateMode = 1;
 		}
 		if(_zamtlkennz_modified)
 		{
 			strSql += "ZAMTLKENNZ='" + ELREVEX.DBE.DBEInterface.prepareData(_zamtlkennz) + "',";
-			success = 1;
+			updateMode = 1;
 		}
 		if(_zbestandnr_modified)
 		{
 			strSql += "ZBESTANDNR=" + _zbestandnr + ",";
-			success = 1;
+			updateMode = 1;
 		}
 		if(_verwenddatum_modified)
 		{
 			strSql += "VERWENDDATUM='" + ELREVEX.DBE.DBEInterface.prepareData(_verwenddatum) + "',";
-			success = 1;
+			updateMode = 1;
 		}
 		if(_verbleibz_modified)
 		{
 			strSql += "VERBLEIBZ='" + ELREVEX.DBE.DBEInterface.prepareData(_verbleibz) + "',";
-			success = 1;
+			updateMode = 1;
 		}
 		if(_zsachbearbeiter_modified)
 		{
 			strSql += "ZSACHBEARBEITER='" + ELREVEX.DBE.DBEInterface.prepareData(_zsachbearbeiter) + "',";
-			success = 1;
+			updateMode = 1;
 		}
 		if(_changedate_modified)
 		{
 			strSql += "CHANGEDATE='" + ELREVEX.DBE.DBEInterface.prepareData(_changedate) + "',";
-			success = 1;
+			updateMode = 1;
 		}
 		if(_changeuser_modified)
 		{
 			strSql += "CHANGEUSER='" + ELREVEX.DBE.DBEInterface.prepareData(_changeuser) + "',";
-			success = 1;
+			updateMode = 1;
 		}
 		if(_ampel_modified)
 		{
 			strSql += "AMPEL='" + ELREVEX.DBE.DBEInterface.prepareData(_ampel) + "',";
-			success = 1;
+			updateMode = 1;
 		}
 
 		long res = -1;
-		if(success == 1) 
+		if(updateMode == 1) 
 		{
 			if(pendingUpdates && this.IsLocked(Dbe,WhereClause))
 			{
-				success = -1;
+				updateMode = -1;
 			}
 		}
 		// ggf. letztes Komma entfernen
@@ -618,11 +618,11 @@ public class ZULBESCH2 : ELREVEX.BASE2006KFZ.BASE2006KFZ
 		strSql += " where " + WhereClause;
 
 		res = -1;
-		if(success == 1)
+		if(updateMode == 1)
 		{
 			res = Dbe.DBEExecute(ref strSql);
 		}
-		else if(success == -1) // Update ist gesperrt
+		else if(updateMode == -1) // Update ist gesperrt
 		{
 			strPending = "insert into KFZ.PENDINGUPDATES (BESTANDNR,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
 			strPending += "0,";
