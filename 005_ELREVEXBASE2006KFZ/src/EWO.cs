@@ -1203,12 +1203,12 @@ namespace ELREVEX.BASE2006KFZ {
 		}
 
 		public override bool IsLocked(ELREVEX.DBE.DBEInterface Dbe, String WhereClause) {
-			String error = "select * from KFZ.EWO where " + WhereClause + " for update nowait";
+			String sql = "select * from KFZ.EWO where " + WhereClause + " for update nowait";
 			short cursor = 0;
 			long rowcount = 0;
-			Dbe.DBEQuery(ref error, out cursor, out rowcount);
-			if ((error.StartsWith("ORA-00054") == true) || (error.StartsWith("SQL-1222") == true)
-				|| (error.StartsWith("SQL-01222") == true) || (error.StartsWith("SQL-16945") == true)) {
+			Dbe.DBEQuery(ref sql, out cursor, out rowcount);
+			if ((sql.StartsWith("ORA-00054") == true) || (sql.StartsWith("SQL-1222") == true)
+				|| (sql.StartsWith("SQL-01222") == true) || (sql.StartsWith("SQL-16945") == true)) {
 				return true;
 			}
 			Dbe.DBECloseCursor(cursor);
