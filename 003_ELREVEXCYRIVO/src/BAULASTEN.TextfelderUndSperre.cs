@@ -15,27 +15,27 @@ namespace ELREVEX.CYRIVO {
       // "for update nowait" makes the database fail at once instead of waiting when another
       // session holds the row. The caller's WhereClause is pasted in unchanged, so it must already
       // be valid SQL with its literals quoted.
-      string As = "select * from RENNELIO.BAULASTEN where " + WhereClause + " for update nowait";
-      short al = 0;
-      long ac = 0;
-      // As is passed by ref and comes back holding the driver's result or error message. That is
-      // why the checks below read As and not the statement that was built.
-      Dbe.DBEQuery(ref As, out al, out ac);
+      string sql = "select * from RENNELIO.BAULASTEN where " + WhereClause + " for update nowait";
+      short cursor = 0;
+      long rows = 0;
+      // sql is passed by ref and comes back holding the driver's result or error message. That is
+      // why the checks below read sql and not the statement that was built.
+      Dbe.DBEQuery(ref sql, out cursor, out rows);
 
-      // A lock conflict is detected only by the text the query call leaves in As; any other error
+      // A lock conflict is detected only by the text the query call leaves in sql; any other error
       // text falls through and is reported as not locked. The accepted prefixes cover the driver
       // variants whose messages are listed beside them.
-      if (As.StartsWith("ORA-00054") ||                     // "ORA-00054: resource busy and acquire with NOWAIT specified"
-        As.StartsWith("SQL-1222") ||                        // "SQL-1222: unable to lock row/table for requested transaction mode" (DBEOracle3)
-        As.StartsWith("SQL-01222") ||                       // dito (DBEOracle8)
-        As.StartsWith("SQL-16945")) {                       // "SQL-16945: row locked by another transaction"
+      if (sql.StartsWith("ORA-00054") ||                    // "ORA-00054: resource busy and acquire with NOWAIT specified"
+        sql.StartsWith("SQL-1222") ||                       // "SQL-1222: unable to lock row/table for requested transaction mode" (DBEOracle3)
+        sql.StartsWith("SQL-01222") ||                      // dito (DBEOracle8)
+        sql.StartsWith("SQL-16945")) {                      // "SQL-16945: row locked by another transaction"
 
         return true;
       }
 
       // The cursor is closed only when no lock error was recognised. On the locked path the method
-      // returns with al still open.
-      Dbe.DBECloseCursor(al);
+      // returns with cursor still open.
+      Dbe.DBECloseCursor(cursor);
 
       return false;
     }
