@@ -1102,129 +1102,129 @@ namespace ELREVEX.CYRIVO
 			string Statement = null;
 			string TBDatum = null;
 			string TBUhrZeit = null;
-			string S = "update RENNELIO.ATEXTADRESSEN set ";
-			int C=0;
+			string UpdateStatement = "update RENNELIO.ATEXTADRESSEN set ";
+			int UpdateFlag=0;
 			if (_az_modified)
 			{
-				S += "AZ='" + ELREVEX.DBE.DBEInterface.prepareData(_az) + "',";
-				C = 1;
+				UpdateStatement += "AZ='" + ELREVEX.DBE.DBEInterface.prepareData(_az) + "',";
+				UpdateFlag = 1;
 			}
 			if (_adrnr_modified)
 			{
-                S = S + "ADRNR=" + _adrnr + ",";
-				C = 1;
+                UpdateStatement = UpdateStatement + "ADRNR=" + _adrnr + ",";
+				UpdateFlag = 1;
 			}
 			if (_vkz_modified)
 			{
-				S += "VKZ='" + ELREVEX.DBE.DBEInterface.prepareData(_vkz) + "',";
-				C = 1;
+				UpdateStatement += "VKZ='" + ELREVEX.DBE.DBEInterface.prepareData(_vkz) + "',";
+				UpdateFlag = 1;
 			}
 			if (_wvschl_modified)
 			{
-				S += "WVSCHL='" + ELREVEX.DBE.DBEInterface.prepareData(_wvschl) + "',";
-				C = 1;
+				UpdateStatement += "WVSCHL='" + ELREVEX.DBE.DBEInterface.prepareData(_wvschl) + "',";
+				UpdateFlag = 1;
 			}
 			if (_changedate_modified)
 			{
-				S += "CHANGEDATE='" + ELREVEX.DBE.DBEInterface.prepareData(_changedate) + "',";
-				C = 1;
+				UpdateStatement += "CHANGEDATE='" + ELREVEX.DBE.DBEInterface.prepareData(_changedate) + "',";
+				UpdateFlag = 1;
 			}
 			if (_changeuser_modified)
 			{
-				S += "CHANGEUSER='" + ELREVEX.DBE.DBEInterface.prepareData(_changeuser) + "',";
-				C = 1;
+				UpdateStatement += "CHANGEUSER='" + ELREVEX.DBE.DBEInterface.prepareData(_changeuser) + "',";
+				UpdateFlag = 1;
 			}
 			if (_chronokey_modified)
 			{
-				S += "CHRONOKEY='" + ELREVEX.DBE.DBEInterface.prepareData(_chronokey) + "',";
-				C = 1;
+				UpdateStatement += "CHRONOKEY='" + ELREVEX.DBE.DBEInterface.prepareData(_chronokey) + "',";
+				UpdateFlag = 1;
 			}
 			if (_ampel_modified)
 			{
-				S += "AMPEL='" + ELREVEX.DBE.DBEInterface.prepareData(_ampel) + "',";
-				C = 1;
+				UpdateStatement += "AMPEL='" + ELREVEX.DBE.DBEInterface.prepareData(_ampel) + "',";
+				UpdateFlag = 1;
 			}
 			if (_tadrfirmajp_modified)
 			{
-				S += "TADRFIRMAJP='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrfirmajp) + "',";
-				C = 1;
+				UpdateStatement += "TADRFIRMAJP='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrfirmajp) + "',";
+				UpdateFlag = 1;
 			}
 			if (_tadranrede_modified)
 			{
-				S += "TADRANREDE='" + ELREVEX.DBE.DBEInterface.prepareData(_tadranrede) + "',";
-				C = 1;
+				UpdateStatement += "TADRANREDE='" + ELREVEX.DBE.DBEInterface.prepareData(_tadranrede) + "',";
+				UpdateFlag = 1;
 			}
 			if (_tadrfamname_modified)
 			{
-				S += "TADRFAMNAME='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrfamname) + "',";
-				C = 1;
+				UpdateStatement += "TADRFAMNAME='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrfamname) + "',";
+				UpdateFlag = 1;
 			}
 			if (_tadrvorname_modified)
 			{
-				S += "TADRVORNAME='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrvorname) + "',";
-				C = 1;
+				UpdateStatement += "TADRVORNAME='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrvorname) + "',";
+				UpdateFlag = 1;
 			}
 			if (_tadrtitel_modified)
 			{
-				S += "TADRTITEL='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrtitel) + "',";
-				C = 1;
+				UpdateStatement += "TADRTITEL='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrtitel) + "',";
+				UpdateFlag = 1;
 			}
 			if (_tadrname1_modified)
 			{
-				S += "TADRNAME1='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrname1) + "',";
-				C = 1;
+				UpdateStatement += "TADRNAME1='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrname1) + "',";
+				UpdateFlag = 1;
 			}
 			if (_tadrname2_modified)
 			{
-				S += "TADRNAME2='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrname2) + "',";
-				C = 1;
+				UpdateStatement += "TADRNAME2='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrname2) + "',";
+				UpdateFlag = 1;
 			}
 			if (_tadrname3_modified)
 			{
-				S += "TADRNAME3='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrname3) + "',";
-				C = 1;
+				UpdateStatement += "TADRNAME3='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrname3) + "',";
+				UpdateFlag = 1;
 			}
 			if (_tadrstrasse_modified)
 			{
-				S += "TADRSTRASSE='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrstrasse) + "',";
-				C = 1;
+				UpdateStatement += "TADRSTRASSE='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrstrasse) + "',";
+				UpdateFlag = 1;
 			}
 			if (_tadrort_modified)
 			{
-				S += "TADRORT='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrort) + "',";
-				C = 1;
+				UpdateStatement += "TADRORT='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrort) + "',";
+				UpdateFlag = 1;
 			}
 			if (_tadrplz_modified)
 			{
-				S += "TADRPLZ='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrplz) + "',";
-				C = 1;
+				UpdateStatement += "TADRPLZ='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrplz) + "',";
+				UpdateFlag = 1;
 			}
 			if (_tadrortsteil_modified)
 			{
-				S += "TADRORTSTEIL='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrortsteil) + "',";
-				C = 1;
+				UpdateStatement += "TADRORTSTEIL='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrortsteil) + "',";
+				UpdateFlag = 1;
 			}
 			if (_tadremail_modified)
 			{
-				S += "TADREMAIL='" + ELREVEX.DBE.DBEInterface.prepareData(_tadremail) + "',";
-				C = 1;
+				UpdateStatement += "TADREMAIL='" + ELREVEX.DBE.DBEInterface.prepareData(_tadremail) + "',";
+				UpdateFlag = 1;
 			}
 			if (_tadrstaat_modified)
 			{
-				S += "TADRSTAAT='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrstaat) + "',";
-				C = 1;
+				UpdateStatement += "TADRSTAAT='" + ELREVEX.DBE.DBEInterface.prepareData(_tadrstaat) + "',";
+				UpdateFlag = 1;
 			}
 			int Result=-1;
-			if (C==1) 
+			if (UpdateFlag==1) 
 			{
-				if (pendingUpdates && IsLocked(Dbe,WhereClause)) C=-1;
+				if (pendingUpdates && IsLocked(Dbe,WhereClause)) UpdateFlag=-1;
 			}
 			// Die Anweisung zusammenstellen
-			S = S.TrimEnd(',');
-			S += " where " + WhereClause;
+			UpdateStatement = UpdateStatement.TrimEnd(',');
+			UpdateStatement += " where " + WhereClause;
 			Result = -1;
-			if (C==1) Result = Dbe.DBEExecute(ref S);
-			else if (C==-1) 
+			if (UpdateFlag==1) Result = Dbe.DBEExecute(ref UpdateStatement);
+			else if (UpdateFlag==-1) 
 			{
 				// update ist gesperrt => noch nicht ausgeführte Anweisung in der
 				// Tabelle PENDINGUPDATES abspeichern
@@ -1235,7 +1235,7 @@ namespace ELREVEX.CYRIVO
 				Statement += "'" + TBDatum + "',";
 				Statement += "'" + TBUhrZeit + "',";
 				Statement += "'" + ELREVEX.DBE.DBEInterface.prepareData(ProgId) + "',";
-				Statement += "'" + ELREVEX.DBE.DBEInterface.prepareData(S) + "',";
+				Statement += "'" + ELREVEX.DBE.DBEInterface.prepareData(UpdateStatement) + "',";
 				Statement += "'" + ELREVEX.DBE.DBEInterface.prepareData(WhereClause) + "',";
 				Statement += "'ATEXTADRESSEN')";
 				Result = Dbe.DBEExecute(ref Statement);
