@@ -20,9 +20,9 @@ namespace ELREVEX.CYRIVO
         /// <returns>DBE-Returncode des updates bzw. des Pending-Update-Inserts (0=ok)</returns>
         public override int Update(DBEInterface Dbe, string WhereClause, bool pendingUpdates, string ProgId)
         {
-            string ct = null;
-            string dt = null;
-            string et = null;
+            string pendingStatement = null;
+            string datum = null;
+            string uhrzeit = null;
 
             string statement = "update RENNELIO.GEBUEHREN set ";
             int updateFlag = 0;
@@ -1239,18 +1239,18 @@ namespace ELREVEX.CYRIVO
             {
                 if (updateFlag == -1)
                 {
-                    ct = "insert into RENNELIO.PENDINGUPDATES (AZ,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
+                    pendingStatement = "insert into RENNELIO.PENDINGUPDATES (AZ,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
 
-                    ct += "'" + DBEInterface.prepareData(_az) + "',";
-                    dt = DateTime.Now.ToString("yyyyMMdd");
-                    et = DateTime.Now.ToString("HHmmssfff");
-                    ct += "'" + dt + "',";
-                    ct += "'" + et + "',";
-                    ct += "'" + DBEInterface.prepareData(ProgId) + "',";
-                    ct += "'" + DBEInterface.prepareData(statement) + "',";
-                    ct += "'" + DBEInterface.prepareData(WhereClause) + "',";
-                    ct += "'GEBUEHREN')";
-                    returnValue = Dbe.DBEExecute(ref ct);
+                    pendingStatement += "'" + DBEInterface.prepareData(_az) + "',";
+                    datum = DateTime.Now.ToString("yyyyMMdd");
+                    uhrzeit = DateTime.Now.ToString("HHmmssfff");
+                    pendingStatement += "'" + datum + "',";
+                    pendingStatement += "'" + uhrzeit + "',";
+                    pendingStatement += "'" + DBEInterface.prepareData(ProgId) + "',";
+                    pendingStatement += "'" + DBEInterface.prepareData(statement) + "',";
+                    pendingStatement += "'" + DBEInterface.prepareData(WhereClause) + "',";
+                    pendingStatement += "'GEBUEHREN')";
+                    returnValue = Dbe.DBEExecute(ref pendingStatement);
                 }
                 else
                     returnValue = 0;
