@@ -957,8 +957,8 @@ namespace ELREVEX.CYRIVO
         public override int Update(DBEInterface Dbe, string WhereClause, bool pendingUpdates, string ProgId)
         {
             string sqlstr2 = null;
-            string ld = null;
-            string zf = null;
+            string datum = null;
+            string uhrzeit = null;
             string sqlstr = "update RENNELIO.AUFGABEN set ";
             int writeFlag = 0, rc;
             if (_az_modified == true) { sqlstr += "AZ='" + DBEInterface.prepareData(_az) + "',"; writeFlag = 1; }
@@ -1035,12 +1035,12 @@ namespace ELREVEX.CYRIVO
                 // exactly at midnight can therefore pair one day's date with the next day's time.
                 // Example: DATUM "20240101" with UHRZEIT "000000005".
                 DateTime utc_s = DateTime.Now;
-                ld = utc_s.ToString("yyyyMMdd");
+                datum = utc_s.ToString("yyyyMMdd");
                 // UHRZEIT has millisecond resolution, so entries of one program within the same
                 // millisecond get equal DATUM and UHRZEIT values.
-                zf = (DateTime.Now).ToString("HHmmssfff");
-                sqlstr2 += "'" + ld + "',";
-                sqlstr2 += "'" + zf + "',";
+                uhrzeit = (DateTime.Now).ToString("HHmmssfff");
+                sqlstr2 += "'" + datum + "',";
+                sqlstr2 += "'" + uhrzeit + "',";
                 sqlstr2 += "'" + DBEInterface.prepareData(ProgId) + "',";
                 // The stored command is the final update text, already containing " where " plus
                 // the clause. It is escaped again by prepareData because it is embedded as a
