@@ -3446,7 +3446,7 @@ namespace ELREVEX.CYRIVO {
 			string pendingDate;
 			string pendingTime;
 
-			int rtu = (- 1);
+			int rc = (- 1);
 			sqlcmd = "update RENNELIO.ROBJEKTE set ";
 			int modified = 0;
 			if (_lfdnr_modified) {
@@ -4044,9 +4044,9 @@ namespace ELREVEX.CYRIVO {
 			sqlcmd = sqlcmd.TrimEnd(',');
 			sqlcmd = sqlcmd + " where " + WhereClause;
 			// update table now.
-			rtu = (- 1);
+			rc = (- 1);
 			if (modified == 1) {
-				rtu = Dbe.DBEExecute(ref sqlcmd);
+				rc = Dbe.DBEExecute(ref sqlcmd);
 			} else if (modified == (- 1)) {
 				// insert pending update here
 				pendingcmd = "insert into RENNELIO.PENDINGUPDATES (AZ,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
@@ -4059,12 +4059,12 @@ namespace ELREVEX.CYRIVO {
 				pendingcmd = pendingcmd + "'" + ELREVEX.DBE.DBEInterface.prepareData(sqlcmd) + "',";
 				pendingcmd = pendingcmd + "'" + ELREVEX.DBE.DBEInterface.prepareData(WhereClause) + "',";
 				pendingcmd = pendingcmd + "'ROBJEKTE')";
-				rtu = Dbe.DBEExecute(ref pendingcmd);
+				rc = Dbe.DBEExecute(ref pendingcmd);
 			} else {
-				rtu = 0;
+				rc = 0;
 			} // modified
 			// Success reset modified flag for all columns
-			if (rtu == 0) {
+			if (rc == 0) {
 				_lfdnr_modified = false;
 				_az_modified = false;
 				_baujahr_modified = false;
@@ -4212,7 +4212,7 @@ namespace ELREVEX.CYRIVO {
 				_ranzahl2_modified = false;
 				_alb_modified = false;
 			}
-			return rtu;
+			return rc;
 		} // Update
 
 		///<summary>Tests if a row in the database is locked.</summary>
