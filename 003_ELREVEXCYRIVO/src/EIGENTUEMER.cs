@@ -522,149 +522,149 @@ public class EIGENTUEMER:CYRIVO
 	override public int Update(ELREVEX.DBE.DBEInterface Dbe, String WhereClause, bool pendingUpdates, String ProgId)
 	{
 		string updpart=String.Empty;
-		int numigen=0;
+		int updateFlag=0;
 		string querystmt=String.Empty;
 		String datep=String.Empty, timep=String.Empty; // nur falls pending
 		querystmt="update "+"RENNELIO.EIGENTUEMER"+" set ";
 		if(_eignr_modified)
 		{
 			querystmt+="EIGNR='"+ELREVEX.DBE.DBEInterface.prepareData(_eignr)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_grundbuchstelle_modified)
 		{
 			querystmt+="GRUNDBUCHSTELLE='"+ELREVEX.DBE.DBEInterface.prepareData(_grundbuchstelle)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_eanrede_modified)
 		{
 			querystmt+="EANREDE='"+ELREVEX.DBE.DBEInterface.prepareData(_eanrede)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_name_modified)
 		{
 			querystmt+="NAME='"+ELREVEX.DBE.DBEInterface.prepareData(_name)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_vorname_modified)
 		{
 			querystmt+="VORNAME='"+ELREVEX.DBE.DBEInterface.prepareData(_vorname)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_matchcode_modified)
 		{
 			querystmt+="MATCHCODE='"+ELREVEX.DBE.DBEInterface.prepareData(_matchcode)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_gebname_modified)
 		{
 			querystmt+="GEBNAME='"+ELREVEX.DBE.DBEInterface.prepareData(_gebname)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_gebdat_modified)
 		{
 			querystmt+="GEBDAT='"+ELREVEX.DBE.DBEInterface.prepareData(_gebdat)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_estrasse_modified)
 		{
 			querystmt+="ESTRASSE='"+ELREVEX.DBE.DBEInterface.prepareData(_estrasse)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_eplz_modified)
 		{
 			querystmt+="EPLZ='"+ELREVEX.DBE.DBEInterface.prepareData(_eplz)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_eort_modified)
 		{
 			querystmt+="EORT='"+ELREVEX.DBE.DBEInterface.prepareData(_eort)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_anteil_modified)
 		{
 			querystmt+="ANTEIL='"+ELREVEX.DBE.DBEInterface.prepareData(_anteil)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_namensnummer_modified)
 		{
 			querystmt+="NAMENSNUMMER='"+ELREVEX.DBE.DBEInterface.prepareData(_namensnummer)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_buchungsart_modified)
 		{
 			querystmt+="BUCHUNGSART='"+ELREVEX.DBE.DBEInterface.prepareData(_buchungsart)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_flstkz_modified)
 		{
 			querystmt+="FLSTKZ='"+ELREVEX.DBE.DBEInterface.prepareData(_flstkz)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_sonstiges1_modified)
 		{
 			querystmt+="SONSTIGES1='"+ELREVEX.DBE.DBEInterface.prepareData(_sonstiges1)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_grundstueck_modified)
 		{
 			querystmt+="GRUNDSTUECK='"+ELREVEX.DBE.DBEInterface.prepareData(_grundstueck)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_lkz_modified)
 		{
 			querystmt+="LKZ='"+ELREVEX.DBE.DBEInterface.prepareData(_lkz)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_titel_modified)
 		{
 			querystmt+="TITEL='"+ELREVEX.DBE.DBEInterface.prepareData(_titel)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_eortsteil_modified)
 		{
 			querystmt+="EORTSTEIL='"+ELREVEX.DBE.DBEInterface.prepareData(_eortsteil)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_changedate_modified)
 		{
 			querystmt+="CHANGEDATE='"+ELREVEX.DBE.DBEInterface.prepareData(_changedate)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_changeuser_modified)
 		{
 			querystmt+="CHANGEUSER='"+ELREVEX.DBE.DBEInterface.prepareData(_changeuser)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_chronokey_modified)
 		{
 			querystmt+="CHRONOKEY='"+ELREVEX.DBE.DBEInterface.prepareData(_chronokey)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		if(_ampel_modified)
 		{
 			querystmt+="AMPEL='"+ELREVEX.DBE.DBEInterface.prepareData(_ampel)+"',";
-			numigen=1;
+			updateFlag=1;
 		} // field
 		int rc=-1;
-		if(numigen==1)
+		if(updateFlag==1)
 		{
 			if(pendingUpdates)
 			{
 				if(IsLocked(Dbe,WhereClause))
 				{
-					numigen=-1;
+					updateFlag=-1;
 				}
 			}
 		}
 		updpart=querystmt.TrimEnd(new Char[]{','});
 		updpart=updpart+" where "+WhereClause;
 		rc=-1;
-		if(numigen==1)
+		if(updateFlag==1)
 		{
 			rc=Dbe.DBEExecute(ref updpart);
 		}
-		else if(numigen==-1)
+		else if(updateFlag==-1)
 		{
 			querystmt="insert into "+"RENNELIO.PENDINGUPDATES (AZ,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
 			querystmt+="' ',"; // AZ
