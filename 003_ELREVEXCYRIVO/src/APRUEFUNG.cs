@@ -3254,551 +3254,551 @@ namespace ELREVEX.CYRIVO
 			string sql;
 			string sdate;
 			string stime;
-			string sys="update RENNELIO.APRUEFUNG set ";
+			string statement="update RENNELIO.APRUEFUNG set ";
 			int mod=0;
 			if(_az_modified==true)
 			{
-				sys=sys+"AZ='"+DBEInterface.prepareData(_az)+"',";
+				statement=statement+"AZ='"+DBEInterface.prepareData(_az)+"',";
 				mod=1;
 			}
 			if(_x16_modified==true)
 			{
-				sys=sys+"X16='"+DBEInterface.prepareData(_x16)+"',";
+				statement=statement+"X16='"+DBEInterface.prepareData(_x16)+"',";
 				mod=1;
 			}
 			if(_a01_modified==true)
 			{
-				sys=sys+"A01='"+DBEInterface.prepareData(_a01)+"',";
+				statement=statement+"A01='"+DBEInterface.prepareData(_a01)+"',";
 				mod=1;
 			}
 			if(_a02_modified==true)
 			{
-				sys=sys+"A02='"+DBEInterface.prepareData(_a02)+"',";
+				statement=statement+"A02='"+DBEInterface.prepareData(_a02)+"',";
 				mod=1;
 			}
 			if(_a03_modified==true)
 			{
-				sys=sys+"A03='"+DBEInterface.prepareData(_a03)+"',";
+				statement=statement+"A03='"+DBEInterface.prepareData(_a03)+"',";
 				mod=1;
 			}
 			if(_a04_modified==true)
 			{
-				sys=sys+"A04='"+DBEInterface.prepareData(_a04)+"',";
+				statement=statement+"A04='"+DBEInterface.prepareData(_a04)+"',";
 				mod=1;
 			}
 			if(_a05_modified==true)
 			{
-				sys=sys+"A05='"+DBEInterface.prepareData(_a05)+"',";
+				statement=statement+"A05='"+DBEInterface.prepareData(_a05)+"',";
 				mod=1;
 			}
 			if(_a06_modified==true)
 			{
-				sys=sys+"A06='"+DBEInterface.prepareData(_a06)+"',";
+				statement=statement+"A06='"+DBEInterface.prepareData(_a06)+"',";
 				mod=1;
 			}
 			if(_a07_modified==true)
 			{
-				sys=sys+"A07='"+DBEInterface.prepareData(_a07)+"',";
+				statement=statement+"A07='"+DBEInterface.prepareData(_a07)+"',";
 				mod=1;
 			}
 			if(_a08_modified==true)
 			{
-				sys=sys+"A08='"+DBEInterface.prepareData(_a08)+"',";
+				statement=statement+"A08='"+DBEInterface.prepareData(_a08)+"',";
 				mod=1;
 			}
 			if(_sonst1_modified==true)
 			{
-				sys=sys+"SONST1='"+DBEInterface.prepareData(_sonst1)+"',";
+				statement=statement+"SONST1='"+DBEInterface.prepareData(_sonst1)+"',";
 				mod=1;
 			}
 			if(_sonst2_modified==true)
 			{
-				sys=sys+"SONST2='"+DBEInterface.prepareData(_sonst2)+"',";
+				statement=statement+"SONST2='"+DBEInterface.prepareData(_sonst2)+"',";
 				mod=1;
 			}
 			if(_sonst3_modified==true)
 			{
-				sys=sys+"SONST3='"+DBEInterface.prepareData(_sonst3)+"',";
+				statement=statement+"SONST3='"+DBEInterface.prepareData(_sonst3)+"',";
 				mod=1;
 			}
 			if(_xb_modified==true)
 			{
-				sys=sys+"XB='"+DBEInterface.prepareData(_xb)+"',";
+				statement=statement+"XB='"+DBEInterface.prepareData(_xb)+"',";
 				mod=1;
 			}
 			if(_datum_modified==true)
 			{
-				sys=sys+"DATUM='"+DBEInterface.prepareData(_datum)+"',";
+				statement=statement+"DATUM='"+DBEInterface.prepareData(_datum)+"',";
 				mod=1;
 			}
 			if(_wiedervorlage_modified==true)
 			{
-				sys=sys+"WIEDERVORLAGE='"+DBEInterface.prepareData(_wiedervorlage)+"',";
+				statement=statement+"WIEDERVORLAGE='"+DBEInterface.prepareData(_wiedervorlage)+"',";
 				mod=1;
 			}
 			if(_dta_modified==true)
 			{
-				sys=sys+"DTA='"+DBEInterface.prepareData(_dta)+"',";
+				statement=statement+"DTA='"+DBEInterface.prepareData(_dta)+"',";
 				mod=1;
 			}
 			if(_datum01_modified==true)
 			{
-				sys=sys+"DATUM01='"+DBEInterface.prepareData(_datum01)+"',";
+				statement=statement+"DATUM01='"+DBEInterface.prepareData(_datum01)+"',";
 				mod=1;
 			}
 			if(_datum02_modified==true)
 			{
-				sys=sys+"DATUM02='"+DBEInterface.prepareData(_datum02)+"',";
+				statement=statement+"DATUM02='"+DBEInterface.prepareData(_datum02)+"',";
 				mod=1;
 			}
 			if(_datum03_modified==true)
 			{
-				sys=sys+"DATUM03='"+DBEInterface.prepareData(_datum03)+"',";
+				statement=statement+"DATUM03='"+DBEInterface.prepareData(_datum03)+"',";
 				mod=1;
 			}
 			if(_datum04_modified==true)
 			{
-				sys=sys+"DATUM04='"+DBEInterface.prepareData(_datum04)+"',";
+				statement=statement+"DATUM04='"+DBEInterface.prepareData(_datum04)+"',";
 				mod=1;
 			}
 			if(_datum05_modified==true)
 			{
-				sys=sys+"DATUM05='"+DBEInterface.prepareData(_datum05)+"',";
+				statement=statement+"DATUM05='"+DBEInterface.prepareData(_datum05)+"',";
 				mod=1;
 			}
 			if(_utext01_modified==true)
 			{
-				sys=sys+"UTEXT01='"+DBEInterface.prepareData(_utext01)+"',";
+				statement=statement+"UTEXT01='"+DBEInterface.prepareData(_utext01)+"',";
 				mod=1;
 			}
 			if(_utext02_modified==true)
 			{
-				sys=sys+"UTEXT02='"+DBEInterface.prepareData(_utext02)+"',";
+				statement=statement+"UTEXT02='"+DBEInterface.prepareData(_utext02)+"',";
 				mod=1;
 			}
 			if(_utext03_modified==true)
 			{
-				sys=sys+"UTEXT03='"+DBEInterface.prepareData(_utext03)+"',";
+				statement=statement+"UTEXT03='"+DBEInterface.prepareData(_utext03)+"',";
 				mod=1;
 			}
 			if(_utext04_modified==true)
 			{
-				sys=sys+"UTEXT04='"+DBEInterface.prepareData(_utext04)+"',";
+				statement=statement+"UTEXT04='"+DBEInterface.prepareData(_utext04)+"',";
 				mod=1;
 			}
 			if(_utext05_modified==true)
 			{
-				sys=sys+"UTEXT05='"+DBEInterface.prepareData(_utext05)+"',";
+				statement=statement+"UTEXT05='"+DBEInterface.prepareData(_utext05)+"',";
 				mod=1;
 			}
 			if(_utext06_modified==true)
 			{
-				sys=sys+"UTEXT06='"+DBEInterface.prepareData(_utext06)+"',";
+				statement=statement+"UTEXT06='"+DBEInterface.prepareData(_utext06)+"',";
 				mod=1;
 			}
 			if(_utext07_modified==true)
 			{
-				sys=sys+"UTEXT07='"+DBEInterface.prepareData(_utext07)+"',";
+				statement=statement+"UTEXT07='"+DBEInterface.prepareData(_utext07)+"',";
 				mod=1;
 			}
 			if(_utext08_modified==true)
 			{
-				sys=sys+"UTEXT08='"+DBEInterface.prepareData(_utext08)+"',";
+				statement=statement+"UTEXT08='"+DBEInterface.prepareData(_utext08)+"',";
 				mod=1;
 			}
 			if(_sonst4_modified==true)
 			{
-				sys=sys+"SONST4='"+DBEInterface.prepareData(_sonst4)+"',";
+				statement=statement+"SONST4='"+DBEInterface.prepareData(_sonst4)+"',";
 				mod=1;
 			}
 			if(_sonst5_modified==true)
 			{
-				sys=sys+"SONST5='"+DBEInterface.prepareData(_sonst5)+"',";
+				statement=statement+"SONST5='"+DBEInterface.prepareData(_sonst5)+"',";
 				mod=1;
 			}
 			if(_sonst6_modified==true)
 			{
-				sys=sys+"SONST6='"+DBEInterface.prepareData(_sonst6)+"',";
+				statement=statement+"SONST6='"+DBEInterface.prepareData(_sonst6)+"',";
 				mod=1;
 			}
 			if(_sonst7_modified==true)
 			{
-				sys=sys+"SONST7='"+DBEInterface.prepareData(_sonst7)+"',";
+				statement=statement+"SONST7='"+DBEInterface.prepareData(_sonst7)+"',";
 				mod=1;
 			}
 			if(_sonst8_modified==true)
 			{
-				sys=sys+"SONST8='"+DBEInterface.prepareData(_sonst8)+"',";
+				statement=statement+"SONST8='"+DBEInterface.prepareData(_sonst8)+"',";
 				mod=1;
 			}
 			if(_sonst9_modified==true)
 			{
-				sys=sys+"SONST9='"+DBEInterface.prepareData(_sonst9)+"',";
+				statement=statement+"SONST9='"+DBEInterface.prepareData(_sonst9)+"',";
 				mod=1;
 			}
 			if(_atext01_modified==true)
 			{
-				sys=sys+"ATEXT01='"+DBEInterface.prepareData(_atext01)+"',";
+				statement=statement+"ATEXT01='"+DBEInterface.prepareData(_atext01)+"',";
 				mod=1;
 			}
 			if(_atext02_modified==true)
 			{
-				sys=sys+"ATEXT02='"+DBEInterface.prepareData(_atext02)+"',";
+				statement=statement+"ATEXT02='"+DBEInterface.prepareData(_atext02)+"',";
 				mod=1;
 			}
 			if(_atext03_modified==true)
 			{
-				sys=sys+"ATEXT03='"+DBEInterface.prepareData(_atext03)+"',";
+				statement=statement+"ATEXT03='"+DBEInterface.prepareData(_atext03)+"',";
 				mod=1;
 			}
 			if(_atext04_modified==true)
 			{
-				sys=sys+"ATEXT04='"+DBEInterface.prepareData(_atext04)+"',";
+				statement=statement+"ATEXT04='"+DBEInterface.prepareData(_atext04)+"',";
 				mod=1;
 			}
 			if(_atext05_modified==true)
 			{
-				sys=sys+"ATEXT05='"+DBEInterface.prepareData(_atext05)+"',";
+				statement=statement+"ATEXT05='"+DBEInterface.prepareData(_atext05)+"',";
 				mod=1;
 			}
 			if(_atext06_modified==true)
 			{
-				sys=sys+"ATEXT06='"+DBEInterface.prepareData(_atext06)+"',";
+				statement=statement+"ATEXT06='"+DBEInterface.prepareData(_atext06)+"',";
 				mod=1;
 			}
 			if(_f01_modified==true)
 			{
-				sys=sys+"F01='"+DBEInterface.prepareData(_f01)+"',";
+				statement=statement+"F01='"+DBEInterface.prepareData(_f01)+"',";
 				mod=1;
 			}
 			if(_f02_modified==true)
 			{
-				sys=sys+"F02='"+DBEInterface.prepareData(_f02)+"',";
+				statement=statement+"F02='"+DBEInterface.prepareData(_f02)+"',";
 				mod=1;
 			}
 			if(_f03_modified==true)
 			{
-				sys=sys+"F03='"+DBEInterface.prepareData(_f03)+"',";
+				statement=statement+"F03='"+DBEInterface.prepareData(_f03)+"',";
 				mod=1;
 			}
 			if(_f04_modified==true)
 			{
-				sys=sys+"F04='"+DBEInterface.prepareData(_f04)+"',";
+				statement=statement+"F04='"+DBEInterface.prepareData(_f04)+"',";
 				mod=1;
 			}
 			if(_f05_modified==true)
 			{
-				sys=sys+"F05='"+DBEInterface.prepareData(_f05)+"',";
+				statement=statement+"F05='"+DBEInterface.prepareData(_f05)+"',";
 				mod=1;
 			}
 			if(_f06_modified==true)
 			{
-				sys=sys+"F06='"+DBEInterface.prepareData(_f06)+"',";
+				statement=statement+"F06='"+DBEInterface.prepareData(_f06)+"',";
 				mod=1;
 			}
 			if(_u01_modified==true)
 			{
-				sys=sys+"U01='"+DBEInterface.prepareData(_u01)+"',";
+				statement=statement+"U01='"+DBEInterface.prepareData(_u01)+"',";
 				mod=1;
 			}
 			if(_u02_modified==true)
 			{
-				sys=sys+"U02='"+DBEInterface.prepareData(_u02)+"',";
+				statement=statement+"U02='"+DBEInterface.prepareData(_u02)+"',";
 				mod=1;
 			}
 			if(_u03_modified==true)
 			{
-				sys=sys+"U03='"+DBEInterface.prepareData(_u03)+"',";
+				statement=statement+"U03='"+DBEInterface.prepareData(_u03)+"',";
 				mod=1;
 			}
 			if(_u04_modified==true)
 			{
-				sys=sys+"U04='"+DBEInterface.prepareData(_u04)+"',";
+				statement=statement+"U04='"+DBEInterface.prepareData(_u04)+"',";
 				mod=1;
 			}
 			if(_u05_modified==true)
 			{
-				sys=sys+"U05='"+DBEInterface.prepareData(_u05)+"',";
+				statement=statement+"U05='"+DBEInterface.prepareData(_u05)+"',";
 				mod=1;
 			}
 			if(_u06_modified==true)
 			{
-				sys=sys+"U06='"+DBEInterface.prepareData(_u06)+"',";
+				statement=statement+"U06='"+DBEInterface.prepareData(_u06)+"',";
 				mod=1;
 			}
 			if(_u07_modified==true)
 			{
-				sys=sys+"U07='"+DBEInterface.prepareData(_u07)+"',";
+				statement=statement+"U07='"+DBEInterface.prepareData(_u07)+"',";
 				mod=1;
 			}
 			if(_u08_modified==true)
 			{
-				sys=sys+"U08='"+DBEInterface.prepareData(_u08)+"',";
+				statement=statement+"U08='"+DBEInterface.prepareData(_u08)+"',";
 				mod=1;
 			}
 			if(_u09_modified==true)
 			{
-				sys=sys+"U09='"+DBEInterface.prepareData(_u09)+"',";
+				statement=statement+"U09='"+DBEInterface.prepareData(_u09)+"',";
 				mod=1;
 			}
 			if(_u10_modified==true)
 			{
-				sys=sys+"U10='"+DBEInterface.prepareData(_u10)+"',";
+				statement=statement+"U10='"+DBEInterface.prepareData(_u10)+"',";
 				mod=1;
 			}
 			if(_u11_modified==true)
 			{
-				sys=sys+"U11='"+DBEInterface.prepareData(_u11)+"',";
+				statement=statement+"U11='"+DBEInterface.prepareData(_u11)+"',";
 				mod=1;
 			}
 			if(_u12_modified==true)
 			{
-				sys=sys+"U12='"+DBEInterface.prepareData(_u12)+"',";
+				statement=statement+"U12='"+DBEInterface.prepareData(_u12)+"',";
 				mod=1;
 			}
 			if(_u13_modified==true)
 			{
-				sys=sys+"U13='"+DBEInterface.prepareData(_u13)+"',";
+				statement=statement+"U13='"+DBEInterface.prepareData(_u13)+"',";
 				mod=1;
 			}
 			if(_u14_modified==true)
 			{
-				sys=sys+"U14='"+DBEInterface.prepareData(_u14)+"',";
+				statement=statement+"U14='"+DBEInterface.prepareData(_u14)+"',";
 				mod=1;
 			}
 			if(_u15_modified==true)
 			{
-				sys=sys+"U15='"+DBEInterface.prepareData(_u15)+"',";
+				statement=statement+"U15='"+DBEInterface.prepareData(_u15)+"',";
 				mod=1;
 			}
 			if(_u16_modified==true)
 			{
-				sys=sys+"U16='"+DBEInterface.prepareData(_u16)+"',";
+				statement=statement+"U16='"+DBEInterface.prepareData(_u16)+"',";
 				mod=1;
 			}
 			if(_u17_modified==true)
 			{
-				sys=sys+"U17='"+DBEInterface.prepareData(_u17)+"',";
+				statement=statement+"U17='"+DBEInterface.prepareData(_u17)+"',";
 				mod=1;
 			}
 			if(_u18_modified==true)
 			{
-				sys=sys+"U18='"+DBEInterface.prepareData(_u18)+"',";
+				statement=statement+"U18='"+DBEInterface.prepareData(_u18)+"',";
 				mod=1;
 			}
 			if(_u19_modified==true)
 			{
-				sys=sys+"U19='"+DBEInterface.prepareData(_u19)+"',";
+				statement=statement+"U19='"+DBEInterface.prepareData(_u19)+"',";
 				mod=1;
 			}
 			if(_u20_modified==true)
 			{
-				sys=sys+"U20='"+DBEInterface.prepareData(_u20)+"',";
+				statement=statement+"U20='"+DBEInterface.prepareData(_u20)+"',";
 				mod=1;
 			}
 			if(_u21_modified==true)
 			{
-				sys=sys+"U21='"+DBEInterface.prepareData(_u21)+"',";
+				statement=statement+"U21='"+DBEInterface.prepareData(_u21)+"',";
 				mod=1;
 			}
 			if(_u22_modified==true)
 			{
-				sys=sys+"U22='"+DBEInterface.prepareData(_u22)+"',";
+				statement=statement+"U22='"+DBEInterface.prepareData(_u22)+"',";
 				mod=1;
 			}
 			if(_u23_modified==true)
 			{
-				sys=sys+"U23='"+DBEInterface.prepareData(_u23)+"',";
+				statement=statement+"U23='"+DBEInterface.prepareData(_u23)+"',";
 				mod=1;
 			}
 			if(_u24_modified==true)
 			{
-				sys=sys+"U24='"+DBEInterface.prepareData(_u24)+"',";
+				statement=statement+"U24='"+DBEInterface.prepareData(_u24)+"',";
 				mod=1;
 			}
 			if(_u25_modified==true)
 			{
-				sys=sys+"U25='"+DBEInterface.prepareData(_u25)+"',";
+				statement=statement+"U25='"+DBEInterface.prepareData(_u25)+"',";
 				mod=1;
 			}
 			if(_u26_modified==true)
 			{
-				sys=sys+"U26='"+DBEInterface.prepareData(_u26)+"',";
+				statement=statement+"U26='"+DBEInterface.prepareData(_u26)+"',";
 				mod=1;
 			}
 			if(_u27_modified==true)
 			{
-				sys=sys+"U27='"+DBEInterface.prepareData(_u27)+"',";
+				statement=statement+"U27='"+DBEInterface.prepareData(_u27)+"',";
 				mod=1;
 			}
 			if(_u28_modified==true)
 			{
-				sys=sys+"U28='"+DBEInterface.prepareData(_u28)+"',";
+				statement=statement+"U28='"+DBEInterface.prepareData(_u28)+"',";
 				mod=1;
 			}
 			if(_u29_modified==true)
 			{
-				sys=sys+"U29='"+DBEInterface.prepareData(_u29)+"',";
+				statement=statement+"U29='"+DBEInterface.prepareData(_u29)+"',";
 				mod=1;
 			}
 			if(_u30_modified==true)
 			{
-				sys=sys+"U30='"+DBEInterface.prepareData(_u30)+"',";
+				statement=statement+"U30='"+DBEInterface.prepareData(_u30)+"',";
 				mod=1;
 			}
 			if(_u31_modified==true)
 			{
-				sys=sys+"U31='"+DBEInterface.prepareData(_u31)+"',";
+				statement=statement+"U31='"+DBEInterface.prepareData(_u31)+"',";
 				mod=1;
 			}
 			if(_u32_modified==true)
 			{
-				sys=sys+"U32='"+DBEInterface.prepareData(_u32)+"',";
+				statement=statement+"U32='"+DBEInterface.prepareData(_u32)+"',";
 				mod=1;
 			}
 			if(_u33_modified==true)
 			{
-				sys=sys+"U33='"+DBEInterface.prepareData(_u33)+"',";
+				statement=statement+"U33='"+DBEInterface.prepareData(_u33)+"',";
 				mod=1;
 			}
 			if(_u34_modified==true)
 			{
-				sys=sys+"U34='"+DBEInterface.prepareData(_u34)+"',";
+				statement=statement+"U34='"+DBEInterface.prepareData(_u34)+"',";
 				mod=1;
 			}
 			if(_u35_modified==true)
 			{
-				sys=sys+"U35='"+DBEInterface.prepareData(_u35)+"',";
+				statement=statement+"U35='"+DBEInterface.prepareData(_u35)+"',";
 				mod=1;
 			}
 			if(_u36_modified==true)
 			{
-				sys=sys+"U36='"+DBEInterface.prepareData(_u36)+"',";
+				statement=statement+"U36='"+DBEInterface.prepareData(_u36)+"',";
 				mod=1;
 			}
 			if(_u37_modified==true)
 			{
-				sys=sys+"U37='"+DBEInterface.prepareData(_u37)+"',";
+				statement=statement+"U37='"+DBEInterface.prepareData(_u37)+"',";
 				mod=1;
 			}
 			if(_u38_modified==true)
 			{
-				sys=sys+"U38='"+DBEInterface.prepareData(_u38)+"',";
+				statement=statement+"U38='"+DBEInterface.prepareData(_u38)+"',";
 				mod=1;
 			}
 			if(_u39_modified==true)
 			{
-				sys=sys+"U39='"+DBEInterface.prepareData(_u39)+"',";
+				statement=statement+"U39='"+DBEInterface.prepareData(_u39)+"',";
 				mod=1;
 			}
 			if(_u40_modified==true)
 			{
-				sys=sys+"U40='"+DBEInterface.prepareData(_u40)+"',";
+				statement=statement+"U40='"+DBEInterface.prepareData(_u40)+"',";
 				mod=1;
 			}
 			if(_u41_modified==true)
 			{
-				sys=sys+"U41='"+DBEInterface.prepareData(_u41)+"',";
+				statement=statement+"U41='"+DBEInterface.prepareData(_u41)+"',";
 				mod=1;
 			}
 			if(_u42_modified==true)
 			{
-				sys=sys+"U42='"+DBEInterface.prepareData(_u42)+"',";
+				statement=statement+"U42='"+DBEInterface.prepareData(_u42)+"',";
 				mod=1;
 			}
 			if(_u43_modified==true)
 			{
-				sys=sys+"U43='"+DBEInterface.prepareData(_u43)+"',";
+				statement=statement+"U43='"+DBEInterface.prepareData(_u43)+"',";
 				mod=1;
 			}
 			if(_u44_modified==true)
 			{
-				sys=sys+"U44='"+DBEInterface.prepareData(_u44)+"',";
+				statement=statement+"U44='"+DBEInterface.prepareData(_u44)+"',";
 				mod=1;
 			}
 			if(_u45_modified==true)
 			{
-				sys=sys+"U45='"+DBEInterface.prepareData(_u45)+"',";
+				statement=statement+"U45='"+DBEInterface.prepareData(_u45)+"',";
 				mod=1;
 			}
 			if(_u46_modified==true)
 			{
-				sys=sys+"U46='"+DBEInterface.prepareData(_u46)+"',";
+				statement=statement+"U46='"+DBEInterface.prepareData(_u46)+"',";
 				mod=1;
 			}
 			if(_u47_modified==true)
 			{
-				sys=sys+"U47='"+DBEInterface.prepareData(_u47)+"',";
+				statement=statement+"U47='"+DBEInterface.prepareData(_u47)+"',";
 				mod=1;
 			}
 			if(_u48_modified==true)
 			{
-				sys=sys+"U48='"+DBEInterface.prepareData(_u48)+"',";
+				statement=statement+"U48='"+DBEInterface.prepareData(_u48)+"',";
 				mod=1;
 			}
 			if(_passnr_modified==true)
 			{
-				sys=sys+"PASSNR='"+DBEInterface.prepareData(_passnr)+"',";
+				statement=statement+"PASSNR='"+DBEInterface.prepareData(_passnr)+"',";
 				mod=1;
 			}
 			if(_wvschl_modified==true)
 			{
-				sys=sys+"WVSCHL='"+DBEInterface.prepareData(_wvschl)+"',";
+				statement=statement+"WVSCHL='"+DBEInterface.prepareData(_wvschl)+"',";
 				mod=1;
 			}
 			if(_atext07_modified==true)
 			{
-				sys=sys+"ATEXT07='"+DBEInterface.prepareData(_atext07)+"',";
+				statement=statement+"ATEXT07='"+DBEInterface.prepareData(_atext07)+"',";
 				mod=1;
 			}
 			if(_atext08_modified==true)
 			{
-				sys=sys+"ATEXT08='"+DBEInterface.prepareData(_atext08)+"',";
+				statement=statement+"ATEXT08='"+DBEInterface.prepareData(_atext08)+"',";
 				mod=1;
 			}
 			if(_f07_modified==true)
 			{
-				sys=sys+"F07='"+DBEInterface.prepareData(_f07)+"',";
+				statement=statement+"F07='"+DBEInterface.prepareData(_f07)+"',";
 				mod=1;
 			}
 			if(_f08_modified==true)
 			{
-				sys=sys+"F08='"+DBEInterface.prepareData(_f08)+"',";
+				statement=statement+"F08='"+DBEInterface.prepareData(_f08)+"',";
 				mod=1;
 			}
 			if(_zusatz_modified==true)
 			{
-				sys=sys+"ZUSATZ='"+DBEInterface.prepareData(_zusatz)+"',";
+				statement=statement+"ZUSATZ='"+DBEInterface.prepareData(_zusatz)+"',";
 				mod=1;
 			}
 			if(_steuerschl_modified==true)
 			{
-				sys=sys+"STEUERSCHL="+_steuerschl+",";
+				statement=statement+"STEUERSCHL="+_steuerschl+",";
 				mod=1;
 			}
 			if(_benutzer_modified==true)
 			{
-				sys=sys+"BENUTZER='"+DBEInterface.prepareData(_benutzer)+"',";
+				statement=statement+"BENUTZER='"+DBEInterface.prepareData(_benutzer)+"',";
 				mod=1;
 			}
 			if(_changedate_modified==true)
 			{
-				sys=sys+"CHANGEDATE='"+DBEInterface.prepareData(_changedate)+"',";
+				statement=statement+"CHANGEDATE='"+DBEInterface.prepareData(_changedate)+"',";
 				mod=1;
 			}
 			if(_changeuser_modified==true)
 			{
-				sys=sys+"CHANGEUSER='"+DBEInterface.prepareData(_changeuser)+"',";
+				statement=statement+"CHANGEUSER='"+DBEInterface.prepareData(_changeuser)+"',";
 				mod=1;
 			}
 			if(_chronokey_modified==true)
 			{
-				sys=sys+"CHRONOKEY='"+DBEInterface.prepareData(_chronokey)+"',";
+				statement=statement+"CHRONOKEY='"+DBEInterface.prepareData(_chronokey)+"',";
 				mod=1;
 			}
 			if(_ampel_modified==true)
 			{
-				sys=sys+"AMPEL='"+DBEInterface.prepareData(_ampel)+"',";
+				statement=statement+"AMPEL='"+DBEInterface.prepareData(_ampel)+"',";
 				mod=1;
 			}
 			int rc=-1;
@@ -3809,25 +3809,25 @@ namespace ELREVEX.CYRIVO
 					if(IsLocked(Dbe,WhereClause)==true)mod=-1;
 				}
 			}
-			sql=sys.TrimEnd(',');
+			sql=statement.TrimEnd(',');
 			sql=sql+" where "+WhereClause;
 			rc=-1;
 			if(mod==1)
 			{
 				rc=Dbe.DBEExecute(ref sql);
 			}else if(mod==-1){
-				sys="insert into RENNELIO.PENDINGUPDATES (AZ,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
-				sys=sys+"'"+DBEInterface.prepareData(_az)+"',";
+				statement="insert into RENNELIO.PENDINGUPDATES (AZ,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
+				statement=statement+"'"+DBEInterface.prepareData(_az)+"',";
 				sdate=System.DateTime.Now.ToString("yyyyMMdd");
 				stime=System.DateTime.Now.ToString("HHmmssfff");
-				sys=sys+"'"+sdate+"',";
-				sys=sys+"'"+stime+"',";
-				sys=sys+"'"+DBEInterface.prepareData(ProgId)+"',";
-				sys=sys+"'"+DBEInterface.prepareData(sql)+"',";
-				sys=sys+"'"+DBEInterface.prepareData(WhereClause)+"',";
-				sys=sys+"'"+"APRUEFUNG'";
-				sys=sys+")";
-				rc=Dbe.DBEExecute(ref sys);
+				statement=statement+"'"+sdate+"',";
+				statement=statement+"'"+stime+"',";
+				statement=statement+"'"+DBEInterface.prepareData(ProgId)+"',";
+				statement=statement+"'"+DBEInterface.prepareData(sql)+"',";
+				statement=statement+"'"+DBEInterface.prepareData(WhereClause)+"',";
+				statement=statement+"'"+"APRUEFUNG'";
+				statement=statement+")";
+				rc=Dbe.DBEExecute(ref statement);
 			}else{
 				rc=0;
 			}
