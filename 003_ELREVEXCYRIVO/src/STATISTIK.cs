@@ -521,7 +521,7 @@ namespace ELREVEX.CYRIVO
 		public override Int32 Update(DBEInterface Dbe, String WhereClause, Boolean pendingUpdates, String ProgId)
 		{
 			String cmd = null;
-			String azz = null;
+			String pendingCmd = null;
 			String datum = null;
 			String uhrzeit = null;
 			cmd = "update RENNELIO.STATISTIK set ";
@@ -635,17 +635,17 @@ namespace ELREVEX.CYRIVO
 			}
 			else if (isModified == -1)
 			{
-				azz = "insert into RENNELIO.PENDINGUPDATES (AZ,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
-				azz += "' ',";
+				pendingCmd = "insert into RENNELIO.PENDINGUPDATES (AZ,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
+				pendingCmd += "' ',";
 				datum = DateTime.Now.ToString("yyyyMMdd");
 				uhrzeit = DateTime.Now.ToString("HHmmssfff");
-				azz += "'" + datum + "',";
-				azz += "'" + uhrzeit + "',";
-				azz += "'" + DBEInterface.prepareData(ProgId) + "',";
-				azz += "'" + DBEInterface.prepareData(cmd) + "',";
-				azz += "'" + DBEInterface.prepareData(WhereClause) + "',";
-				azz += "'STATISTIK')";
-				rc = Dbe.DBEExecute(ref azz);
+				pendingCmd += "'" + datum + "',";
+				pendingCmd += "'" + uhrzeit + "',";
+				pendingCmd += "'" + DBEInterface.prepareData(ProgId) + "',";
+				pendingCmd += "'" + DBEInterface.prepareData(cmd) + "',";
+				pendingCmd += "'" + DBEInterface.prepareData(WhereClause) + "',";
+				pendingCmd += "'STATISTIK')";
+				rc = Dbe.DBEExecute(ref pendingCmd);
 			}
 			else
 			{
