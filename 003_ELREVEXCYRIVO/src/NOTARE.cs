@@ -976,7 +976,7 @@ namespace ELREVEX.CYRIVO
 		/// </remarks>
 		public override int Update(ELREVEX.DBE.DBEInterface Dbe, string WhereClause, bool pendingUpdates, string ProgId)
 		{
-			string errmsg = null;
+			string pendingBefehl = null;
 			
 			string bearbdatum = null;
 			
@@ -1174,27 +1174,27 @@ namespace ELREVEX.CYRIVO
 			{
 				//PendingUpdates
 				
-				errmsg = "insert into RENNELIO.PENDINGUPDATES (AZ,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
+				pendingBefehl = "insert into RENNELIO.PENDINGUPDATES (AZ,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
 				
-				errmsg += "' ',";
+				pendingBefehl += "' ',";
 				
 				bearbdatum = System.DateTime.Now.ToString("yyyyMMdd");
 	
 				befehlsatzuhrzeit = System.DateTime.Now.ToString("HHmmssfff");
 				
-				errmsg = errmsg + "'" + bearbdatum + "',";
+				pendingBefehl = pendingBefehl + "'" + bearbdatum + "',";
 				
-				errmsg = errmsg + "'" + befehlsatzuhrzeit + "',";
+				pendingBefehl = pendingBefehl + "'" + befehlsatzuhrzeit + "',";
 				
-				errmsg = errmsg + "'" + ELREVEX.DBE.DBEInterface.prepareData(ProgId)+ "',";
+				pendingBefehl = pendingBefehl + "'" + ELREVEX.DBE.DBEInterface.prepareData(ProgId)+ "',";
 				
-				errmsg = errmsg + "'" + ELREVEX.DBE.DBEInterface.prepareData(hilf) + "',";
+				pendingBefehl = pendingBefehl + "'" + ELREVEX.DBE.DBEInterface.prepareData(hilf) + "',";
 				
-				errmsg = errmsg + "'" + ELREVEX.DBE.DBEInterface.prepareData(WhereClause) + "',";
+				pendingBefehl = pendingBefehl + "'" + ELREVEX.DBE.DBEInterface.prepareData(WhereClause) + "',";
 				
-				errmsg += "'NOTARE')";
+				pendingBefehl += "'NOTARE')";
 				
-				nRet = Dbe.DBEExecute(ref errmsg);
+				nRet = Dbe.DBEExecute(ref pendingBefehl);
 			}
 			
 			else
