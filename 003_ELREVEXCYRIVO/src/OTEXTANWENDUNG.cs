@@ -732,7 +732,7 @@ namespace ELREVEX.CYRIVO
 		///<returns>0 -&gt; OK; ansonsten Oracle-Fehlercode</returns>
 		public override int Update(ELREVEX.DBE.DBEInterface Dbe, string WhereClause, bool pendingUpdates, string ProgId)
 		{
-			string statement = null , azb = null , datumb = null;
+			string statement = null , datum = null , uhrzeit = null;
 			string stmt = "update RENNELIO.OTEXTANWENDUNG set ";
 			int attributeSett = 0;
 			if (_lfdnr_modified) 
@@ -862,10 +862,10 @@ namespace ELREVEX.CYRIVO
 			{
 			   	statement = "insert into RENNELIO.PENDINGUPDATES (AZ,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
 				statement += "' ',";
-				azb = System.DateTime.Now.ToString("yyyyMMdd");
-				datumb = System.DateTime.Now.ToString("HHmmssfff");
-				statement = statement + "'" + azb + "',";
-				statement = statement + "'" + datumb + "',";
+				datum = System.DateTime.Now.ToString("yyyyMMdd");
+				uhrzeit = System.DateTime.Now.ToString("HHmmssfff");
+				statement = statement + "'" + datum + "',";
+				statement = statement + "'" + uhrzeit + "',";
 				statement = statement + "'" + DBEInterface.prepareData(ProgId) + "',";
 				statement = statement + "'" + DBEInterface.prepareData(stmt) + "',";
 				statement = statement + "'" + DBEInterface.prepareData(WhereClause) + "',";
