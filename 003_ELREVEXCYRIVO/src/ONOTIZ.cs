@@ -1820,9 +1820,9 @@ namespace ELREVEX.CYRIVO
 		public override bool IsLocked(DBEInterface Dbe, string WhereClause)
 		{
 			short cursor;
-			Int64 anzzhl;
+			Int64 anzahl;
 			string sqlcmd = "select * from RENNELIO.ONOTIZ where " + WhereClause + " for update nowait";
-			Dbe.DBEQuery(ref sqlcmd, out cursor, out anzzhl);
+			Dbe.DBEQuery(ref sqlcmd, out cursor, out anzahl);
 			if (sqlcmd.StartsWith("ORA-00054") || sqlcmd.StartsWith("SQL-1222") || sqlcmd.StartsWith("SQL-01222") || sqlcmd.StartsWith("SQL-16945"))
 			{
 				return true;

@@ -734,131 +734,131 @@ namespace ELREVEX.CYRIVO
 		{
 			string statement = null , datum = null , uhrzeit = null;
 			string stmt = "update RENNELIO.OTEXTANWENDUNG set ";
-			int attributeSett = 0;
+			int attributeSet = 0;
 			if (_lfdnr_modified) 
 			{
 				stmt = stmt + "LFDNR='" + DBEInterface.prepareData(_lfdnr) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_txtpfad_modified) 
 			{
 				stmt = stmt + "TXTPFAD='" + DBEInterface.prepareData(_txtpfad) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_txtschluessel_modified) 
 			{
 				stmt = stmt + "TXTSCHLUESSEL='" + DBEInterface.prepareData(_txtschluessel) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_txtbasedatei_modified) 
 			{
 				stmt = stmt + "TXTBASEDATEI='" + DBEInterface.prepareData(_txtbasedatei) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_txttitel_modified) 
 			{
 				stmt = stmt + "TXTTITEL='" + DBEInterface.prepareData(_txttitel) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_txtbetreff_modified) 
 			{
 				stmt = stmt + "TXTBETREFF='" + DBEInterface.prepareData(_txtbetreff) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_txtstichwort_modified) 
 			{
 				stmt = stmt + "TXTSTICHWORT='" + DBEInterface.prepareData(_txtstichwort) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_txtkommentar_modified) 
 			{
 				stmt = stmt + "TXTKOMMENTAR='" + DBEInterface.prepareData(_txtkommentar) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_txterstelltam_modified) 
 			{
 				stmt = stmt + "TXTERSTELLTAM='" + DBEInterface.prepareData(_txterstelltam) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_txtgeaendertam_modified) 
 			{
 				stmt = stmt + "TXTGEAENDERTAM='" + DBEInterface.prepareData(_txtgeaendertam) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_txtautor_modified) 
 			{
 				stmt = stmt + "TXTAUTOR='" + DBEInterface.prepareData(_txtautor) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_txtbenutzer_modified) 
 			{
 				stmt = stmt + "TXTBENUTZER='" + DBEInterface.prepareData(_txtbenutzer) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_txtaendatum_modified) 
 			{
 				stmt = stmt + "TXTAENDATUM='" + DBEInterface.prepareData(_txtaendatum) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_txtdateiname_modified) 
 			{
 				stmt = stmt + "TXTDATEINAME='" + DBEInterface.prepareData(_txtdateiname) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_adrnr_modified) 
 			{
 				stmt = stmt + "ADRNR=" + _adrnr + ",";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_vkz_modified) 
 			{
 				stmt = stmt + "VKZ='" + DBEInterface.prepareData(_vkz) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_vschl_modified) 
 			{
 				stmt = stmt + "VSCHL='" + DBEInterface.prepareData(_vschl) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_changedate_modified) 
 			{
 				stmt = stmt + "CHANGEDATE='" + DBEInterface.prepareData(_changedate) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_changeuser_modified) 
 			{
 				stmt = stmt + "CHANGEUSER='" + DBEInterface.prepareData(_changeuser) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_chronokey_modified) 
 			{
 				stmt = stmt + "CHRONOKEY='" + DBEInterface.prepareData(_chronokey) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			if (_ampel_modified) 
 			{
 				stmt = stmt + "AMPEL='" + DBEInterface.prepareData(_ampel) + "',";
-				attributeSett = 1;
+				attributeSet = 1;
 			}
 			int retval = -1;
-			if (attributeSett == 1)
+			if (attributeSet == 1)
 			{
 				if (pendingUpdates == true)
 				{
 			 		if (IsLocked(Dbe,WhereClause))
 			 		{
-			 		   attributeSett = -1;
+			 		   attributeSet = -1;
 			 		}
 				}
 			}
 			stmt = stmt.TrimEnd(',');
 			stmt = stmt + " where " + WhereClause;
 			retval = -1;
-			if (attributeSett == 1)
+			if (attributeSet == 1)
 			{
 				retval = Dbe.DBEExecute(ref stmt);
 			}
-			else if (attributeSett == -1)
+			else if (attributeSet == -1)
 			{
 			   	statement = "insert into RENNELIO.PENDINGUPDATES (AZ,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
 				statement += "' ',";

@@ -3849,568 +3849,568 @@ namespace ELREVEX.CYRIVO
 			string strBefehl;
 			sql = "update RENNELIO.PRUEFUNG set ";
 
-			int modifieldFields = 0;
+			int modifiedFields = 0;
 			if ( _az_modified )
 			{
 				sql += "AZ='" + DBE.DBEInterface.prepareData(_az) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _x16_modified )
 			{
 				sql += "X16='" + DBE.DBEInterface.prepareData(_x16) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _a01_modified )
 			{
 				sql += "A01='" + DBE.DBEInterface.prepareData(_a01) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _a02_modified )
 			{
 				sql += "A02='" + DBE.DBEInterface.prepareData(_a02) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _a03_modified )
 			{
 				sql += "A03='" + DBE.DBEInterface.prepareData(_a03) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _a04_modified )
 			{
 				sql += "A04='" + DBE.DBEInterface.prepareData(_a04) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _a05_modified )
 			{
 				sql += "A05='" + DBE.DBEInterface.prepareData(_a05) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _a06_modified )
 			{
 				sql += "A06='" + DBE.DBEInterface.prepareData(_a06) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _a07_modified )
 			{
 				sql += "A07='" + DBE.DBEInterface.prepareData(_a07) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _a08_modified )
 			{
 				sql += "A08='" + DBE.DBEInterface.prepareData(_a08) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _sonst1_modified )
 			{
 				sql += "SONST1='" + DBE.DBEInterface.prepareData(_sonst1) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _sonst2_modified )
 			{
 				sql += "SONST2='" + DBE.DBEInterface.prepareData(_sonst2) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _sonst3_modified )
 			{
 				sql += "SONST3='" + DBE.DBEInterface.prepareData(_sonst3) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _xb_modified )
 			{
 				sql += "XB='" + DBE.DBEInterface.prepareData(_xb) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _datum_modified )
 			{
 				sql += "DATUM='" + DBE.DBEInterface.prepareData(_datum) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _wiedervorlage_modified )
 			{
 				sql += "WIEDERVORLAGE='" + DBE.DBEInterface.prepareData(_wiedervorlage) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _dta_modified )
 			{
 				sql += "DTA='" + DBE.DBEInterface.prepareData(_dta) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _datum01_modified )
 			{
 				sql += "DATUM01='" + DBE.DBEInterface.prepareData(_datum01) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _datum02_modified )
 			{
 				sql += "DATUM02='" + DBE.DBEInterface.prepareData(_datum02) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _datum03_modified )
 			{
 				sql += "DATUM03='" + DBE.DBEInterface.prepareData(_datum03) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _datum04_modified )
 			{
 				sql += "DATUM04='" + DBE.DBEInterface.prepareData(_datum04) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _datum05_modified )
 			{
 				sql += "DATUM05='" + DBE.DBEInterface.prepareData(_datum05) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _utext01_modified )
 			{
 				sql += "UTEXT01='" + DBE.DBEInterface.prepareData(_utext01) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _utext02_modified )
 			{
 				sql += "UTEXT02='" + DBE.DBEInterface.prepareData(_utext02) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _utext03_modified )
 			{
 				sql += "UTEXT03='" + DBE.DBEInterface.prepareData(_utext03) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _utext04_modified )
 			{
 				sql += "UTEXT04='" + DBE.DBEInterface.prepareData(_utext04) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _utext05_modified )
 			{
 				sql += "UTEXT05='" + DBE.DBEInterface.prepareData(_utext05) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _utext06_modified )
 			{
 				sql += "UTEXT06='" + DBE.DBEInterface.prepareData(_utext06) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _utext07_modified )
 			{
 				sql += "UTEXT07='" + DBE.DBEInterface.prepareData(_utext07) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _utext08_modified )
 			{
 				sql += "UTEXT08='" + DBE.DBEInterface.prepareData(_utext08) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _sonst4_modified )
 			{
 				sql += "SONST4='" + DBE.DBEInterface.prepareData(_sonst4) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _sonst5_modified )
 			{
 				sql += "SONST5='" + DBE.DBEInterface.prepareData(_sonst5) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _sonst6_modified )
 			{
 				sql += "SONST6='" + DBE.DBEInterface.prepareData(_sonst6) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _sonst7_modified )
 			{
 				sql += "SONST7='" + DBE.DBEInterface.prepareData(_sonst7) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _sonst8_modified )
 			{
 				sql += "SONST8='" + DBE.DBEInterface.prepareData(_sonst8) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _sonst9_modified )
 			{
 				sql += "SONST9='" + DBE.DBEInterface.prepareData(_sonst9) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _atext01_modified )
 			{
 				sql += "ATEXT01='" + DBE.DBEInterface.prepareData(_atext01) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _atext02_modified )
 			{
 				sql += "ATEXT02='" + DBE.DBEInterface.prepareData(_atext02) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _atext03_modified )
 			{
 				sql += "ATEXT03='" + DBE.DBEInterface.prepareData(_atext03) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _atext04_modified )
 			{
 				sql += "ATEXT04='" + DBE.DBEInterface.prepareData(_atext04) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _atext05_modified )
 			{
 				sql += "ATEXT05='" + DBE.DBEInterface.prepareData(_atext05) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _atext06_modified )
 			{
 				sql += "ATEXT06='" + DBE.DBEInterface.prepareData(_atext06) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _f01_modified )
 			{
 				sql += "F01='" + DBE.DBEInterface.prepareData(_f01) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _f02_modified )
 			{
 				sql += "F02='" + DBE.DBEInterface.prepareData(_f02) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _f03_modified )
 			{
 				sql += "F03='" + DBE.DBEInterface.prepareData(_f03) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _f04_modified )
 			{
 				sql += "F04='" + DBE.DBEInterface.prepareData(_f04) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _f05_modified )
 			{
 				sql += "F05='" + DBE.DBEInterface.prepareData(_f05) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _f06_modified )
 			{
 				sql += "F06='" + DBE.DBEInterface.prepareData(_f06) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u01_modified )
 			{
 				sql += "U01='" + DBE.DBEInterface.prepareData(_u01) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u02_modified )
 			{
 				sql += "U02='" + DBE.DBEInterface.prepareData(_u02) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u03_modified )
 			{
 				sql += "U03='" + DBE.DBEInterface.prepareData(_u03) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u04_modified )
 			{
 				sql += "U04='" + DBE.DBEInterface.prepareData(_u04) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u05_modified )
 			{
 				sql += "U05='" + DBE.DBEInterface.prepareData(_u05) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u06_modified )
 			{
 				sql += "U06='" + DBE.DBEInterface.prepareData(_u06) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u07_modified )
 			{
 				sql += "U07='" + DBE.DBEInterface.prepareData(_u07) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u08_modified )
 			{
 				sql += "U08='" + DBE.DBEInterface.prepareData(_u08) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u09_modified )
 			{
 				sql += "U09='" + DBE.DBEInterface.prepareData(_u09) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u10_modified )
 			{
 				sql += "U10='" + DBE.DBEInterface.prepareData(_u10) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u11_modified )
 			{
 				sql += "U11='" + DBE.DBEInterface.prepareData(_u11) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u12_modified )
 			{
 				sql += "U12='" + DBE.DBEInterface.prepareData(_u12) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u13_modified )
 			{
 				sql += "U13='" + DBE.DBEInterface.prepareData(_u13) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u14_modified )
 			{
 				sql += "U14='" + DBE.DBEInterface.prepareData(_u14) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u15_modified )
 			{
 				sql += "U15='" + DBE.DBEInterface.prepareData(_u15) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u16_modified )
 			{
 				sql += "U16='" + DBE.DBEInterface.prepareData(_u16) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u17_modified )
 			{
 				sql += "U17='" + DBE.DBEInterface.prepareData(_u17) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u18_modified )
 			{
 				sql += "U18='" + DBE.DBEInterface.prepareData(_u18) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u19_modified )
 			{
 				sql += "U19='" + DBE.DBEInterface.prepareData(_u19) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u20_modified )
 			{
 				sql += "U20='" + DBE.DBEInterface.prepareData(_u20) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u21_modified )
 			{
 				sql += "U21='" + DBE.DBEInterface.prepareData(_u21) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u22_modified )
 			{
 				sql += "U22='" + DBE.DBEInterface.prepareData(_u22) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u23_modified )
 			{
 				sql += "U23='" + DBE.DBEInterface.prepareData(_u23) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u24_modified )
 			{
 				sql += "U24='" + DBE.DBEInterface.prepareData(_u24) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u25_modified )
 			{
 				sql += "U25='" + DBE.DBEInterface.prepareData(_u25) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u26_modified )
 			{
 				sql += "U26='" + DBE.DBEInterface.prepareData(_u26) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u27_modified )
 			{
 				sql += "U27='" + DBE.DBEInterface.prepareData(_u27) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u28_modified )
 			{
 				sql += "U28='" + DBE.DBEInterface.prepareData(_u28) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u29_modified )
 			{
 				sql += "U29='" + DBE.DBEInterface.prepareData(_u29) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u30_modified )
 			{
 				sql += "U30='" + DBE.DBEInterface.prepareData(_u30) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u31_modified )
 			{
 				sql += "U31='" + DBE.DBEInterface.prepareData(_u31) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u32_modified )
 			{
 				sql += "U32='" + DBE.DBEInterface.prepareData(_u32) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u33_modified )
 			{
 				sql += "U33='" + DBE.DBEInterface.prepareData(_u33) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u34_modified )
 			{
 				sql += "U34='" + DBE.DBEInterface.prepareData(_u34) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u35_modified )
 			{
 				sql += "U35='" + DBE.DBEInterface.prepareData(_u35) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u36_modified )
 			{
 				sql += "U36='" + DBE.DBEInterface.prepareData(_u36) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u37_modified )
 			{
 				sql += "U37='" + DBE.DBEInterface.prepareData(_u37) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u38_modified )
 			{
 				sql += "U38='" + DBE.DBEInterface.prepareData(_u38) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u39_modified )
 			{
 				sql += "U39='" + DBE.DBEInterface.prepareData(_u39) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u40_modified )
 			{
 				sql += "U40='" + DBE.DBEInterface.prepareData(_u40) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u41_modified )
 			{
 				sql += "U41='" + DBE.DBEInterface.prepareData(_u41) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u42_modified )
 			{
 				sql += "U42='" + DBE.DBEInterface.prepareData(_u42) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u43_modified )
 			{
 				sql += "U43='" + DBE.DBEInterface.prepareData(_u43) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u44_modified )
 			{
 				sql += "U44='" + DBE.DBEInterface.prepareData(_u44) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u45_modified )
 			{
 				sql += "U45='" + DBE.DBEInterface.prepareData(_u45) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u46_modified )
 			{
 				sql += "U46='" + DBE.DBEInterface.prepareData(_u46) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u47_modified )
 			{
 				sql += "U47='" + DBE.DBEInterface.prepareData(_u47) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _u48_modified )
 			{
 				sql += "U48='" + DBE.DBEInterface.prepareData(_u48) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _passnr_modified )
 			{
 				sql += "PASSNR='" + DBE.DBEInterface.prepareData(_passnr) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _wvschl_modified )
 			{
 				sql += "WVSCHL='" + DBE.DBEInterface.prepareData(_wvschl) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _atext07_modified )
 			{
 				sql += "ATEXT07='" + DBE.DBEInterface.prepareData(_atext07) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _atext08_modified )
 			{
 				sql += "ATEXT08='" + DBE.DBEInterface.prepareData(_atext08) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _f07_modified )
 			{
 				sql += "F07='" + DBE.DBEInterface.prepareData(_f07) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _f08_modified )
 			{
 				sql += "F08='" + DBE.DBEInterface.prepareData(_f08) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _zusatz_modified )
 			{
 				sql += "ZUSATZ='" + DBE.DBEInterface.prepareData(_zusatz) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _steuerschl_modified )
 			{
 				sql += "STEUERSCHL=" + _steuerschl + ",";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _benutzer_modified )
 			{
 				sql += "BENUTZER='" + DBE.DBEInterface.prepareData(_benutzer) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _changedate_modified )
 			{
 				sql += "CHANGEDATE='" + DBE.DBEInterface.prepareData(_changedate) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _changeuser_modified )
 			{
 				sql += "CHANGEUSER='" + DBE.DBEInterface.prepareData(_changeuser) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _chronokey_modified )
 			{
 				sql += "CHRONOKEY='" + DBE.DBEInterface.prepareData(_chronokey) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			if ( _ampel_modified )
 			{
 				sql += "AMPEL='" + DBE.DBEInterface.prepareData(_ampel) + "',";
-				modifieldFields = 1;
+				modifiedFields = 1;
 			}
 			int retcode = 999;
-			if ( modifieldFields == 1 )
+			if ( modifiedFields == 1 )
 			{
 				if ( pendingUpdates && IsLocked(Dbe, WhereClause) )
 				{
-					modifieldFields = -1;
+					modifiedFields = -1;
 				}
 			}
 			sql = sql.TrimEnd(new char[] {','}) + " where " + WhereClause;
 			retcode = -1;
-			if ( modifieldFields == 1 )
+			if ( modifiedFields == 1 )
 			{
 				Debug.WriteLine("SQL für PRUEFUNG (update): " + sql);
 				retcode = Dbe.DBEExecute(ref sql);
 			}
-			else if ( modifieldFields == -1 )
+			else if ( modifiedFields == -1 )
 			{
 				strBefehl = sql;
 				sql = "insert into RENNELIO.PENDINGUPDATES (AZ,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
