@@ -2456,9 +2456,9 @@ public class GEBAEUDE:CYRIVO
 	{
 		string Sql=null;
 		short CursorNo=0;
-		long AddrArray=0;
+		long RowCount=0;
 		Sql="select "+"*"+" from "+"RENNELIO.GEBAEUDE"+" where "+WhereClause+" for update nowait";
-		Dbe.DBEQuery(ref Sql, out CursorNo,out AddrArray);
+		Dbe.DBEQuery(ref Sql, out CursorNo,out RowCount);
 		if(Sql.StartsWith("ORA-00054")||Sql.StartsWith("SQL-1222")||Sql.StartsWith("SQL-01222")||Sql.StartsWith("SQL-16945"))
 		{
 			return true;
