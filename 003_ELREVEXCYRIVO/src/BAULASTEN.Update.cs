@@ -16,7 +16,7 @@ namespace ELREVEX.CYRIVO {
           string ProgId) {
             string insstatement = null;
             string day = null;
-            string time_Renamed = null;
+            string time = null;
             string sqlstatement = "update RENNELIO.BAULASTEN set ";
             int fieldsToUpdate = 0;
             if (_lfdnr_modified) {
@@ -964,9 +964,9 @@ namespace ELREVEX.CYRIVO {
                     insstatement = insstatement + "'" + ELREVEX.DBE.DBEInterface.prepareData(_az) + "',";
                     DateTime now = DateTime.Now;
                     day = now.ToString("yyyyMMdd");
-                    time_Renamed = System.DateTime.Now.ToString("HHmmssfff");
+                    time = System.DateTime.Now.ToString("HHmmssfff");
                     insstatement = insstatement + "'" + day + "',";
-                    insstatement = insstatement + "'" + time_Renamed + "',";
+                    insstatement = insstatement + "'" + time + "',";
                     insstatement = insstatement + "'" + ELREVEX.DBE.DBEInterface.prepareData(ProgId) + "',";
                     insstatement = insstatement + "'" + ELREVEX.DBE.DBEInterface.prepareData(sqlstatement) + "',";
                     insstatement = insstatement + "'" + ELREVEX.DBE.DBEInterface.prepareData(WhereClause) + "',";
