@@ -652,7 +652,7 @@ public class AONLINEDOKUMENT : CYRIVO
 			// row, which is what this probe relies on. When it succeeds, the lock stays held by
 			// this session until that session ends its transaction.
 			string msg = "select * from RENNELIO.AONLINEDOKUMENT where " + WhereClause + " for update nowait";
-			short cno = (short) 0;
+			short cno = 0;
 			long rows = 0;
 			
 			// DBEQuery writes any error text back into msg through the ref parameter, so msg is

@@ -1626,7 +1626,7 @@ namespace ELREVEX.CYRIVO
 			{
 				if (index == null)
 					throw new ArgumentNullException();
-				switch (((string)index).ToLowerInvariant())
+				switch (index.ToLowerInvariant())
 				{
 					case  "rowid": throw new ArgumentException("ROWID-Eigenschaft darf nicht verändert werden.");
 					case  "onlineid": _onlineid = (long) value; _onlineid_modified = true; return;

@@ -1160,8 +1160,8 @@ namespace ELREVEX.CYRIVO {
 		/// <returns>true, wenn der Datensatz gesperrt ist, sonst false.</returns>
 		public override bool IsLocked(ELREVEX.DBE.DBEInterface Dbe, string WhereClause) {
 			string sql = "select * from RENNELIO.OTEXTADRESSEN where " + WhereClause + " for update nowait";
-			short cursor = (short)0;
-			long rows = (long)0;
+			short cursor = 0;
+			long rows = 0;
 			Dbe.DBEQuery(ref sql,out cursor,out rows);
 			if (sql.StartsWith("ORA-00054")) return true;
 			if (sql.StartsWith("SQL-1222")) return true;  
