@@ -465,8 +465,7 @@ namespace ELREVEX.CYRIVO {
         private       bool   _arcmonate_modified=false;
         public override object this[int index] {
             get {
-                int i = index;
-                switch(i) {
+                switch(index) {
                     case   1 : return    _arcjobid;
                     case   2 : return    _arcjobname;
                     case   3 : return    _arcazkrit;
@@ -514,8 +513,7 @@ namespace ELREVEX.CYRIVO {
             set {
                 if (index == 0) 
 throw new ArgumentException("ROWID-Eigenschaft darf nicht verändert werden.");
-                int i = index;
-                switch(i) {
+                switch(index) {
                     case   1 :    _arcjobid        = (long)value;    _arcjobid_modified        = true;    break;
                     case   2 :    _arcjobname      = (string)value;  _arcjobname_modified      = true;    break;
                     case   3 :    _arcazkrit       = (string)value;  _arcazkrit_modified       = true;    break;

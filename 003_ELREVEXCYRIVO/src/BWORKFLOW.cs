@@ -1451,8 +1451,7 @@ namespace ELREVEX.CYRIVO
 		{
 			get
 			{
-				int field=index;
-				switch(field)
+				switch(index)
 				{
 					case 1:
 						return _wfidentnr;
@@ -1668,8 +1667,7 @@ namespace ELREVEX.CYRIVO
 				{
 					throw new System.ArgumentException("ROWID-Eigenschaft darf nicht verändert werden.");
 				}
-				int field=index;
-				switch(field)
+				switch(index)
 				{
 					case 1:
 						_wfidentnr=(String)value;

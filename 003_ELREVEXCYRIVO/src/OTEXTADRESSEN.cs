@@ -386,8 +386,7 @@ namespace ELREVEX.CYRIVO {
 		/// </summary>
 		public override object this[int index] {
 			get {
-				int x = index;
-				switch (x) {
+				switch (index) {
 					case 1: {  
 						return this._lfdnr; }
 					case 2: {  
@@ -441,8 +440,7 @@ namespace ELREVEX.CYRIVO {
 				if (index == 0) {
 					throw new System.ArgumentException("ROWID-Eigenschaft darf nicht verändert werden.");
 				}
-				int x = index;
-				switch (x) {
+				switch (index) {
 					case 1: {  
 						this._lfdnr = (string)value;
 						this._lfdnr_modified = true;

@@ -583,8 +583,7 @@ namespace ELREVEX.CYRIVO
             // branch, although the name indexer does return "ROWID".
             get
             {
-                int tmp = index;
-                switch (tmp)
+                switch (index)
                 {
                     default:
                         throw new System.IndexOutOfRangeException("Feldnummer " + index +
@@ -649,8 +648,7 @@ namespace ELREVEX.CYRIVO
                 {
                     throw new System.ArgumentException("ROWID-Eigenschaft darf nicht verändert werden.");
                 }
-                int tmp = index;
-                switch (tmp)
+                switch (index)
                 {
                     default:
                         throw new System.IndexOutOfRangeException("Feldnummer " + index +

@@ -654,8 +654,7 @@ public class ZUSATZADR : CYRIVO
 	{
 		get
 		{
-			int i = index;
-			switch (i)
+			switch (index)
 			{
 			case 1:
 				return _adrnr;
@@ -783,8 +782,7 @@ public class ZUSATZADR : CYRIVO
 		{
 			if (index == 0)
 				throw new System.ArgumentException("ROWID-Eigenschaft darf nicht verändert werden.");
-			int i = index;
-			switch (i)
+			switch (index)
 			{
 			case 1:
 				_adrnr = (long) value;
