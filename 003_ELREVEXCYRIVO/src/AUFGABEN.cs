@@ -1034,8 +1034,7 @@ namespace ELREVEX.CYRIVO
                 // Date and time are read by two separate DateTime.Now calls. A queue entry written
                 // exactly at midnight can therefore pair one day's date with the next day's time.
                 // Example: DATUM "20240101" with UHRZEIT "000000005".
-                DateTime utc_s = DateTime.Now;
-                datum = utc_s.ToString("yyyyMMdd");
+                datum = DateTime.Now.ToString("yyyyMMdd");
                 // UHRZEIT has millisecond resolution, so entries of one program within the same
                 // millisecond get equal DATUM and UHRZEIT values.
                 uhrzeit = (DateTime.Now).ToString("HHmmssfff");

@@ -189,8 +189,7 @@ namespace ELREVEX.CYRIVO
             { // make a pending updates log entry
                 Sqldeferr = "insert into RENNELIO.PENDINGUPDATES (AZ,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
                 Sqldeferr+="' ',";
-                DateTime usrdatetime = DateTime.Now;
-                usrdate = usrdatetime.ToString("yyyyMMdd");
+                usrdate = DateTime.Now.ToString("yyyyMMdd");
                 usrtime = DateTime.Now.ToString("HHmmssfff");
                 Sqldeferr += "'" + usrdate + "',";
                 Sqldeferr += "'" + usrtime + "',";

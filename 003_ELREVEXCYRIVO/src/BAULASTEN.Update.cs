@@ -962,8 +962,7 @@ namespace ELREVEX.CYRIVO {
                 if (fieldsToUpdate == -1) {
                     insstatement = "insert into RENNELIO.PENDINGUPDATES (AZ,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
                     insstatement = insstatement + "'" + ELREVEX.DBE.DBEInterface.prepareData(_az) + "',";
-                    DateTime now = DateTime.Now;
-                    day = now.ToString("yyyyMMdd");
+                    day = DateTime.Now.ToString("yyyyMMdd");
                     time = System.DateTime.Now.ToString("HHmmssfff");
                     insstatement = insstatement + "'" + day + "',";
                     insstatement = insstatement + "'" + time + "',";

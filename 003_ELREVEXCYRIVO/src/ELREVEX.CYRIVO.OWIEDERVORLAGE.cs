@@ -589,8 +589,7 @@ namespace ELREVEX.CYRIVO {
 			} else if (isModified_wv == -1) {
 				update = "insert into RENNELIO.PENDINGUPDATES (AZ,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
 				update += "' ',";
-				DateTime datenow = DateTime.Now;
-				WvDat = datenow.ToString("yyyyMMdd");
+				WvDat = DateTime.Now.ToString("yyyyMMdd");
 				WvUzt = DateTime.Now.ToString("HHmmssfff");
 				update += "'" + WvDat + "',";
 				update += "'" + WvUzt + "',";

@@ -835,8 +835,7 @@ namespace ELREVEX.CYRIVO {
       } else if (sqlmodified == -1) {
           pendingstring = "insert into RENNELIO.PENDINGUPDATES (AZ,DATUM,UHRZEIT,PROGID,BEFEHL,BEDINGUNG,TABELLE) values (";
           pendingstring+="' ',";
-          DateTime dated = DateTime.Now;
-          datebuffer = dated.ToString("yyyyMMdd");
+          datebuffer = DateTime.Now.ToString("yyyyMMdd");
           timebuffer = DateTime.Now.ToString("HHmmssfff");
           pendingstring+="'" + datebuffer + "',";
           pendingstring+="'" + timebuffer + "',";
