@@ -67,7 +67,7 @@ public class SOAPFault
 public class SOAPFaultDetail
 {
     [XmlElement(ElementName = "FaultHinweis", Namespace = "http://www.zenravia.de/hinweis")]
-    public FaultHinweisTyp HaultHiweis;
+    public FaultHinweisTyp FaultHinweis;
 }
 
 [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.zenravia.de/hinweis")]

@@ -295,8 +295,8 @@ namespace SolvaFen{
 			}
 				
 			if (this._seback.SoapBody.Fault!=null) {
-				if (this._seback.SoapBody.Fault.detail!=null && this._seback.SoapBody.Fault.detail.HaultHiweis!=null) {
-					MessageBox.Show(this._seback.SoapBody.Fault.detail.HaultHiweis.Returncode+": "+this._seback.SoapBody.Fault.detail.HaultHiweis.Returntext,"Antwort des ZENRAVIA",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				if (this._seback.SoapBody.Fault.detail!=null && this._seback.SoapBody.Fault.detail.FaultHinweis!=null) {
+					MessageBox.Show(this._seback.SoapBody.Fault.detail.FaultHinweis.Returncode+": "+this._seback.SoapBody.Fault.detail.FaultHinweis.Returntext,"Antwort des ZENRAVIA",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				} else  {
 					MessageBox.Show(this._seback.SoapBody.Fault.faultcode+": "+this._seback.SoapBody.Fault.faultstring,"Antwort des ZENRAVIA",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				}
@@ -776,8 +776,8 @@ namespace SolvaFen{
 			}
 			
 			if (this._seback.SoapBody.Fault!=null) {
-				if (this._seback.SoapBody.Fault.detail!=null && this._seback.SoapBody.Fault.detail.HaultHiweis!=null) {
-					MessageBox.Show(this._seback.SoapBody.Fault.detail.HaultHiweis.Returncode+": "+this._seback.SoapBody.Fault.detail.HaultHiweis.Returntext,"Antwort des ZENRAVIA",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				if (this._seback.SoapBody.Fault.detail!=null && this._seback.SoapBody.Fault.detail.FaultHinweis!=null) {
+					MessageBox.Show(this._seback.SoapBody.Fault.detail.FaultHinweis.Returncode+": "+this._seback.SoapBody.Fault.detail.FaultHinweis.Returntext,"Antwort des ZENRAVIA",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				} else  {
 					MessageBox.Show(this._seback.SoapBody.Fault.faultcode+": "+this._seback.SoapBody.Fault.faultstring,"Antwort des ZENRAVIA",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				}
@@ -1072,8 +1072,8 @@ namespace SolvaFen{
 			}
 			
 			if (this._seback.SoapBody.Fault!=null) {
-				if (this._seback.SoapBody.Fault.detail!=null && this._seback.SoapBody.Fault.detail.HaultHiweis!=null) {
-					MessageBox.Show(this._seback.SoapBody.Fault.detail.HaultHiweis.Returncode+": "+this._seback.SoapBody.Fault.detail.HaultHiweis.Returntext,"Antwort des ZENRAVIA",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				if (this._seback.SoapBody.Fault.detail!=null && this._seback.SoapBody.Fault.detail.FaultHinweis!=null) {
+					MessageBox.Show(this._seback.SoapBody.Fault.detail.FaultHinweis.Returncode+": "+this._seback.SoapBody.Fault.detail.FaultHinweis.Returntext,"Antwort des ZENRAVIA",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				} else  {
 					MessageBox.Show(this._seback.SoapBody.Fault.faultcode+": "+this._seback.SoapBody.Fault.faultstring,"Antwort des ZENRAVIA",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				}
@@ -1276,8 +1276,8 @@ namespace SolvaFen{
 			}
 			
 			if (this._seback.SoapBody.Fault!=null) {
-				if (this._seback.SoapBody.Fault.detail!=null && this._seback.SoapBody.Fault.detail.HaultHiweis!=null) {
-					MessageBox.Show(this._seback.SoapBody.Fault.detail.HaultHiweis.Returncode+": "+this._seback.SoapBody.Fault.detail.HaultHiweis.Returntext,"Antwort des ZENRAVIA",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				if (this._seback.SoapBody.Fault.detail!=null && this._seback.SoapBody.Fault.detail.FaultHinweis!=null) {
+					MessageBox.Show(this._seback.SoapBody.Fault.detail.FaultHinweis.Returncode+": "+this._seback.SoapBody.Fault.detail.FaultHinweis.Returntext,"Antwort des ZENRAVIA",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				} else  {
 					MessageBox.Show(this._seback.SoapBody.Fault.faultcode+": "+this._seback.SoapBody.Fault.faultstring,"Antwort des ZENRAVIA",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				}
@@ -1444,8 +1444,8 @@ namespace SolvaFen{
 			}
 			
 			if (this._seback.SoapBody.Fault!=null) {
-				if (this._seback.SoapBody.Fault.detail!=null && this._seback.SoapBody.Fault.detail.HaultHiweis!=null) {
-					MessageBox.Show(this._seback.SoapBody.Fault.detail.HaultHiweis.Returncode+": "+this._seback.SoapBody.Fault.detail.HaultHiweis.Returntext,"Antwort des ZENRAVIA",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				if (this._seback.SoapBody.Fault.detail!=null && this._seback.SoapBody.Fault.detail.FaultHinweis!=null) {
+					MessageBox.Show(this._seback.SoapBody.Fault.detail.FaultHinweis.Returncode+": "+this._seback.SoapBody.Fault.detail.FaultHinweis.Returntext,"Antwort des ZENRAVIA",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				} else  {
 					MessageBox.Show(this._seback.SoapBody.Fault.faultcode+": "+this._seback.SoapBody.Fault.faultstring,"Antwort des ZENRAVIA",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				}
