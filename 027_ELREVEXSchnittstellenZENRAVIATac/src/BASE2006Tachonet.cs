@@ -49,7 +49,7 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.Tachonet
 
             // Runs after the certificate is loaded and before the HTTP client exists. Subclasses
             // may set _lfdnr here, after the null check above.
-            object aenfrage = _anfrageErstellen();
+            object anfrage = _anfrageErstellen();
             ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.ZEVISHttp zevishttp = new ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006.ZEVISHttp(
                                                         BASE2006Konfiguration.Dbe,
                                                         BASE2006Konfiguration.ZENRAVIAProxyServer.Value,
@@ -64,7 +64,7 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.Tachonet
                                                         BASE2006Konfiguration.LocalProxyPort.Value
                                                     );
 
-            _response = zevishttp.Response(aenfrage, "FAHRERKARTE", "LFDNR", _lfdnr, "", Dump, BASE2006Konfiguration.GatewaySSLProtocol);
+            _response = zevishttp.Response(anfrage, "FAHRERKARTE", "LFDNR", _lfdnr, "", Dump, BASE2006Konfiguration.GatewaySSLProtocol);
 
             // A SOAP fault is turned into an exception, so _antwortVerarbeiten only ever sees
             // non-fault replies.
