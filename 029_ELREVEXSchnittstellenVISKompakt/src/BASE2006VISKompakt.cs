@@ -863,8 +863,8 @@ namespace ELREVEX.Schnittstellen.VISKompakt
                 Konfiguration.Dbe = new DBEInterface(Konfiguration.DbeServer.Value, Konfiguration.DbePort.Value, DBEUser, DBEPass, "RENNELIO", DBEUser, DBEPass, appkey);
             }
 
-            bool cloose = Konfiguration.Dbe.Connected;
-            if (!cloose)
+            bool wasConnected = Konfiguration.Dbe.Connected;
+            if (!wasConnected)
             {
                 if (Konfiguration.Dbe.DBEConnect() != 0)
                 {
@@ -907,7 +907,7 @@ namespace ELREVEX.Schnittstellen.VISKompakt
                 Konfiguration.ProduktID = new konfString(Konfiguration.Dbe, null, "KISA", "VISKompakt", "KISA", String.Format("{0}ProduktID", Konfiguration.appkey));
             }
 
-            if (!cloose)
+            if (!wasConnected)
             {
                 Konfiguration.Dbe.DBEDisconnect();
             }
