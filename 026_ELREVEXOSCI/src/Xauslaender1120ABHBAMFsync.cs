@@ -318,9 +318,9 @@ namespace ELREVEX.OSCI
                 try
                 {
                     string sTempPath = System.Environment.GetEnvironmentVariable("TMP");
-                    FileStream useTempPath1 = File.Open(sTempPath + "\\" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + "-INGEOnline-response.txt", FileMode.Create);
-                    useTempPath1.Write(Encoding.UTF8.GetBytes(Antwort), 0, Encoding.UTF8.GetByteCount(Antwort));
-                    useTempPath1.Close();
+                    FileStream responseFile = File.Open(sTempPath + "\\" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + "-INGEOnline-response.txt", FileMode.Create);
+                    responseFile.Write(Encoding.UTF8.GetBytes(Antwort), 0, Encoding.UTF8.GetByteCount(Antwort));
+                    responseFile.Close();
                 }
                 catch { }
             }
@@ -594,9 +594,9 @@ namespace ELREVEX.OSCI
                 try
                 {
                     string sTempPath = System.Environment.GetEnvironmentVariable("TMP");
-                    FileStream useTempPath1 = File.Open(sTempPath + "\\" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + "-INGEOnline-response.txt", FileMode.Create);
-                    useTempPath1.Write(Encoding.UTF8.GetBytes(Antwort), 0, Encoding.UTF8.GetByteCount(Antwort));
-                    useTempPath1.Close();
+                    FileStream responseFile = File.Open(sTempPath + "\\" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + "-INGEOnline-response.txt", FileMode.Create);
+                    responseFile.Write(Encoding.UTF8.GetBytes(Antwort), 0, Encoding.UTF8.GetByteCount(Antwort));
+                    responseFile.Close();
                 }
                 catch { }
             }
