@@ -56,9 +56,9 @@ namespace ELREVEX.OSCI
             return Crypto.Decrypt(_key, data, null, null);
         }
 
-        public override byte[] Decrypt(byte[] data, string mfgAlgorithm, string digestAlgorithm)
+        public override byte[] Decrypt(byte[] data, string mgfAlgorithm, string digestAlgorithm)
         {
-            return Crypto.Decrypt(_key, data, mfgAlgorithm, digestAlgorithm);
+            return Crypto.Decrypt(_key, data, mgfAlgorithm, digestAlgorithm);
         }
     }
 }

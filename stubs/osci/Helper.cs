@@ -65,7 +65,7 @@ namespace Osci.Cryptographic
         public abstract string Version { get; }
         public abstract X509Certificate Certificate { get; }
         public abstract byte[] Decrypt(byte[] data);
-        public abstract byte[] Decrypt(byte[] data, string mfgAlgorithm, string digestAlgorithm);
+        public abstract byte[] Decrypt(byte[] data, string mgfAlgorithm, string digestAlgorithm);
     }
 }
 
@@ -74,7 +74,7 @@ namespace Osci.Encryption
     public static class Crypto
     {
         // RSA-OAEP with SHA-256 (MGF1 SHA-256), the only scheme this stand-in uses.
-        public static byte[] Decrypt(AsymmetricKeyParameter key, byte[] data, string mfgAlgorithm, string digestAlgorithm)
+        public static byte[] Decrypt(AsymmetricKeyParameter key, byte[] data, string mgfAlgorithm, string digestAlgorithm)
         {
             IAsymmetricBlockCipher rsa = new OaepEncoding(new RsaEngine(), new Sha256Digest());
             rsa.Init(false, key);
