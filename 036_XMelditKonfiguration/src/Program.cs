@@ -75,7 +75,7 @@ namespace XMeldit_Konfiguration
             }
             // All interface settings share the same "xMeldit" keys and differ only in section and
             // entry, such as "Proxy"/"Port" or "Konfiguration"/"AnfrageURL".
-            konfString konfFile = new konfString(dbeinterface, null, "xMeldit", "xMeldit", "Konfiguration", "Schnittstelle");
+            konfString konfSchnittstelle = new konfString(dbeinterface, null, "xMeldit", "xMeldit", "Konfiguration", "Schnittstelle");
             konfString konfZertFile = new konfString(dbeinterface, null, "xMeldit", "xMeldit", "Zertifikat", "Datei");
             // Only the password entries pass the extra true argument; keep that when adding
             // another secret value.
@@ -101,7 +101,7 @@ namespace XMeldit_Konfiguration
             // must already be constructed above this line.
             dbeinterface.DBEDisconnect();
             // The order in which entries are added is the order the dialog receives them.
-            konfStrings.Add(konfFile);
+            konfStrings.Add(konfSchnittstelle);
             konfStrings.Add(konfZertFile);
             konfStrings.Add(konfZertPass);
             konfStrings.Add(konfProxyServer);
