@@ -1133,30 +1133,30 @@ namespace SolvaFen{
 		 */
 		public bool Typdatenrecherche(string FZKL,string AAUFB,string TGNR,string DTGNR,string KW4,string TGM,string ADA2,string Variante,string Version)
 		{
-			SolvaFen.Typdaten.TypdatenRechercheanfrage Port=new SolvaFen.Typdaten.TypdatenRechercheanfrage();
+			SolvaFen.Typdaten.TypdatenRechercheanfrage anfrage=new SolvaFen.Typdaten.TypdatenRechercheanfrage();
 			
 			if (!_empty(ADA2))
-				Port.ANTRIEBSACHS=ADA2;
+				anfrage.ANTRIEBSACHS=ADA2;
 			if (!_empty(AAUFB))
-				Port.CODE_AUFBAU=AAUFB;
+				anfrage.CODE_AUFBAU=AAUFB;
 			if (!_empty(FZKL))
-				Port.FAHRZEUGKLASSE=FZKL;
-			Port.GENEHMIGUNGSDATSpecified=false;
+				anfrage.FAHRZEUGKLASSE=FZKL;
+			anfrage.GENEHMIGUNGSDATSpecified=false;
 			if (!_empty(TGNR))
-				Port.GENEHMIGUNGSNR=TGNR;
+				anfrage.GENEHMIGUNGSNR=TGNR;
 			DateTime decode;
 			if (!_empty(DTGNR) && DTGNR.CompareTo("00000000")>0) {
-				Port.GENEHMIGUNGSDATSpecified=DateTime.TryParseExact(DTGNR,"yyyyMMdd",null,System.Globalization.DateTimeStyles.AssumeLocal,out decode);
-				Port.GENEHMIGUNGSDAT=decode;
+				anfrage.GENEHMIGUNGSDATSpecified=DateTime.TryParseExact(DTGNR,"yyyyMMdd",null,System.Globalization.DateTimeStyles.AssumeLocal,out decode);
+				anfrage.GENEHMIGUNGSDAT=decode;
 			}
 			if (!_empty(KW4))
-				Port.NENNLEIST_KW_4=KW4;
+				anfrage.NENNLEIST_KW_4=KW4;
 			if (!_empty(TGM))
-				Port.TECHZULGESAMTM=TGM;
+				anfrage.TECHZULGESAMTM=TGM;
 			if (!_empty(Variante))
-				Port.VARIANTE=Variante;
+				anfrage.VARIANTE=Variante;
 			if (!_empty(Version))
-				Port.VERSION=Version;
+				anfrage.VERSION=Version;
 
 			// DBE-Verbindung aufbauen
 			if (_dbe.DBEConnect()!=0) {
@@ -1191,7 +1191,7 @@ namespace SolvaFen{
 			request.SoapBody=new SOAPBody();
 			request.SoapHeader=new SOAPHeader();
 
-			request.SoapBody.TDTRechercheanfrage=Port;
+			request.SoapBody.TDTRechercheanfrage=anfrage;
 
 			XmlSerializer serialiser=new XmlSerializer(typeof(SOAPEnvelope));
 			XmlSerializerNamespaces ns=new XmlSerializerNamespaces();
@@ -1354,12 +1354,12 @@ namespace SolvaFen{
 			request.SoapBody=new SOAPBody();
 			request.SoapHeader=new SOAPHeader();
 
-			Typdaten.TypdatenEinzelanfrage Port=new TypdatenEinzelanfrage();
-			Port.HERST_SCHLUESSEL=her;
-			Port.TYP_SCHLUESSEL=typ;
-			Port.VVS_SCHLUESSEL=vvs;
+			Typdaten.TypdatenEinzelanfrage anfrage=new TypdatenEinzelanfrage();
+			anfrage.HERST_SCHLUESSEL=her;
+			anfrage.TYP_SCHLUESSEL=typ;
+			anfrage.VVS_SCHLUESSEL=vvs;
 
-			request.SoapBody.TDTEinzelanfrage=Port;
+			request.SoapBody.TDTEinzelanfrage=anfrage;
 
 			XmlSerializer serialiser=new XmlSerializer(typeof(SOAPEnvelope));
 			XmlSerializerNamespaces ns=new XmlSerializerNamespaces();
