@@ -503,8 +503,8 @@ namespace EStA
                 // calling the service.
                 if (!Konfiguration.FakeSoap)
                 {
-                    EStA.Datenaustauschformat.v1_6_0.esta meldung = new EStA.Datenaustauschformat.v1_6_0.esta(Konfiguration.EStAAnfURI.Value);
-                    _antwort = meldung.auskunftService_V1_6(anfrage);
+                    EStA.Datenaustauschformat.v1_6_0.esta einbuergerungs_auskunft = new EStA.Datenaustauschformat.v1_6_0.esta(Konfiguration.EStAAnfURI.Value);
+                    _antwort = einbuergerungs_auskunft.auskunftService_V1_6(anfrage);
                 }
                 else // FakeSoap
                 {
