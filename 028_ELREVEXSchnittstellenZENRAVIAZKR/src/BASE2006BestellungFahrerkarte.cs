@@ -5,7 +5,6 @@ using ELREVEX.DBE;
 using System.Security.Cryptography.X509Certificates;
 using ELREVEX.Datenaustauschformate.ZENRAVIA.ZEVIS.BASE2006;
 using ELREVEX.Datenaustauschformate.ZENRAVIA.ZKR.v0_9_8;
-using item = System.Object;
 
 namespace ELREVEX.Schnittstellen.ZENRAVIA.ZKR
 {
@@ -314,7 +313,7 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.ZKR
 		/// replacement, "VE", "ER" and "EB" a renewal. Any other key, including null, throws, and
 		/// the caller sees -1 with the exception text in the error message.
 		/// </summary>
-		private item Bestellung() {
+		private object Bestellung() {
 			switch (_vorgangschl)
 			{
 				case "ET":
@@ -367,7 +366,7 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.ZKR
 		public int DoBestellungFahrerkarte() {
 			try {
 				if (_init() != 0) return -1;
-				item x = Bestellung();
+				object x = Bestellung();
 				X509Certificate2 gatewaysoapcert = null;
 				// For a VPN gateway the certificate is loaded from a single file protected by the
 				// key password. Any other gateway except None builds it from a separate PEM
@@ -399,7 +398,7 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.ZKR
 				);
 				// The message type "FAHRERKARTE" and the ID scheme "LFDNR" are sent for orders and
 				// cancellations alike. The running number identifies the requesting office.
-				item res = zevis.Response (
+				object res = zevis.Response (
 					x,														// The ZEVIS request XML, or an ZEVIS object
 					"FAHRERKARTE",											// EDIFACT-Nachrichtenart
 					"LFDNR",												// ID der anfragenden Stelle (ID-Schema)
@@ -496,7 +495,7 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.ZKR
 					BASE2006Konfiguration.LocalProxyPort.Value				// Lokaler Proxy Port
 				);
 
-				item res = zevis.Response (
+				object res = zevis.Response (
 					request,												// The ZEVIS request XML, or an ZEVIS object
 					"FAHRERKARTE",											// EDIFACT-Nachrichtenart
 					"LFDNR",												// ID der anfragenden Stelle (ID-Schema)
