@@ -170,12 +170,12 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.Tachonet
                 {
                     if (response.Item.GetType() == typeof(ELREVEX.Datenaustauschformate.ZENRAVIA.Tachonet.v1_0.TACHOErrorNotification))
                     {
-                        ELREVEX.Datenaustauschformate.ZENRAVIA.Tachonet.v1_0.TACHOErrorNotification nachricht = (ELREVEX.Datenaustauschformate.ZENRAVIA.Tachonet.v1_0.TACHOErrorNotification)(object)response.Item;
+                        ELREVEX.Datenaustauschformate.ZENRAVIA.Tachonet.v1_0.TACHOErrorNotification nachricht = (ELREVEX.Datenaustauschformate.ZENRAVIA.Tachonet.v1_0.TACHOErrorNotification)response.Item;
                         ergebnis = nachricht.Body.statusCode + ": " + nachricht.Body.statusMessage + "(" + nachricht.Body.OriginalMessage + ")";
                     }
                     else if (response.Item.GetType() == typeof(ELREVEX.Datenaustauschformate.ZENRAVIA.Tachonet.v1_0.Hinweis))
                     {
-                        ELREVEX.Datenaustauschformate.ZENRAVIA.Tachonet.v1_0.Hinweis nachricht = (ELREVEX.Datenaustauschformate.ZENRAVIA.Tachonet.v1_0.Hinweis)(object)response.Item;
+                        ELREVEX.Datenaustauschformate.ZENRAVIA.Tachonet.v1_0.Hinweis nachricht = (ELREVEX.Datenaustauschformate.ZENRAVIA.Tachonet.v1_0.Hinweis)response.Item;
                         ergebnis = nachricht.returncode + ": " + nachricht.returntext;
                     }
                 }
@@ -251,7 +251,7 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.Tachonet
                 if (nrsp.Item is ELREVEX.Datenaustauschformate.ZENRAVIA.Tachonet.v1_0.TACHOModifyCardStatusResponse)
                 {
                     ELREVEX.Datenaustauschformate.ZENRAVIA.Tachonet.v1_0.TACHOModifyCardStatusResponse rsp =
-                        (ELREVEX.Datenaustauschformate.ZENRAVIA.Tachonet.v1_0.TACHOModifyCardStatusResponse)(object)nrsp.Item;
+                        (ELREVEX.Datenaustauschformate.ZENRAVIA.Tachonet.v1_0.TACHOModifyCardStatusResponse)nrsp.Item;
                     // Fehler is set by VerarbeitungsStatusDeutsch from the status code;
                     // CardDetails must be present.
                     Meldung = "TACHOnet antwortet: " + ELREVEX.Datenaustauschformate.ZENRAVIA.Tachonet.v1_0.Common.VerarbeitungsStatusDeutsch(rsp.Body.CardDetails.statusCode,out Fehler);
