@@ -338,7 +338,7 @@ namespace EStA
                     ListViewItem item = new ListViewItem(treffer.ToTrefferliste());
                     // The Tag holds the register entry. Selection, assignment, deletion and
                     // Erstmeldung all read it back from here.
-                    item.Tag = (RegistereintragType)treffer.Registereintrag;
+                    item.Tag = treffer.Registereintrag;
                     lvTrefferliste.Items.Add(item);
                 }
             }
