@@ -600,8 +600,8 @@ namespace StringLatinInput {
 	        // that gives b[0] = 0x52 and b[1] = 0x01. Only values from 0 to 65535 fit in these two
 	        // bytes, so one call yields exactly one UTF-16 unit.
 	        byte[] b = (byte[])Array.CreateInstance(typeof(byte), 2);
-	        b[0] = (byte)((int)UTF16Decimal % 256);
-	        b[1] = (byte)((int)UTF16Decimal / 256);
+	        b[0] = (byte)(UTF16Decimal % 256);
+	        b[1] = (byte)(UTF16Decimal / 256);
 	        String Letter = System.Text.Encoding.Unicode.GetString(b);
 	        addLetter(Letter, ToolTip);
 	    }
@@ -624,7 +624,7 @@ namespace StringLatinInput {
 	        if (_boxes[activebox].Text.Length - o + s.Length > _boxes[activebox].MaxLength)
 	            return;
 	        _boxes[activebox].Text = _boxes[activebox].Text.Substring(0, i) + ((letter)(c)).Tag + _boxes[activebox].Text.Substring(i+o);
-	        _boxes[activebox].SelectionStart = (int)(i + s.Length);
+	        _boxes[activebox].SelectionStart = i + s.Length;
 	        _boxes[activebox].SelectionLength = 0;
 	    }
 	    
