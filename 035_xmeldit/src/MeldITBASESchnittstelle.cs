@@ -266,7 +266,7 @@ namespace xmeldit
               // "prot\42-request.xml".
               if (_melnetiaProt.Value == "1")
               {
-                ((typeNachrichtG2G)((datenabrufpersonensuchesuchanfrage1330)request)).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-request.xml");
+                ((datenabrufpersonensuchesuchanfrage1330)request).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-request.xml");
               }
             } 
             else if (Familienname != null && Familienname.Trim() != string.Empty && Vornamekomplett != null && Vornamekomplett.Trim() != string.Empty)
@@ -275,7 +275,7 @@ namespace xmeldit
               request = datenabrufpersonensuchesuchanfrage1330.FromPersonalien(null, _tagesvorgangszaehler, sender, empfaenger, Personennummer, Familienname, Vornamekomplett, csgeb, Geburtsort, AnschriftAGS, _anwenderkennungXMeld.Value, _suchbereich.Value);
               if (_melnetiaProt.Value == "1")
               {
-                ((typeNachrichtG2G)((datenabrufpersonensuchesuchanfrage1330)request)).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-request.xml");
+                ((datenabrufpersonensuchesuchanfrage1330)request).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-request.xml");
               }
             }
             else
@@ -289,7 +289,7 @@ namespace xmeldit
               request = datenabruffreieSuchesuchanfrage1332.FromPersonalien(null, _tagesvorgangszaehler, sender, empfaenger, Personennummer, Familienname, Vornamekomplett, csgeb, Geburtsort, AnschriftAGS, Aktualitaet, _anwenderkennungXMeld.Value, _suchbereich.Value);
               if (_melnetiaProt.Value == "1")
               {
-                ((typeNachrichtG2G)((datenabruffreieSuchesuchanfrage1332)request)).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-request.xml");
+                ((datenabruffreieSuchesuchanfrage1332)request).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-request.xml");
               }
             }
             break;
@@ -303,7 +303,7 @@ namespace xmeldit
               request = ELREVEX.Datenaustauschformate.XInneres.v20241101.datenabrufpersonensuchesuchanfrage1330.FromIdentifikationsmerkmal(null, _tagesvorgangszaehler, sender2, empfaenger2, Personennummer, Identifikationsmerkmal, AnschriftAGS, _anwenderkennungXMeld.Value, _suchbereich.Value);
               if (_melnetiaProt.Value == "1")
               {
-                ((ELREVEX.Datenaustauschformate.XInneres.v20241101.typeNachrichtG2G)((ELREVEX.Datenaustauschformate.XInneres.v20241101.datenabrufpersonensuchesuchanfrage1330)request)).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-request.xml");
+                ((ELREVEX.Datenaustauschformate.XInneres.v20241101.datenabrufpersonensuchesuchanfrage1330)request).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-request.xml");
               }
             } 
             else if (Familienname != null && Familienname.Trim() != string.Empty && Vornamekomplett != null && Vornamekomplett.Trim() != string.Empty)
@@ -312,7 +312,7 @@ namespace xmeldit
               request = ELREVEX.Datenaustauschformate.XInneres.v20241101.datenabrufpersonensuchesuchanfrage1330.FromPersonalien(null, _tagesvorgangszaehler, sender2, empfaenger2, Personennummer, Familienname, Vornamekomplett, csgeb, Geburtsort, AnschriftAGS, _anwenderkennungXMeld.Value, _suchbereich.Value);
               if (_melnetiaProt.Value == "1")
               {
-                ((ELREVEX.Datenaustauschformate.XInneres.v20241101.typeNachrichtG2G)((ELREVEX.Datenaustauschformate.XInneres.v20241101.datenabrufpersonensuchesuchanfrage1330)request)).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-request.xml");
+                ((ELREVEX.Datenaustauschformate.XInneres.v20241101.datenabrufpersonensuchesuchanfrage1330)request).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-request.xml");
               }
             }
             else
@@ -324,7 +324,7 @@ namespace xmeldit
               request = ELREVEX.Datenaustauschformate.XInneres.v20241101.datenabruffreieSuchesuchanfrage1332.FromPersonalien(null, _tagesvorgangszaehler, sender2, empfaenger2, Personennummer, Familienname, Vornamekomplett, csgeb, Geburtsort, AnschriftAGS, Aktualitaet, _anwenderkennungXMeld.Value, _suchbereich.Value);
               if (_melnetiaProt.Value == "1")
               {
-                ((ELREVEX.Datenaustauschformate.XInneres.v20241101.typeNachrichtG2G)((ELREVEX.Datenaustauschformate.XInneres.v20241101.datenabruffreieSuchesuchanfrage1332)request)).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-request.xml");
+                ((ELREVEX.Datenaustauschformate.XInneres.v20241101.datenabruffreieSuchesuchanfrage1332)request).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-request.xml");
               }
             }
             break;
@@ -338,7 +338,7 @@ namespace xmeldit
               request = ELREVEX.Datenaustauschformate.XInneres.v20250501.datenabrufpersonensuchesuchanfrage1330.FromIdentifikationsmerkmal(null, _tagesvorgangszaehler, sender3, empfaenger3, Personennummer, Identifikationsmerkmal, AnschriftAGS, _anwenderkennungXMeld.Value, _suchbereich.Value);
               if (_melnetiaProt.Value == "1")
               {
-                ((ELREVEX.Datenaustauschformate.XInneres.v20250501.typeNachrichtG2G)((ELREVEX.Datenaustauschformate.XInneres.v20250501.datenabrufpersonensuchesuchanfrage1330)request)).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-request.xml");
+                ((ELREVEX.Datenaustauschformate.XInneres.v20250501.datenabrufpersonensuchesuchanfrage1330)request).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-request.xml");
               }
             } 
             else if (Familienname != null && Familienname.Trim() != string.Empty && Vornamekomplett != null && Vornamekomplett.Trim() != string.Empty)
@@ -347,7 +347,7 @@ namespace xmeldit
               request = ELREVEX.Datenaustauschformate.XInneres.v20250501.datenabrufpersonensuchesuchanfrage1330.FromPersonalien(null, _tagesvorgangszaehler, sender3, empfaenger3, Personennummer, Familienname, Vornamekomplett, csgeb, Geburtsort, AnschriftAGS, _anwenderkennungXMeld.Value, _suchbereich.Value);
               if (_melnetiaProt.Value == "1")
               {
-                ((ELREVEX.Datenaustauschformate.XInneres.v20250501.typeNachrichtG2G)((ELREVEX.Datenaustauschformate.XInneres.v20250501.datenabrufpersonensuchesuchanfrage1330)request)).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-request.xml");
+                ((ELREVEX.Datenaustauschformate.XInneres.v20250501.datenabrufpersonensuchesuchanfrage1330)request).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-request.xml");
               }
             }
             else
@@ -359,7 +359,7 @@ namespace xmeldit
               request = ELREVEX.Datenaustauschformate.XInneres.v20250501.datenabruffreieSuchesuchanfrage1332.FromPersonalien(null, _tagesvorgangszaehler, sender3, empfaenger3, Personennummer, Familienname, Vornamekomplett, csgeb, Geburtsort, AnschriftAGS, Aktualitaet, _anwenderkennungXMeld.Value, _suchbereich.Value);
               if (_melnetiaProt.Value == "1")
               {
-                ((ELREVEX.Datenaustauschformate.XInneres.v20250501.typeNachrichtG2G)((ELREVEX.Datenaustauschformate.XInneres.v20250501.datenabruffreieSuchesuchanfrage1332)request)).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-request.xml");
+                ((ELREVEX.Datenaustauschformate.XInneres.v20250501.datenabruffreieSuchesuchanfrage1332)request).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-request.xml");
               }
             }
             break;
@@ -445,7 +445,7 @@ namespace xmeldit
           antwort_freie_suche_1333 = (datenabruffreieSucheantwort1333)wrapper;
           if (_melnetiaProt.Value == "1")
           {
-            ((typeNachrichtG2G)antwort_freie_suche_1333).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-response.xml");
+            antwort_freie_suche_1333.ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-response.xml");
           }
           // An answer without items ends with 01.14 before Items[0] is read.
           if (antwort_freie_suche_1333.antwortSuchanfrage == null || antwort_freie_suche_1333.antwortSuchanfrage.Items == null || antwort_freie_suche_1333.antwortSuchanfrage.Items.Length <= 0)
@@ -517,7 +517,7 @@ namespace xmeldit
           antwort_personensuche_1331 = (datenabrufpersonensucheantwort1331)wrapper;
           if (_melnetiaProt.Value == "1")
           {
-            ((typeNachrichtG2G)antwort_personensuche_1331).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-response.xml");
+            antwort_personensuche_1331.ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-response.xml");
           }
           if (antwort_personensuche_1331.antwortSuchanfrage == null || antwort_personensuche_1331.antwortSuchanfrage.Items == null || antwort_personensuche_1331.antwortSuchanfrage.Items.Length <= 0)
           {
@@ -587,7 +587,7 @@ namespace xmeldit
           aussteuerung = (datenabrufeaussteuerungsuchanfrage1322)wrapper;
           if (_melnetiaProt.Value == "1")
           {
-            ((typeNachrichtG2G)aussteuerung).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-response.xml");
+            aussteuerung.ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-response.xml");
           }
           _errorMessage = "01.04 Die Anfrage wurde wegen einer Auskunfts- oder Übermittlungssperre ausgesteuert.";
           retwert = 0;
@@ -599,7 +599,7 @@ namespace xmeldit
           antwort_freie_suche_13332024 = (ELREVEX.Datenaustauschformate.XInneres.v20241101.datenabruffreieSucheantwort1333)wrapper;
           if (_melnetiaProt.Value == "1")
           {
-            ((ELREVEX.Datenaustauschformate.XInneres.v20241101.typeNachrichtG2G)antwort_freie_suche_13332024).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-response.xml");
+            antwort_freie_suche_13332024.ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-response.xml");
           }
           if (antwort_freie_suche_13332024.antwortSuchanfrage == null || antwort_freie_suche_13332024.antwortSuchanfrage.Items == null || antwort_freie_suche_13332024.antwortSuchanfrage.Items.Length <= 0)
           {
@@ -661,7 +661,7 @@ namespace xmeldit
           antwort_personensuche_13312024 = (ELREVEX.Datenaustauschformate.XInneres.v20241101.datenabrufpersonensucheantwort1331)wrapper;
           if (_melnetiaProt.Value == "1")
           {
-            ((ELREVEX.Datenaustauschformate.XInneres.v20241101.typeNachrichtG2G)antwort_personensuche_13312024).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-response.xml");
+            antwort_personensuche_13312024.ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-response.xml");
           }
           if (antwort_personensuche_13312024.antwortSuchanfrage == null || antwort_personensuche_13312024.antwortSuchanfrage.Items == null || antwort_personensuche_13312024.antwortSuchanfrage.Items.Length <= 0)
           {
@@ -728,7 +728,7 @@ namespace xmeldit
           aussteuerung_20241 = (ELREVEX.Datenaustauschformate.XInneres.v20241101.datenabrufeaussteuerungsuchanfrage1322)wrapper;
           if (_melnetiaProt.Value == "1")
           {
-            ((ELREVEX.Datenaustauschformate.XInneres.v20241101.typeNachrichtG2G)aussteuerung_20241).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-response.xml");
+            aussteuerung_20241.ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-response.xml");
           }
           _errorMessage = "01.04 Die Anfrage wurde wegen einer Auskunfts- oder Übermittlungssperre ausgesteuert.";
           retwert = 0;
@@ -739,7 +739,7 @@ namespace xmeldit
           antwort_freie_suche_13332025 = (ELREVEX.Datenaustauschformate.XInneres.v20250501.datenabruffreieSucheantwort1333)wrapper;
           if (_melnetiaProt.Value == "1")
           {
-            ((ELREVEX.Datenaustauschformate.XInneres.v20250501.typeNachrichtG2G)antwort_freie_suche_13332025).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-response.xml");
+            antwort_freie_suche_13332025.ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-response.xml");
           }
           if (antwort_freie_suche_13332025.antwortSuchanfrage == null || antwort_freie_suche_13332025.antwortSuchanfrage.Items == null || antwort_freie_suche_13332025.antwortSuchanfrage.Items.Length <= 0)
           {
@@ -801,7 +801,7 @@ namespace xmeldit
           antwort_personensuche_13312025 = (ELREVEX.Datenaustauschformate.XInneres.v20250501.datenabrufpersonensucheantwort1331)wrapper;
           if (_melnetiaProt.Value == "1")
           {
-            ((ELREVEX.Datenaustauschformate.XInneres.v20250501.typeNachrichtG2G)antwort_personensuche_13312025).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-response.xml");
+            antwort_personensuche_13312025.ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-response.xml");
           }
           if (antwort_personensuche_13312025.antwortSuchanfrage == null || antwort_personensuche_13312025.antwortSuchanfrage.Items == null || antwort_personensuche_13312025.antwortSuchanfrage.Items.Length <= 0)
           {
@@ -868,7 +868,7 @@ namespace xmeldit
           aussteuerung_20251 = (ELREVEX.Datenaustauschformate.XInneres.v20250501.datenabrufeaussteuerungsuchanfrage1322)wrapper;
           if (_melnetiaProt.Value == "1")
           {
-            ((ELREVEX.Datenaustauschformate.XInneres.v20250501.typeNachrichtG2G)aussteuerung_20251).ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-response.xml");
+            aussteuerung_20251.ToFile(_melnetiaProtDir.Value + _tagesvorgangszaehler.ToString() + "-response.xml");
           }
           _errorMessage = "01.04 Die Anfrage wurde wegen einer Auskunfts- oder Übermittlungssperre ausgesteuert.";
           retwert = 0;
