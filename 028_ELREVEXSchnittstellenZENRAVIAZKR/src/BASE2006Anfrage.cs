@@ -699,7 +699,7 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.ZKR
                 System.Security.Cryptography.X509Certificates.X509Certificate2 c = null;
                 // For https the certificate file is loaded together with its private key password.
                 // For the other defined gateways it is assembled from the PEM certificate and the
-                // separate key. For undefiniert no client certificate is used.
+                // separate key. For Gateways.none no client certificate is used.
                 if (BASE2006Konfiguration.Gateway == Gateways.ZENRAVIA_TLS)
                     c = new System.Security.Cryptography.X509Certificates.X509Certificate2(BASE2006Konfiguration.GatewayCert.Value, BASE2006Konfiguration.GatewayPkeyPass.Value);
                 else if (BASE2006Konfiguration.Gateway != Gateways.none)

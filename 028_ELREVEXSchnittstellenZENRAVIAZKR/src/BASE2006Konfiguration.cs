@@ -27,7 +27,7 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.ZKR
         public static ELREVEX.Konfiguration.konfString ZevisBenutzername = null;
         public static ELREVEX.Konfiguration.konfString ZevisPasswort = null;
         /// <summary>
-        /// Stays undefiniert until init runs, and afterwards whenever the stored code is anything
+        /// Stays Gateways.none until init runs, and afterwards whenever the stored code is anything
         /// other than 1, 2 or 4.
         /// </summary>
         public static Gateways Gateway = Gateways.none;
@@ -65,7 +65,7 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.ZKR
 
             ELREVEX.Konfiguration.konfString g = new ELREVEX.Konfiguration.konfString(Dbe, null, "BASE ZENRAVIA Online", "ZENRAVIAOnline30", "Gateway", "Gateway");
             // Only the codes "1", "2" and "4" are mapped; any other value, including an empty one,
-            // gives undefiniert.
+            // gives Gateways.none.
             switch (g.Value)
             {
                 case "1":
