@@ -250,7 +250,7 @@ namespace SolvaFen{
 		    			http.uri="/eucaris2_test/eucaris_national_webservice/eucarisEZSOAP";
 					else
 						http.uri="/eucaris2_prod/eucaris_national_webservice/eucarisEZSOAP";
-		    	} else  // Use PKCS#12 via HTTP
+		    	} else  // Use PEM via HTTP
 		    		http.CertFileFormat="PEM";
 
 		    	try {
@@ -737,7 +737,7 @@ namespace SolvaFen{
 		    		// Static route via VPN gateway => Use HTTPS
 		    		http.CertFileFormat="P12";
 		    		http.SslProtocol=null;
-		    	} else  // Use PKCS#12 via HTTP
+		    	} else  // Use PEM via HTTP
 		    		http.CertFileFormat="PEM";
 
 		    	try {
@@ -1030,7 +1030,7 @@ namespace SolvaFen{
 		    		// Static route via VPN gateway => Use HTTPS
 		    		http.CertFileFormat="P12";
 		    		http.SslProtocol=null;
-		    	} else  // Use PKCS#12 via HTTP
+		    	} else  // Use PEM via HTTP
 		    		http.CertFileFormat="PEM";
 
 		    	try {
@@ -1241,7 +1241,7 @@ namespace SolvaFen{
 		    			http.uri="/InfoDTService_test/webservice/typdaten";
 					else
 						http.uri="/InfoDTService/webservice/typdaten";
-		    	} else  // Use PKCS#12 via HTTP
+		    	} else  // Use PEM via HTTP
 		    		http.CertFileFormat="PEM";
 
 		    	try {
@@ -1409,7 +1409,7 @@ namespace SolvaFen{
 		    			http.uri="/InfoDTService_test/webservice/typdaten";
 					else
 						http.uri="/InfoDTService/webservice/typdaten";
-		    	} else  // Use PKCS#12 via HTTP
+		    	} else  // Use PEM via HTTP
 		    		http.CertFileFormat="PEM";
 
 		    	try {
