@@ -6820,7 +6820,7 @@ namespace ELREVEX.Datenaustauschformate.XInneres.v20240501 {
     }
 }
 
-// aus xInneres_0500.cs
+// aus melderegisterauskunft0604_meldebescheinigung1700_1701.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20240501 {
 
 

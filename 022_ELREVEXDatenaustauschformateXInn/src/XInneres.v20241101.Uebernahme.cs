@@ -4976,7 +4976,7 @@ public partial class typeMelderegisterauskunftSuchprofilName : typeSuchprofilNam
 }
 }
 
-// aus xInneres_0500.cs
+// aus melderegisterauskunft0604_meldebescheinigung1700_1701.cs
 namespace ELREVEX.Datenaustauschformate.XInneres.v20241101 {
 
 
