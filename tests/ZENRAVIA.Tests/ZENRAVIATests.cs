@@ -249,7 +249,7 @@ namespace ZENRAVIA.Tests
             Assert.Equal(0, d.DBEConnect());
             var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             l.Start();
-            var server = System.Threading.Tasks.Task.Run(() =>
+            System.Threading.Tasks.Task.Run(() =>
             {
                 using (var c = l.AcceptTcpClient())
                 {
