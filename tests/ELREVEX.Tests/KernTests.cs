@@ -39,6 +39,19 @@ namespace ELREVEX.Tests
         }
 
         [Fact]
+        public void KonfDatei_Ini2xmlSektionKleingeschrieben()
+        {
+            string ini = Path.GetTempFileName(), datei = ini + ".xml";
+            try
+            {
+                File.WriteAllText(ini, "[Pfade]\nArchiv=/tmp/a\n");
+                Assert.True(konfDatei.ini2xml(ini, datei));
+                Assert.Equal("/tmp/a", new konfDatei(datei).get("Pfade", "Archiv"));
+            }
+            finally { File.Delete(ini); File.Delete(datei); }
+        }
+
+        [Fact]
         public void SslProtocol_ListeUndDefault()
         {
             Assert.Equal(SslProtocols.Tls11 | SslProtocols.Tls12, ELREVEX.Security.SslProtocol.FromString("tls11 | TLS12"));

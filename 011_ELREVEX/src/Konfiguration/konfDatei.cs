@@ -147,7 +147,7 @@ namespace ELREVEX.Konfiguration
                     if (zeile.StartsWith("[") && zeile.EndsWith("]"))
                     {
                         current_sektion = xml.DocumentElement.AppendChild(xml.CreateElement("sektion"));
-                        current_sektion.Attributes.Append(xml.CreateAttribute("name")).Value = zeile.Trim('[', ']');
+                        current_sektion.Attributes.Append(xml.CreateAttribute("name")).Value = zeile.Trim('[', ']').ToUpper();
                         continue;
                     }
                     if (zeile.Contains("="))
