@@ -69,8 +69,9 @@ namespace ELREVEX.Konfiguration
                         this._value.Value = _value;
                         _source = SOURCE_DATABASE;
                     }
-                    _dbe.DBECloseCursor(Cursor);
                 }
+                if (res == ELREVEX.DBE.DBEInterface.DBE_OK)
+                    _dbe.DBECloseCursor(Cursor);
             }
 			if (_datei != null)
 			{
