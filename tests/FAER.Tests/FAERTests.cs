@@ -318,5 +318,19 @@ namespace FAER.Tests
             new U3.Struktur_eTatenETat().ToPdf(sec, 20, 1);
             OhneUeberdeckung(sec);
         }
+
+        [Fact]
+        public void Ordnungsdaten_PdfZeigtLoeschungEinJahrNachTilgung()
+        {
+            var sec = new MigraDocCore.DocumentObjectModel.Document().AddSection();
+            new A3.Struktur_OrdnungsdatenMitteilung { datumTilgung = new DateTime(2025, 3, 1), datumTilgungSpecified = true }.ToPdf(sec);
+            new U3.Struktur_OrdnungsdatenMitteilung { datumTilgung = new DateTime(2025, 3, 1), datumTilgungSpecified = true }.ToPdf(sec);
+            var loeschung = new System.Collections.Generic.List<string>();
+            Func<MigraDocCore.DocumentObjectModel.DocumentObject, string> text = p => ((MigraDocCore.DocumentObjectModel.Text)((MigraDocCore.DocumentObjectModel.Paragraph)p).Elements[0]).Content;
+            foreach (MigraDocCore.DocumentObjectModel.Shapes.TextFrame f in sec.Elements)
+                if (text(f.Elements[0]) == "Löschungsdatum")
+                    loeschung.Add(text(f.Elements[1]));
+            Assert.Equal(new[] { "01.03.2026", "01.03.2026" }, loeschung);
+        }
     }
 }

@@ -65,7 +65,7 @@ namespace ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.Auskunft.v3_0 {
         public void ToPdf(MigraDocCore.DocumentObjectModel.Section Sec) {
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(1, 15, 1, 3, "Speicherungsdatum", uebernahmedatumMitteilung.ToString("dd.MM.yyyy"), 1));
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(1, 18, 1, 3, "Tilgungsdatum", datumTilgungSpecified ? datumTilgung.ToString("dd.MM.yyyy") : null, 1));
-            Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(1, 21, 1, 3, "Löschungsdatum", datumTilgungSpecified ? datumTilgung.ToString("dd.MM.yyyy") : null, 1));
+            Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(1, 21, 1, 3, "Löschungsdatum", datumTilgungSpecified ? datumTilgung.AddYears(1).ToString("dd.MM.yyyy") : null, 1));
 
             Sec.Add(new MigraDocExtensionsFAER.FixedHeadingFrame(10, 0, 1, 10, "Entscheidungsdaten", 1));
             Sec.Add(new MigraDocExtensionsFAER.FixedTextFrame(11, 0, 1, 8, "Datum der Entscheidung/Ausstellung", datumEntscheidungAusstellungSpecified ? datumEntscheidungAusstellung.ToString("dd.MM.yyyy") : null, 1));

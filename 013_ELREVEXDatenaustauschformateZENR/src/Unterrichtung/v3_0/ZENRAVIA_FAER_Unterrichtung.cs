@@ -250,7 +250,7 @@ public class Struktur_OrdnungsdatenMitteilung {
         Sec.Add(new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.
             FixedTextFrame(1, 18, 1, 3, "Tilgungsdatum", datumTilgungSpecified ? datumTilgung.ToString("dd.MM.yyyy") : null, 1));
         Sec.Add(new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.
-            FixedTextFrame(1, 21, 1, 3, "Löschungsdatum", datumTilgungSpecified ? datumTilgung.ToString("dd.MM.yyyy") : null, 1));
+            FixedTextFrame(1, 21, 1, 3, "Löschungsdatum", datumTilgungSpecified ? datumTilgung.AddYears(1).ToString("dd.MM.yyyy") : null, 1));
 
         Sec.Add(new ELREVEX.Datenaustauschformate.ZENRAVIA.FAER.MigraDocExtensionsFAER.
             FixedHeadingFrame(10, 0, 1, 10, "Entscheidungsdaten", 1));
