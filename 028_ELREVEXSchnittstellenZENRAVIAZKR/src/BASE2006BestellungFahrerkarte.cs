@@ -333,10 +333,12 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.ZKR
 		/// <summary>
 		/// Opens the database connection and only then loads the send configuration, because the
 		/// configuration is read through that connection. The connection is stored in the shared
-		/// configuration, so every order or cancellation replaces the one left by the previous
-		/// call. Returns -1 with an error message if the connect call returns anything but zero.
+		/// configuration, so every order or cancellation closes and replaces the one left by the
+		/// previous call. Returns -1 with an error message if the connect call returns anything but zero.
 		/// </summary>
 		private int _init() {
+			if (BASE2006Konfiguration.Dbe != null && BASE2006Konfiguration.Dbe.Connected)
+				BASE2006Konfiguration.Dbe.DBEDisconnect();
 			BASE2006Konfiguration.Dbe = new DBEInterface(
 				BASE2006Konfiguration.Dbeserver.Value,	// DBE-Server
 				BASE2006Konfiguration.Dbeport.Value,	// DBE-Port

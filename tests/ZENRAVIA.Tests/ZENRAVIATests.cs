@@ -212,6 +212,20 @@ namespace ZENRAVIA.Tests
             Assert.StartsWith("ZKR-0301: Keine offene Bestellung", b.GetErrorMsg());
         }
 
+        // Ein zweiter Aufruf schliesst die Datenbankverbindung, die der erste hinterlassen hat
+        [Fact]
+        public void ZweiterStornoSchliesstVorigeVerbindung()
+        {
+            var dbe = typeof(BASE2006BestellungFahrerkarte).Assembly.GetType("ELREVEX.Schnittstellen.ZENRAVIA.ZKR.BASE2006Konfiguration").GetField("Dbe");
+            var b = new BASE2006BestellungFahrerkarte();
+            b.SetDbeUser("elrevex");
+            b.SetDbePass("elrevex");
+            b.DoStorno();
+            var vorige = (DBEInterface)dbe.GetValue(null);
+            b.DoStorno();
+            Assert.False(vorige.Connected);
+        }
+
         [Fact]
         public void StatusmitteilungMitPemPaar()
         {
