@@ -140,6 +140,8 @@ namespace ELREVEX.Schnittstellen.ZENRAVIA.ZKR
         /// </summary>
         private int _init()
         {
+            if (BASE2006Konfiguration.Dbe != null && BASE2006Konfiguration.Dbe.Connected)
+                BASE2006Konfiguration.Dbe.DBEDisconnect();
             // The database login is built from the user and password set through the setters. If
             // those setters were not called, both are null here.
             BASE2006Konfiguration.Dbe = new ELREVEX.DBE.DBEInterface(BASE2006Konfiguration.Dbeserver.Value, BASE2006Konfiguration.Dbeport.Value, _dbeuser, _dbepass, "FS", _dbeuser, _dbepass, "DBE");
