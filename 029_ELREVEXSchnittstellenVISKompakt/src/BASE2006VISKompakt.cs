@@ -270,8 +270,8 @@ namespace ELREVEX.Schnittstellen.VISKompakt
 		{
 			try
 			{
-				string dbeuser = "rennelio";
-				string dbepass = "<DBE_PASSWORD>";
+				string dbeuser = Konfiguration.DbeUser.Value != string.Empty ? Konfiguration.DbeUser.Value : "rennelio";
+				string dbepass = Konfiguration.DbePass.Value;
 				string bauuser = "dbe";
 				string dbeserver = Konfiguration.DbeServer.Value;
 				string dbeport = Konfiguration.DbePort.Value;
@@ -828,6 +828,8 @@ namespace ELREVEX.Schnittstellen.VISKompakt
 
 		public static konfString DbeServer = new konfString(null, null, "KISA", "VISKompakt", "DBE", "Server");
         public static konfString DbePort = new konfString(null, null, "KISA", "VISKompakt", "DBE", "Port");
+        public static konfString DbeUser = new konfString(null, null, "KISA", "VISKompakt", "DBE", "User");
+        public static konfString DbePass = new konfString(null, null, "KISA", "VISKompakt", "DBE", "Pass", true);
 
         public static konfString KisaWebserviceURL = null;
         public static konfString KisaUsername = null;

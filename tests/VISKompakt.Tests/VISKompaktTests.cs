@@ -30,6 +30,11 @@ namespace VISKompakt.Tests
             Setze("WebserviceUrl", _kisa.Url);
             Setze("ProtocolPath", Path.Combine(_dir, "protokoll"));
             Setze("KonnektorID", "");
+            // DBE-Anmeldung für Initialize ohne Verbindung des Hosts
+            new konfString(null, null, "KISA", "VISKompakt", "DBE", "Server").setHKCU("127.0.0.1");
+            new konfString(null, null, "KISA", "VISKompakt", "DBE", "Port").setHKCU(Environment.GetEnvironmentVariable("DBE_PORT") ?? "4711");
+            new konfString(null, null, "KISA", "VISKompakt", "DBE", "User").setHKCU("elrevex");
+            new konfString(null, null, "KISA", "VISKompakt", "DBE", "Pass", true).setHKCU("elrevex");
         }
 
         public void Dispose()
@@ -143,6 +148,17 @@ namespace VISKompakt.Tests
             Assert.Null(Archiv(idsgo).Attribute("loeschmarkierung"));
             Assert.Equal(0, Host("bauvorhaben", "az", az).Aktion0613());
             Assert.NotNull(Archiv(idsgo).Attribute("loeschmarkierung"));
+        }
+
+        // Ohne Verbindung des Hosts meldet sich Initialize mit Benutzer und Passwort aus den Einstellungen an
+        [Fact]
+        public void Initialize_MeldetSichMitEingestelltemBenutzerAn()
+        {
+            var v = new BASE2006VISKompakt();
+            v.SetTablename("bauvorhaben");
+            v.SetPrimaryKey("az");
+            v.SetSearchValue("fehlt");
+            Assert.Equal(-2, v.Initialize());
         }
 
         [Fact]
