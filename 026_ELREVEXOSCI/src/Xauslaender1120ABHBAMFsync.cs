@@ -16,13 +16,13 @@ namespace ELREVEX.OSCI
 {
     /// <summary>
     /// Synchronous exchange for the 1120 service. Construction errors are not thrown; they are
-    /// collected in Fehlermeldungen, and Send refuses to run while that list is not empty.
+    /// collected in Fehlermeldungen, and Send refuses to run after any of them.
     /// </summary>
     public class Xauslaender1120ABHBAMFsync
     {
         /// <summary>
-        /// Collects every error and rejection reason. It is never cleared, so once any entry
-        /// exists, later calls to Send on this instance all return null at once.
+        /// Collects the construction errors, or the errors and rejection reasons of the last
+        /// Send; each Send clears the entries of the previous one.
         /// </summary>
         public List<string> Fehlermeldungen = new List<string>();
         public OSCIConnection _osciVerbindung = new OSCIConnection();
@@ -86,7 +86,7 @@ namespace ELREVEX.OSCI
             }
 
             // Any failing certificate load stops construction, so _readerback stays null and Send
-            // is blocked by the error entry.
+            // is blocked.
             try
             {
                 Signer1120IneG = new Pkcs12Signer(InhaltsdatenCertFile, InhaltsdatenPass);
@@ -130,14 +130,14 @@ namespace ELREVEX.OSCI
         /// <summary>
         /// Serializes O, signs and encrypts it, sends it in one dialog and returns the reply XML as
         /// a string. Returns null on any failure, with the reason in Fehlermeldungen; XmlResponse
-        /// is reset first so a failed call never shows the previous reply.
+        /// and Fehlermeldungen are reset first so a call never shows the previous reply or errors.
         /// </summary>
         public string Send(object O,bool Protokoll)
         {
             Debug.call("Xauslaender1120ABHBAMFsync::Send");
             XmlResponse = null;
 
-            if (Fehlermeldungen.Count > 0)
+            if (_readerback == null)
             {
                 foreach (string s in Fehlermeldungen)
                 {
@@ -146,6 +146,7 @@ namespace ELREVEX.OSCI
                 Debug.exit("Xauslaender1120ABHBAMFsync::Send","(null), Fehlermeldung aus Konstruktor");
                 return null;
             }
+            Fehlermeldungen.Clear();
 
             
 
@@ -202,10 +203,10 @@ namespace ELREVEX.OSCI
 
             //Nachricht senden
             ResponseToMediateDelivery resInNGeOnline = medInNGeOnline.Send();
-            // On an error feedback ExitDialog is never called and the method returns straight
-            // away.
+            // On an error feedback the dialog is ended and the method returns straight away.
             if (OSCIError.isFeedbackError(resInNGeOnline.Feedback))
             {
+                _osciVerbindung.ExitDialog();
                 Fehlermeldungen.Add("MediateDelivery: OSCI-" + OSCIError.Errorcode + " " + OSCIError.Errortext);
                 Debug.exit("Xauslaender1120ABHBAMFsync::Send", "(null)");
                 return null;
@@ -435,7 +436,7 @@ namespace ELREVEX.OSCI
             Debug.call("Xauslaender1110ABHBAMFsync::Send");
             XmlResponse = null;
 
-            if (Fehlermeldungen.Count > 0)
+            if (_readerback == null)
             {
                 foreach (string s in Fehlermeldungen)
                 {
@@ -444,6 +445,7 @@ namespace ELREVEX.OSCI
                 Debug.exit("Xauslaender1110ABHBAMFsync::Send", "(null), Fehlermeldung aus Konstruktor");
                 return null;
             }
+            Fehlermeldungen.Clear();
 
 
 
@@ -492,6 +494,7 @@ namespace ELREVEX.OSCI
             ResponseToMediateDelivery resInNGeOnline = medInNGeOnline.Send();
             if (OSCIError.isFeedbackError(resInNGeOnline.Feedback))
             {
+                _osciVerbindung.ExitDialog();
                 Fehlermeldungen.Add("MediateDelivery: OSCI-" + OSCIError.Errorcode + " " + OSCIError.Errortext);
                 Debug.exit("Xauslaender1110ABHBAMFsync::Send", "(null)");
                 return null;

@@ -75,6 +75,15 @@ namespace OSCI.Tests
         }
 
         [Fact]
+        public void ZweiterAustauschNachZurueckweisung()
+        {
+            var x = Abh("abh-inhalt");
+            x.Send(new Anfrage1120 { azrNummer = "000000000000" }, false);
+            Assert.Contains(">Yilmaz<", x.Send(new Anfrage1120 { azrNummer = "120987654321" }, false));
+            Assert.Empty(x.Fehlermeldungen);
+        }
+
+        [Fact]
         public void FalschesZertifikatAbgewiesen()
         {
             var x = Abh("fremd");
