@@ -589,8 +589,9 @@ namespace EStA
             MeldungAnfrage meldung = new MeldungAnfrage();
             meldung.MeldungsTyp = new MeldungsTyp_CodeType();
             meldung.MeldungsTyp.Value = MeldungstypCodeContentType.FOLGEMELDUNG;
-            // Follow-up reports go to the number linked to the person, not to the selected hit.
-            meldung.Registernummer = this.Registernummer.Text;
+            // Follow-up reports go to the selected hit, whose Personalien and Sachverhalte are listed
+            // below. Without a selected hit they go to the number linked to the person.
+            meldung.Registernummer = lvTrefferliste.SelectedItems.Count > 0 ? ((RegistereintragType)lvTrefferliste.SelectedItems[0].Tag).Registernummer.Trim() : this.Registernummer.Text;
 
             string bestaetigungsfrage = string.Empty;
             MessageBoxIcon icon = MessageBoxIcon.Information;

@@ -151,6 +151,17 @@ namespace EStA.Tests
         }
 
         [Fact]
+        public void Folgemeldung_ohne_Zuordnung_geht_an_gewaehlten_Treffer()
+        {
+            EStAUmgebung.Fall("ESTA-T8", 9310008, "Kaya", "Ayse", "19750320", "03", "");
+            Leitstand l = null;
+            l = new Leitstand(f => l.Klick(f, "btnAnfragen"), f => l.Waehle(f, "lvTrefferliste", 0),
+                f => Leitstand.Element<CheckBox>(f, "checkBoxSachverhaltMelden").Checked = true, f => l.Klick(f, "btnFolgemeldung"));
+            l.Ausfuehren(Host("ESTA-T8"));
+            Assert.Contains("Die Folgemeldung war erfolgreich", string.Join("\n", l.Meldungen));
+        }
+
+        [Fact]
         public void Passwortaenderung_mit_falschem_altem_Passwort_wird_abgelehnt()
         {
             EStAUmgebung.Fall("ESTA-T6", 9310006, "Kaya", "Ayse", "19750320", "03", "");
