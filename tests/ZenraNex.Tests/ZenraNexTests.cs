@@ -57,6 +57,13 @@ namespace ZenraNex.Tests
         }
     }
 
+    /// <summary>
+    /// Vom Client aktivierter Typ: jedes "new" legt ein Objekt auf dem Server an.
+    /// </summary>
+    public class ClientAktiviert : MarshalByRefObject
+    {
+    }
+
     public class ZenraNexTests
     {
         private static readonly string Dir = Path.GetDirectoryName(typeof(ZenraNexTests).Assembly.Location);
@@ -90,6 +97,21 @@ namespace ZenraNex.Tests
             Assert.Equal(new object[] { "3" }, komponente.RunAction("Wert", new object[] { "Anzahl" }));
             Assert.Equal(1, komponente.Parameters.GetList("Name", "blau", "//Farben//Farbe").Count);
             Assert.Equal("2.1.0", komponente.XhdVersion);
+        }
+
+        private static void StarteServer4736()
+        {
+            RendaLixRemoting.RegisterServerClientActivated(typeof(ClientAktiviert), 4736, false, false);
+        }
+
+        [Fact]
+        public void ClientAktivierterTypWirdAufDemServerAngelegt()
+        {
+            // der Server läuft in einer eigenen AppDomain; in derselben gälte die Anmeldung des Clients auch für ihn
+            AppDomain.CreateDomain("Server4736", null, new AppDomainSetup { ApplicationBase = Dir }).DoCallBack(StarteServer4736);
+            RendaLixRemoting.RegisterClientActivatedServer(typeof(ClientAktiviert), "127.0.0.1", 4736, false, false);
+            ClientAktiviert objekt = new ClientAktiviert();
+            Assert.True(System.Runtime.Remoting.RemotingServices.IsTransparentProxy(objekt));
         }
 
         [Fact]

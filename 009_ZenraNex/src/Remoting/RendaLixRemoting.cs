@@ -69,13 +69,15 @@ namespace ZenraNex.Remoting
         /// Sets up a client so that it can create instances of objects in the server which has being setup to create objects when requested by a client.
         /// </summary>
         /// <param name="p_DataType">Type of data required</param>
+        /// <param name="p_IPAddress">Address of server.</param>
+        /// <param name="p_PortNumber">Port Number for TCP Channel.</param>
         /// <param name="p_EnableSecurity">Flag Indicating whether to use secure channel.</param>
         /// <param name="p_Impersonate">If this parameter is true, then all subsequent calls on this channel from the remote console will be done using the credentials of the client console <see cref="TokenImpersonationLevel.Impersonation"/>. Else, the credentials of the client console will be used only to authenticate the client console. Subsequent calls on this channel will be done using the default credentials for the server process <see cref="TokenImpersonationLevel.Identification"/>.<br />
         /// Setting this property to true allows console to used assigned role access which was not allowed to server. This property will be considered only when <paramref name="p_EnableSecurity"/> is true.</param>
-        public static void RegisterClientActivatedServer(Type p_DataType, bool p_EnableSecurity, bool p_Impersonate)
+        public static void RegisterClientActivatedServer(Type p_DataType, string p_IPAddress, int p_PortNumber, bool p_EnableSecurity, bool p_Impersonate)
         {
             SetupClientChannel(p_EnableSecurity, p_Impersonate);
-            RemotingConfiguration.RegisterActivatedServiceType(p_DataType);
+            RemotingConfiguration.RegisterActivatedClientType(p_DataType, "tcp://" + p_IPAddress + ":" + p_PortNumber);
         }
         /// <summary>
         /// Creates an instance of required type on server if Singleton or SingleCall mode are used to publish the type.
